@@ -1,0 +1,7 @@
+namespace ZeiterfassungVerwaltung.Models;
+
+public class PersonalzeitStatus
+{
+    public string Name { get; set; }
+    public string Value { get; set; }
+}
