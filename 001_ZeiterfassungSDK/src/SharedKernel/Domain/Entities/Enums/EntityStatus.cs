@@ -1,0 +1,8 @@
+namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums
+{
+    public enum EntityStatus
+    {
+        None,
+        Neu,
+    }
+}

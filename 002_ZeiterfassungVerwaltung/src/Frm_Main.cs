@@ -1,0 +1,116 @@
+using DevExpress.XtraEditors;
+using ZeiterfassungSDK.Core.Classes;
+using ZeiterfassungVerwaltung.Core.Views;
+using ZeiterfassungVerwaltung.Properties;
+
+namespace ZeiterfassungVerwaltung;
+
+/// <summary>
+/// The main window: logs in on start, hosts the lists and views as MDI children and opens the
+/// masks and configuration dialogs modally. It relays the static events between the views.
+/// </summary>
+public partial class Frm_Main : XtraForm
+{
+    public static event RefreshNotificationsEventHandler? RefreshNotifications;
+    public static event AuswertungSelectedAndLoadedEventHandler? AuswertungSelectedAndLoaded;
+    public static event UrlaubsantragDetailsEventHandler? UrlaubsantragDetails;
+
+    public Frm_Main()
+    {
+        InitializeComponent();
+        BuildMenu();
+        RestClient.RestException += args => BeginInvokeIfCreated(() => bsi_status.Text = $"Fehler bei {args.Route}: {args.StatusCode} {args.Message}");
+    }
+
+    public static void InvokeRefreshNotifications() => RefreshNotifications?.Invoke(null);
+
+    private void BuildMenu()
+    {
+        var stammdaten = AddMenu("Stammdaten");
+        var zeiten = AddMenu("Zeiten");
+        var auswertung = AddMenu("Auswertung");
+        var planung = AddMenu("Planung");
+        var antraege = AddMenu("Anträge");
+        var konfiguration = AddMenu("Konfiguration");
+        var logs = AddMenu("Logs");
+
+        var benutzer = AddMenu("Benutzer");
+        benutzer.Alignment = ToolStripItemAlignment.Right;
+        var zeitformat = new ToolStripMenuItem("Zeitformat");
+        benutzer.DropDownItems.Add(zeitformat);
+        string[] formate = ["hh:mm", "Minuten", "Industrieminuten"];
+        for (var i = 0; i < formate.Length; i++)
+        {
+            var format = i;
+            var item = new ToolStripMenuItem(formate[i]) { Checked = Settings.Default.Zeitformat == format };
+            item.Click += (s, e) =>
+            {
+                Settings.Default.Zeitformat = format;
+                Settings.Default.Save();
+                foreach (ToolStripMenuItem other in zeitformat.DropDownItems)
+                {
+                    other.Checked = other == item;
+                }
+            };
+            zeitformat.DropDownItems.Add(item);
+        }
+        AddEntry(benutzer, "Abmelden und beenden", Close);
+    }
+
+    private ToolStripMenuItem AddMenu(string text)
+    {
+        var item = new ToolStripMenuItem(text);
+        ms_main.Items.Add(item);
+        return item;
+    }
+
+    private static ToolStripMenuItem AddEntry(ToolStripMenuItem parent, string text, Action open)
+    {
+        var item = new ToolStripMenuItem(text);
+        item.Click += (s, e) => open();
+        parent.DropDownItems.Add(item);
+        return item;
+    }
+
+    /// <summary>
+    /// Opens a list or view as MDI child, one instance each; an open one is activated.
+    /// </summary>
+    public T OpenChild<T>() where T : Form, new()
+    {
+        var form = MdiChildren.OfType<T>().FirstOrDefault();
+        if (form == null)
+        {
+            form = new T { MdiParent = this, WindowState = FormWindowState.Maximized };
+            form.Show();
+        }
+        form.Activate();
+        return form;
+    }
+
+    private static void OpenModal(Form form)
+    {
+        using (form)
+        {
+            form.ShowDialog();
+        }
+    }
+
+    private void BeginInvokeIfCreated(Action action)
+    {
+        if (IsHandleCreated && !IsDisposed)
+        {
+            BeginInvoke(action);
+        }
+    }
+
+    private void Frm_Main_Shown(object sender, EventArgs e)
+    {
+        using var login = new Frm_Login();
+        if (login.ShowDialog(this) != DialogResult.OK)
+        {
+            Close();
+            return;
+        }
+        bsi_status.Text = $"Angemeldet als {Settings.Default.Benutzer}";
+    }
+}

@@ -1,0 +1,75 @@
+// Part of the stand-in server: all data in memory, written to the data file after every change.
+using System.Collections;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
+
+namespace ZeiterfassungService;
+
+public class Mandant
+{
+    public int Id { get; set; }
+    public string Name { get; set; } = "";
+    public bool Demo { get; set; }
+}
+
+public class Store
+{
+    public static readonly JsonSerializerOptions Json = new() { PropertyNamingPolicy = null, PropertyNameCaseInsensitive = true, WriteIndented = true };
+
+    private readonly string _path;
+    private readonly Dictionary<Type, IList> _entities = new();
+
+    public object Sync { get; } = new();
+    public List<Mandant> Mandanten { get; private set; } = new();
+    /// <summary>Password hashes by employee id.</summary>
+    public Dictionary<int, string> Passwoerter { get; private set; } = new();
+
+    public Store(string path, string seedPath)
+    {
+        _path = path;
+        var root = JsonNode.Parse(File.ReadAllText(File.Exists(path) ? path : seedPath))!.AsObject();
+        Mandanten = root["Mandanten"].Deserialize<List<Mandant>>(Json) ?? new();
+        Passwoerter = root["Passwoerter"].Deserialize<Dictionary<int, string>>(Json) ?? new();
+        foreach (var (name, list) in root["Entities"]?.AsObject() ?? new JsonObject())
+        {
+            var type = EntityType(name) ?? throw new InvalidDataException($"Unbekannter Typ {name}");
+            _entities[type] = (IList)list.Deserialize(typeof(List<>).MakeGenericType(type), Json)!;
+        }
+        Save();
+    }
+
+    public static Type? EntityType(string name) =>
+        typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.IsClass && !t.IsAbstract && t.Namespace != null && t.Namespace.StartsWith("ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities"))
+        ?? typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.Namespace == "ZeiterfassungSDK.Entitys");
+
+    public List<T> All<T>() => (List<T>)List(typeof(T));
+
+    public IList List(Type type)
+    {
+        if (!_entities.TryGetValue(type, out var list))
+        {
+            list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type))!;
+            _entities[type] = list;
+        }
+        return list;
+    }
+
+    public int NextId(Type type) => List(type).Cast<object>().Select(e => e is BaseEntity b ? b.Id : 0).DefaultIfEmpty(0).Max() + 1;
+
+    public static string Hash(string password) => Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(password))).ToLowerInvariant();
+
+    public void Save()
+    {
+        var root = new JsonObject
+        {
+            ["Mandanten"] = JsonSerializer.SerializeToNode(Mandanten, Json),
+            ["Passwoerter"] = JsonSerializer.SerializeToNode(Passwoerter, Json),
+            ["Entities"] = new JsonObject(_entities.OrderBy(e => e.Key.Name).Select(e => KeyValuePair.Create(e.Key.Name, JsonSerializer.SerializeToNode(e.Value, e.Value.GetType(), Json)))),
+        };
+        File.WriteAllText(_path, root.ToJsonString(Json));
+    }
+}

@@ -1,0 +1,89 @@
+namespace ZeiterfassungVerwaltung.Tests;
+
+/// <summary>
+/// Runs test steps on one UI thread with a message loop, as the program runs, and answers modal
+/// dialogs: a step registered with WhenShown runs as soon as such a form is open.
+/// </summary>
+public static class Ui
+{
+    private static readonly SynchronizationContext Context = StartThread();
+
+    private static SynchronizationContext StartThread()
+    {
+        SynchronizationContext? context = null;
+        using var ready = new ManualResetEventSlim();
+        var thread = new Thread(() =>
+        {
+            using var anchor = new Control();
+            anchor.CreateControl();
+            context = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
+            ready.Set();
+            Application.Run();
+        }) { IsBackground = true };
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        ready.Wait();
+        return context!;
+    }
+
+    /// <summary>Runs the step on the UI thread and waits for it, at most two minutes.</summary>
+    public static void Run(Func<Task> step)
+    {
+        var done = new TaskCompletionSource<bool>();
+        Context.Post(async _ =>
+        {
+            try
+            {
+                await step();
+                done.SetResult(true);
+            }
+            catch (Exception ex)
+            {
+                done.SetException(ex);
+            }
+        }, null);
+        if (!done.Task.Wait(TimeSpan.FromMinutes(2)))
+        {
+            throw new TimeoutException("Der Testschritt ist nicht fertig geworden.");
+        }
+        done.Task.GetAwaiter().GetResult();
+    }
+
+    /// <summary>Waits on the UI thread until the condition holds, letting the form work meanwhile.</summary>
+    public static async Task Until(Func<bool> condition, int seconds = 30)
+    {
+        var deadline = DateTime.Now.AddSeconds(seconds);
+        while (!condition())
+        {
+            if (DateTime.Now > deadline)
+            {
+                throw new TimeoutException("Die Bedingung ist nicht eingetreten.");
+            }
+            await Task.Delay(50);
+        }
+    }
+
+    /// <summary>Once a form of type T (and the filter) is open, runs the answer on it.</summary>
+    public static void WhenShown<T>(Action<T> answer, Func<T, bool>? filter = null) where T : Form
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (filter == null || filter(f)));
+            if (form != null)
+            {
+                timer.Stop();
+                timer.Dispose();
+                answer(form);
+            }
+        };
+        timer.Start();
+    }
+
+    /// <summary>The control of that name on the form.</summary>
+    public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+    /// <summary>A private field of the form, such as a designer component.</summary>
+    public static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)!.GetValue(owner)!;
+}
