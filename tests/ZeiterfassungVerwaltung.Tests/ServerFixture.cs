@@ -42,7 +42,7 @@ public sealed class ServerFixture : IDisposable
         _server.BeginOutputReadLine();
         _server.BeginErrorReadLine();
 
-        Settings.Default.ServerUrl = Url;
+        Settings.Default["ServerUrl"] = Url;
         var deadline = DateTime.Now.AddSeconds(60);
         while (!AuthenticationHelper.Login(Url, "admin", "admin").GetAwaiter().GetResult())
         {

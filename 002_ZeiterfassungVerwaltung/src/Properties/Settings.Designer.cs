@@ -41,12 +41,8 @@ namespace ZeiterfassungVerwaltung.Properties
             set => this["Zeitformat"] = value;
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:5080/")]
-        public string ServerUrl
-        {
-            get => ((string)(this["ServerUrl"]));
-            set => this["ServerUrl"] = value;
-        }
+        public string ServerUrl => ((string)(this["ServerUrl"]));
     }
 }
