@@ -1,4 +1,5 @@
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 
 namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
 {
@@ -7,6 +8,8 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
         public int MitarbeiterID { get; set; }
         public DateTime Datum { get; set; }
         public int FehlzeitenSchluesselID { get; set; }
+        public FehlzeitenSchluessel FehlzeitenSchluessel { get; set; }
+        public FehlzeitStatus Fehlzeitstatus { get; set; }
         public bool Generiert { get; set; }
     }
 }
