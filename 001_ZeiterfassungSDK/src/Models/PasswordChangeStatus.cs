@@ -10,6 +10,9 @@ namespace ZeiterfassungSDK.Models
         SamePassword,
         PreviousPasswordWrong,
         ServerError,
-        Other
+        Other,
+        Success,
+        ChangeFailed,
+        InvalidOldPasswort
     }
 }
