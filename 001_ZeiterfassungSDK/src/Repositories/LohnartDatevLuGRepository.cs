@@ -1,0 +1,8 @@
+using ZeiterfassungSDK.Entitys;
+
+namespace ZeiterfassungSDK.Repositories
+{
+    public class LohnartDatevLuGRepository : CrudRepository<LohnartDatevLuGRepository, LohnartDatev>
+    {
+    }
+}

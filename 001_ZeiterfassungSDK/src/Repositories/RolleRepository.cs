@@ -1,0 +1,9 @@
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
+
+namespace ZeiterfassungSDK.Repositories
+{
+    public class RolleRepository : RepositoryBase<RolleRepository>
+    {
+        public Task<List<Rolle>> GetAllByMitarbeiter(int mitarbeiterId) => Get<List<Rolle>>(new { mitarbeiterId });
+    }
+}
