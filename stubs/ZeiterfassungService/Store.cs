@@ -1,5 +1,7 @@
 // Part of the stand-in server: all data in memory, written to the data file after every change.
 using System.Collections;
+using System.ComponentModel.DataAnnotations;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
@@ -56,6 +58,42 @@ public class Store
             _entities[type] = list;
         }
         return list;
+    }
+
+    /// <summary>The key of an entity type: its [Key] property, else Id.</summary>
+    public static PropertyInfo KeyProperty(Type type) =>
+        type.GetProperties().FirstOrDefault(p => p.IsDefined(typeof(KeyAttribute))) ?? type.GetProperty(nameof(BaseEntity.Id))!;
+
+    /// <summary>
+    /// Navigation properties of an entity type: a property of an entity type beside its id
+    /// property "&lt;Name&gt;ID". Only the id is stored; reads fill the navigation.
+    /// </summary>
+    public static IEnumerable<(PropertyInfo Navigation, PropertyInfo Id)> Navigations(Type type) =>
+        type.GetProperties()
+            .Where(p => p.CanWrite && typeof(BaseEntity).IsAssignableFrom(p.PropertyType) && type.GetProperty(p.Name + "ID") != null)
+            .Select(p => (p, type.GetProperty(p.Name + "ID")!));
+
+    public static void ClearNavigations(object entity)
+    {
+        foreach (var (navigation, _) in Navigations(entity.GetType()))
+        {
+            navigation.SetValue(entity, null);
+        }
+    }
+
+    /// <summary>
+    /// A copy of a stored entity whose navigation properties hold copies of the entities their
+    /// ids name (of the same tenant), resolved in turn.
+    /// </summary>
+    public T Resolved<T>(T entity, int depth = 3) where T : BaseEntity
+    {
+        var copy = (T)JsonSerializer.Deserialize(JsonSerializer.Serialize(entity, entity.GetType(), Json), entity.GetType(), Json)!;
+        foreach (var (navigation, id) in depth > 0 ? Navigations(copy.GetType()) : [])
+        {
+            var target = List(navigation.PropertyType).Cast<BaseEntity>().FirstOrDefault(e => e.MandantID == entity.MandantID && Equals(e.Id, id.GetValue(copy)));
+            navigation.SetValue(copy, target == null ? null : Resolved(target, depth - 1));
+        }
+        return copy;
     }
 
     public int NextId(Type type) => List(type).Cast<object>().Select(e => e is BaseEntity b ? b.Id : 0).DefaultIfEmpty(0).Max() + 1;
