@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using ZenraRo.Zeiterfassung.SharedKernel.Domain.Constants;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using System.ComponentModel;
 using System.Threading.Channels;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
-using ZeiterfassungSDK.Core.Behaviors;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Models;
 using ZeiterfassungSDK.Repositories;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungSDK.RequestObjects;
-using ZeiterfassungSDK.ResponseObjects;
 
 namespace ZeiterfassungVerwaltung.Core.Eingabemasken
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MitaLio.Domain.Interfaces;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
-using Newtonsoft.Json.Schema;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

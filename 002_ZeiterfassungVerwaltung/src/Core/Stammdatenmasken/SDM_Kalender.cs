@@ -2,7 +2,6 @@ using MitaLio.Domain.Interfaces;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using System;
 using System.Windows.Forms;
-using ZeiterfassungSDK.Constants;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungVerwaltung.Core.Eingabemasken;

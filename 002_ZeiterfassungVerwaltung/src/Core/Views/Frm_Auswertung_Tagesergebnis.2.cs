@@ -17,7 +17,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;
-using ZeiterfassungSDK.Helpers;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungVerwaltung.Core.Reporting;
 using ZeiterfassungVerwaltung.Core.Views;

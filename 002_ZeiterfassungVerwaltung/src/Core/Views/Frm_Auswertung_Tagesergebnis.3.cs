@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using Svg;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;
-using ZeiterfassungSDK.Extensions;
 using ZeiterfassungSDK.Helper;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungSDK.RequestObjects;
