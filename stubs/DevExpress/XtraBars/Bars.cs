@@ -1,0 +1,360 @@
+// Stand-in for DevExpress.XtraBars: bar items and the PopupMenu, shown as a Windows Forms context
+// menu. A header item is a caption row, a sub item a submenu; Visibility, Enabled and Caption are
+// honoured. Clicking an item (or BarItem.PerformClick) raises its ItemClick. BarManager, bars,
+// dock controls and FormAssistant only keep their settings.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility { Always, Never, OnlyInMenus, OnlyInRuntime }
+    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+    public enum BarCanDockStyle { None, Left = 1, Top = 2, Right = 4, Bottom = 8, Standalone = 16, All = 31 }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        {
+            Item = item;
+            Link = link;
+        }
+
+        public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key) => Key = key;
+
+        public Keys Key { get; }
+    }
+
+    public class BarManager : Component, ISupportInitialize
+    {
+        public BarManager()
+        {
+            Items = new BarItems(this);
+        }
+
+        public BarManager(IContainer container) : this() => container?.Add(this);
+
+        public Control Form { get; set; }
+        public BarItems Items { get; }
+        public List<Bar> Bars { get; } = new List<Bar>();
+        public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
+        public int MaxItemId { get; set; }
+        public Bar MainMenu { get; set; }
+        public Bar StatusBar { get; set; }
+
+        public void BeginUpdate()
+        {
+        }
+
+        public void EndUpdate()
+        {
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    /// <summary>The manager's items; removing an item also removes its links from the menus.</summary>
+    public class BarItems : Collection<BarItem>
+    {
+        private readonly BarManager _manager;
+
+        public BarItems(BarManager manager) => _manager = manager;
+
+        public void AddRange(BarItem[] items)
+        {
+            foreach (var item in items)
+            {
+                Add(item);
+            }
+        }
+
+        protected override void InsertItem(int index, BarItem item)
+        {
+            item.Manager = _manager;
+            base.InsertItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].DropLinks();
+            base.RemoveItem(index);
+        }
+    }
+
+    public class BarDockControl : Control
+    {
+        public BarManager Manager { get; set; }
+    }
+
+    public class Bar
+    {
+        public string BarName { get; set; }
+        public int DockCol { get; set; }
+        public int DockRow { get; set; }
+        public BarDockStyle DockStyle { get; set; }
+        public BarCanDockStyle CanDockStyle { get; set; }
+        public string Text { get; set; }
+        public BarOptions OptionsBar { get; } = new BarOptions();
+    }
+
+    public class BarOptions
+    {
+        public bool MultiLine { get; set; }
+        public bool UseWholeRow { get; set; }
+        public bool AllowQuickCustomization { get; set; } = true;
+        public bool DrawDragBorder { get; set; } = true;
+    }
+
+    public class FormAssistant : Component
+    {
+    }
+
+    public abstract class BarItem : Component
+    {
+        private readonly List<BarItemLink> _links = new List<BarItemLink>();
+
+        public string Name { get; set; }
+        public string Caption { get; set; } = string.Empty;
+        public int Id { get; set; }
+        public bool Enabled { get; set; } = true;
+        public BarItemVisibility Visibility { get; set; }
+        public BarShortcut ItemShortcut { get; set; }
+        public ItemImageOptions ImageOptions { get; } = new ItemImageOptions();
+        public BarManager Manager { get; set; }
+
+        public event ItemClickEventHandler ItemClick;
+
+        /// <summary>Clicks the item as the user does in a menu: raises ItemClick if it is enabled.</summary>
+        public void PerformClick() => PerformClick(_links.FirstOrDefault());
+
+        internal void PerformClick(BarItemLink link)
+        {
+            if (Enabled)
+            {
+                ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, link));
+            }
+        }
+
+        internal void AddLink(BarItemLink link) => _links.Add(link);
+
+        internal void DropLinks()
+        {
+            foreach (var link in _links.ToList())
+            {
+                link.Owner.Remove(link);
+            }
+        }
+
+        internal void ForgetLink(BarItemLink link) => _links.Remove(link);
+
+        /// <summary>The menu entry of the item, or null when it is not shown in menus.</summary>
+        internal virtual ToolStripItem CreateMenuItem(BarItemLink link)
+        {
+            var entry = new ToolStripMenuItem(Caption) { Enabled = Enabled, Image = ImageOptions.Image, Name = Name };
+            entry.Click += (s, e) => PerformClick(link);
+            return entry;
+        }
+    }
+
+    public class BarButtonItem : BarItem
+    {
+        public BarButtonItem()
+        {
+        }
+
+        public BarButtonItem(BarManager manager, string caption)
+        {
+            Manager = manager;
+            Caption = caption;
+        }
+    }
+
+    public class BarStaticItem : BarItem
+    {
+        public BarItemPaintStyle PaintStyle { get; set; }
+    }
+
+    public class BarCheckItem : BarItem
+    {
+        public bool Checked { get; set; }
+    }
+
+    /// <summary>A caption row that heads a group of menu entries.</summary>
+    public class BarHeaderItem : BarItem
+    {
+        internal override ToolStripItem CreateMenuItem(BarItemLink link) => new ToolStripLabel(Caption)
+        {
+            Font = new Font(SystemFonts.MenuFont, FontStyle.Bold),
+            BackColor = SystemColors.ControlLight,
+            ForeColor = SystemColors.ControlText,
+            TextAlign = ContentAlignment.MiddleLeft,
+            Padding = new Padding(0, 2, 0, 2),
+        };
+    }
+
+    public class BarSubItem : BarItem
+    {
+        public BarSubItem()
+        {
+            ItemLinks = new BarItemLinkCollection();
+            LinksPersistInfo = new LinksInfo(ItemLinks);
+        }
+
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+
+        internal override ToolStripItem CreateMenuItem(BarItemLink link)
+        {
+            var entry = new ToolStripMenuItem(Caption) { Enabled = Enabled, Image = ImageOptions.Image, Name = Name };
+            entry.DropDownItems.AddRange(ItemLinks.CreateMenuItems());
+            return entry;
+        }
+    }
+
+    public class BarItemLink
+    {
+        internal BarItemLink(BarItem item, BarItemLinkCollection owner)
+        {
+            Item = item;
+            Owner = owner;
+        }
+
+        public BarItem Item { get; }
+        internal BarItemLinkCollection Owner { get; }
+    }
+
+    /// <summary>The entries of a menu, each a link to a bar item.</summary>
+    public class BarItemLinkCollection : Collection<BarItemLink>
+    {
+        public BarItemLink Add(BarItem item) => Insert(Count, item);
+
+        public BarItemLink Insert(int index, BarItem item)
+        {
+            var link = new BarItemLink(item, this);
+            item.AddLink(link);
+            InsertItem(Math.Min(index, Count), link);
+            return link;
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].Item.ForgetLink(this[index]);
+            base.RemoveItem(index);
+        }
+
+        internal ToolStripItem[] CreateMenuItems() => this
+            .Where(l => l.Item.Visibility != BarItemVisibility.Never)
+            .Select(l => l.Item.CreateMenuItem(l))
+            .Where(i => i != null)
+            .ToArray();
+    }
+
+    /// <summary>The designer's links (LinkPersistInfo), added as entries of the menu.</summary>
+    public class LinksInfo
+    {
+        private readonly BarItemLinkCollection _links;
+
+        internal LinksInfo(BarItemLinkCollection links) => _links = links;
+
+        public void AddRange(LinkPersistInfo[] infos)
+        {
+            foreach (var info in infos)
+            {
+                _links.Add(info.Item);
+            }
+        }
+    }
+
+    public class LinkPersistInfo
+    {
+        public LinkPersistInfo(BarItem item) => Item = item;
+
+        public BarItem Item { get; }
+    }
+
+    public class PopupMenu : Component, ISupportInitialize
+    {
+        private ContextMenuStrip _menu;
+
+        public PopupMenu()
+        {
+            ItemLinks = new BarItemLinkCollection();
+            LinksPersistInfo = new LinksInfo(ItemLinks);
+        }
+
+        public PopupMenu(IContainer container) : this() => container?.Add(this);
+
+        public string Name { get; set; }
+        public BarManager Manager { get; set; }
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+
+        public event CancelEventHandler BeforePopup;
+
+        /// <summary>Shows the menu at a screen point, after BeforePopup (which may cancel it).</summary>
+        public void ShowPopup(Point screenPoint)
+        {
+            var args = new CancelEventArgs();
+            BeforePopup?.Invoke(this, args);
+            if (args.Cancel)
+            {
+                return;
+            }
+            _menu?.Dispose();
+            _menu = new ContextMenuStrip { Name = Name };
+            _menu.Items.AddRange(ItemLinks.CreateMenuItems());
+            if (_menu.Items.Count > 0)
+            {
+                _menu.Show(screenPoint);
+            }
+        }
+
+        public void HidePopup() => _menu?.Close();
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _menu?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonPage
+    {
+        public string Name { get; set; }
+        public string Text { get; set; }
+    }
+}

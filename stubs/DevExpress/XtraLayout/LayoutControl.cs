@@ -1,0 +1,400 @@
+// Stand-in for DevExpress.XtraLayout.LayoutControl and its items. Each LayoutControlItem keeps its
+// control where the designer put it and shows its caption (Text) left of or above it. When the
+// layout control is larger than designed, items at the right or bottom edge (or joined to it by
+// fixed-size items) grow, fixed-size ones move. ContentVisible hides control and caption.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraLayout
+{
+    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+
+    public class LayoutControl : Control, ISupportInitialize
+    {
+        private LayoutControlGroup _root;
+        private SizeF _scale = new SizeF(1f, 1f);
+        private int _updating;
+        private bool _placing;
+
+        public LayoutControlGroup Root
+        {
+            get => _root;
+            set
+            {
+                _root = value;
+                if (value != null)
+                {
+                    value.RootOwner = this;
+                }
+                PerformLayout();
+            }
+        }
+
+        public bool AllowCustomization { get; set; }
+        public LayoutCustomizationFormOptions OptionsCustomizationForm { get; } = new LayoutCustomizationFormOptions();
+
+        public void BeginUpdate() => _updating++;
+
+        public void EndUpdate()
+        {
+            _updating = Math.Max(0, _updating - 1);
+            PerformLayout();
+        }
+
+        public void BeginInit() => BeginUpdate();
+
+        public void EndInit() => EndUpdate();
+
+        /// <summary>Writes which control each item holds, with its caption and content visibility.</summary>
+        public void SaveLayoutToStream(Stream stream)
+        {
+            var writer = new StreamWriter(stream);
+            foreach (var item in Items.OfType<LayoutControlItem>())
+            {
+                writer.WriteLine(string.Join("\t", item.Name, item.Control?.Name ?? string.Empty, item.ContentVisible, item.Text?.Replace("\t", " ").Replace("\n", " ")));
+            }
+            writer.Flush();
+        }
+
+        /// <summary>Puts each saved item's control, found by name, back into the item, e.g. an editor created anew under the old name.</summary>
+        public void RestoreLayoutFromStream(Stream stream)
+        {
+            var reader = new StreamReader(stream);
+            string line;
+            while ((line = reader.ReadLine()) != null)
+            {
+                var parts = line.Split('\t');
+                var item = Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Name == parts[0]);
+                if (item == null || parts.Length < 4)
+                {
+                    continue;
+                }
+                var control = Controls.Cast<Control>().FirstOrDefault(c => c.Name == parts[1] && !c.Disposing && !c.IsDisposed);
+                if (control != null)
+                {
+                    item.Control = control;
+                }
+                item.ContentVisible = bool.Parse(parts[2]);
+                item.Text = parts[3];
+            }
+            PerformLayout();
+        }
+
+        internal BaseLayoutItem[] Items => Root?.Items.ToArray() ?? new BaseLayoutItem[0];
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            _scale = new SizeF(_scale.Width * factor.Width, _scale.Height * factor.Height);
+            base.ScaleControl(factor, specified);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (_updating == 0 && !_placing && Root != null)
+            {
+                _placing = true;
+                try
+                {
+                    PlaceItems();
+                }
+                finally
+                {
+                    _placing = false;
+                }
+            }
+        }
+
+        private void PlaceItems()
+        {
+            var items = Items;
+            if (items.Length == 0)
+            {
+                return;
+            }
+            var designWidth = Math.Max(Root.Size.Width, items.Max(i => i.Bounds.Right) + 1);
+            var designHeight = Math.Max(Root.Size.Height, items.Max(i => i.Bounds.Bottom) + 1);
+            var growX = Math.Max(0, ClientSize.Width - (int)Math.Round(designWidth * _scale.Width));
+            var growY = Math.Max(0, ClientSize.Height - (int)Math.Round(designHeight * _scale.Height));
+            var right = items.Max(i => i.Bounds.Right);
+            var bottom = items.Max(i => i.Bounds.Bottom);
+            foreach (var item in items.OfType<LayoutControlItem>())
+            {
+                var control = item.Control;
+                if (control == null || control.IsDisposed || item.DesignBounds.IsEmpty)
+                {
+                    continue;
+                }
+                var design = item.DesignBounds;
+                var moveX = AttachedToEdge(item, items, right, true) ? growX : 0;
+                var moveY = AttachedToEdge(item, items, bottom, false) ? growY : 0;
+                var fixedW = item.IsFixed(true);
+                var fixedH = item.IsFixed(false);
+                if (control is Label label && label.AutoSize)
+                {
+                    label.AutoSize = false;
+                }
+                control.Bounds = new Rectangle(Scale(design.X, true) + (fixedW ? moveX : 0), Scale(design.Y, false) + (fixedH ? moveY : 0),
+                    Scale(design.Width, true) + (fixedW ? 0 : moveX), Scale(design.Height, false) + (fixedH ? 0 : moveY));
+                PlaceCaption(item, design, fixedW ? moveX : 0, fixedH ? moveY : 0);
+            }
+            foreach (var item in items.OfType<SimpleLabelItem>())
+            {
+                var origin = Origin(items);
+                var bounds = item.Bounds;
+                item.Caption(this).Bounds = new Rectangle(Scale(origin.X + bounds.X + 3, true), Scale(origin.Y + bounds.Y, false), Scale(bounds.Width - 6, true), Scale(bounds.Height, false));
+                item.Caption(this).Text = item.Text;
+            }
+        }
+
+        private int Scale(int value, bool horizontal) => (int)Math.Round(value * (horizontal ? _scale.Width : _scale.Height));
+
+        private void PlaceCaption(LayoutControlItem item, Rectangle design, int moveX, int moveY)
+        {
+            var show = item.TextVisible && !string.IsNullOrEmpty(item.Text);
+            if (!show && item.CaptionLabel == null)
+            {
+                return;
+            }
+            var caption = item.Caption(this);
+            caption.Text = item.Text;
+            caption.Visible = show && item.ContentVisible;
+            var textHeight = Math.Max(item.TextSize.Height, 13) + 6;
+            Rectangle bounds;
+            if (item.TextLocation == Locations.Top)
+            {
+                caption.TextAlign = ContentAlignment.BottomLeft;
+                bounds = new Rectangle(design.X, design.Y - textHeight - 2, design.Width, textHeight);
+            }
+            else
+            {
+                // The item's left edge lies as far left of the control's right edge as the item is wide.
+                caption.TextAlign = ContentAlignment.MiddleLeft;
+                var left = design.Right + 6 - item.Size.Width;
+                var width = design.X - 4 - left;
+                if (width < item.TextSize.Width / 2)
+                {
+                    width = Math.Max(item.TextSize.Width, 20);
+                    left = design.X - 4 - width;
+                }
+                bounds = new Rectangle(left, design.Y, width, design.Height <= 40 ? design.Height : textHeight);
+            }
+            caption.Bounds = new Rectangle(Scale(bounds.X, true) + moveX, Scale(bounds.Y, false) + moveY, Scale(bounds.Width, true), Scale(bounds.Height, false));
+        }
+
+        /// <summary>True when the item reaches the right (bottom) edge, directly or through fixed-size neighbours that do.</summary>
+        private static bool AttachedToEdge(BaseLayoutItem item, BaseLayoutItem[] items, int edge, bool horizontal)
+        {
+            var bounds = item.Bounds;
+            if ((horizontal ? bounds.Right : bounds.Bottom) >= edge)
+            {
+                return true;
+            }
+            return items.Any(n => n != item && n.IsFixed(horizontal)
+                && (horizontal ? n.Bounds.Left == bounds.Right && n.Bounds.Top < bounds.Bottom && bounds.Top < n.Bounds.Bottom
+                               : n.Bounds.Top == bounds.Bottom && n.Bounds.Left < bounds.Right && bounds.Left < n.Bounds.Right)
+                && AttachedToEdge(n, items, edge, horizontal));
+        }
+
+        /// <summary>Where the group's item coordinates start, found from an item and its control.</summary>
+        private static Point Origin(BaseLayoutItem[] items)
+        {
+            var item = items.OfType<LayoutControlItem>().FirstOrDefault(i => !i.DesignBounds.IsEmpty);
+            return item == null ? new Point(12, 12) : new Point(item.DesignBounds.Right + 3 - item.Bounds.Right, item.DesignBounds.Bottom + 3 - item.Bounds.Bottom);
+        }
+    }
+
+    public class LayoutCustomizationFormOptions
+    {
+        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+    }
+
+    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    {
+        private string _text = string.Empty;
+        private bool _textVisible = true;
+
+        public string Name { get; set; }
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        public Size TextSize { get; set; }
+        public Locations TextLocation { get; set; }
+        public Utils.Padding Padding { get; set; }
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+        public string CustomizationFormText { get; set; }
+        public bool AllowHotTrack { get; set; }
+
+        public string Text
+        {
+            get => _text;
+            set
+            {
+                _text = value ?? string.Empty;
+                OwnerControl?.PerformLayout();
+            }
+        }
+
+        public bool TextVisible
+        {
+            get => _textVisible;
+            set
+            {
+                _textVisible = value;
+                OwnerControl?.PerformLayout();
+            }
+        }
+
+        internal LayoutControlGroup Group { get; set; }
+        internal virtual LayoutControl OwnerControl => Group?.OwnerControl;
+        internal Rectangle Bounds => new Rectangle(Location, Size);
+        internal Label CaptionLabel { get; private set; }
+
+        internal bool IsFixed(bool horizontal) => SizeConstraintsType == SizeConstraintsType.Custom
+            && (horizontal ? MaxSize.Width > 0 && MaxSize.Width == MinSize.Width : MaxSize.Height > 0 && MaxSize.Height == MinSize.Height);
+
+        /// <summary>The label that shows the item's text in the layout control.</summary>
+        internal Label Caption(LayoutControl owner)
+        {
+            if (CaptionLabel == null || CaptionLabel.IsDisposed)
+            {
+                CaptionLabel = new Label { AutoSize = false, AutoEllipsis = true, TabStop = false };
+                owner.Controls.Add(CaptionLabel);
+            }
+            return CaptionLabel;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit() => OwnerControl?.PerformLayout();
+    }
+
+    public class LayoutControlItem : BaseLayoutItem
+    {
+        private Control _control;
+        private bool _contentVisible = true;
+
+        public Control Control
+        {
+            get => _control;
+            set
+            {
+                _control = value;
+                if (value == null)
+                {
+                    return;
+                }
+                if (DesignBounds.IsEmpty)
+                {
+                    DesignBounds = value.Bounds;
+                }
+                var owner = OwnerControl;
+                if (owner != null && value.Parent != owner)
+                {
+                    owner.Controls.Add(value);
+                }
+                value.Visible = _contentVisible;
+                owner?.PerformLayout();
+            }
+        }
+
+        public bool ContentVisible
+        {
+            get => _contentVisible;
+            set
+            {
+                _contentVisible = value;
+                if (_control != null && !_control.IsDisposed)
+                {
+                    _control.Visible = value;
+                }
+                if (CaptionLabel != null)
+                {
+                    CaptionLabel.Visible = value && TextVisible && !string.IsNullOrEmpty(Text);
+                }
+            }
+        }
+
+        public ContentAlignment ControlAlignment { get; set; }
+
+        /// <summary>The control's bounds as designed, in unscaled layout-control coordinates.</summary>
+        internal Rectangle DesignBounds { get; private set; }
+    }
+
+    public class EmptySpaceItem : BaseLayoutItem
+    {
+    }
+
+    public class SimpleSeparator : BaseLayoutItem
+    {
+    }
+
+    public class SimpleLabelItem : BaseLayoutItem
+    {
+    }
+
+    public class LayoutControlGroup : BaseLayoutItem
+    {
+        public LayoutControlGroup()
+        {
+            Items = new LayoutItemCollection(this);
+        }
+
+        public LayoutItemCollection Items { get; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool GroupBordersVisible { get; set; } = true;
+
+        internal LayoutControl RootOwner { get; set; }
+        internal override LayoutControl OwnerControl => RootOwner ?? base.OwnerControl;
+    }
+
+    public class LayoutItemCollection : Collection<BaseLayoutItem>
+    {
+        private readonly LayoutControlGroup _group;
+
+        public LayoutItemCollection(LayoutControlGroup group) => _group = group;
+
+        public void AddRange(BaseLayoutItem[] items)
+        {
+            foreach (var item in items)
+            {
+                Add(item);
+            }
+        }
+
+        protected override void InsertItem(int index, BaseLayoutItem item)
+        {
+            item.Group = _group;
+            base.InsertItem(index, item);
+            _group.OwnerControl?.PerformLayout();
+        }
+    }
+}
+
+namespace DevExpress.XtraLayout.Utils
+{
+    public struct Padding
+    {
+        public Padding(int left, int right, int top, int bottom)
+        {
+            Left = left;
+            Right = right;
+            Top = top;
+            Bottom = bottom;
+        }
+
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public int Bottom { get; set; }
+    }
+}
