@@ -1,0 +1,100 @@
+// Stand-in for the event arguments and cell descriptions of DevExpress.XtraGrid.Views.Base.
+using System;
+using System.Drawing;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, int rowHandle, GridColumn column, object cellValue, string displayText, AppearanceObject appearance, object cell)
+        {
+            Cache = cache;
+            Bounds = bounds;
+            RowHandle = rowHandle;
+            Column = column;
+            CellValue = cellValue;
+            DisplayText = displayText;
+            Appearance = appearance;
+            Cell = cell;
+        }
+
+        public GraphicsCache Cache { get; }
+        public Graphics Graphics => Cache.Graphics;
+        public Rectangle Bounds { get; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public string DisplayText { get; set; }
+        public AppearanceObject Appearance { get; }
+        public object Cell { get; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
+
+    public class CustomColumnSortEventArgs : EventArgs
+    {
+        public CustomColumnSortEventArgs(GridColumn column, int listSourceRowIndex1, int listSourceRowIndex2, ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            ListSourceRowIndex1 = listSourceRowIndex1;
+            ListSourceRowIndex2 = listSourceRowIndex2;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; }
+        public int ListSourceRowIndex1 { get; }
+        public int ListSourceRowIndex2 { get; }
+        public ColumnSortOrder SortOrder { get; }
+        public int Result { get; set; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+
+    /// <summary>A selected cell.</summary>
+    public class GridCell
+    {
+        public GridCell(int rowHandle, GridColumn column)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+        }
+
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+    }
+
+    /// <summary>The cell a tooltip is asked for.</summary>
+    public class CellToolTipInfo
+    {
+        public CellToolTipInfo(int rowHandle, GridColumn column, object @object)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Object = @object;
+        }
+
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Object { get; }
+    }
+}

@@ -1,0 +1,580 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: shows the rows of a ColumnView in a
+// virtual-mode DataGridView (display texts on demand), with a footer strip for column summaries.
+// It keeps the focused row, passes selection to and from the DataGridView, sorts on header
+// clicks, raises the style and custom-draw events while painting, answers hit tests and scroll
+// positions, asks the grid's ToolTipController for cell tips and exports to .xlsx (MiniExcel).
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraPrinting;
+using MiniExcelLibs;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridView : ColumnView
+    {
+        internal const int HeaderRowHeight = 22;
+        private readonly Panel _panel = new Panel();
+        private readonly Panel _footer = new Panel { Dock = DockStyle.Bottom, Height = 22 };
+        private readonly HashSet<int> _expanded = new HashSet<int>();
+        private int _focused = -1;
+        private int _leftCoord;
+        private bool _syncing;
+
+        public GridView()
+        {
+            Table = new GridTable(this);
+            _panel.Controls.Add(Table);
+            _panel.Controls.Add(_footer);
+            Table.BringToFront();
+            _footer.Visible = false;
+            _footer.Paint += (s, e) => PaintFooter(e.Graphics);
+            Table.CellValueNeeded += (s, e) => e.Value = GetRowCellDisplayText(e.RowIndex, ColumnAt(e.ColumnIndex));
+            Table.CellFormatting += OnCellFormatting;
+            Table.CellPainting += OnCellPainting;
+            Table.Paint += OnTablePaint;
+            Table.CurrentCellChanged += (s, e) =>
+            {
+                if (!_syncing)
+                {
+                    ChangeFocus(Table.CurrentCellAddress.Y);
+                }
+            };
+            Table.SelectionChanged += (s, e) =>
+            {
+                if (!_syncing)
+                {
+                    SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
+                }
+            };
+            Table.ColumnHeaderMouseClick += OnHeaderClick;
+            Table.MouseDown += OnTableMouseDown;
+            Table.MouseUp += (s, e) =>
+            {
+                RaiseMouseUp(e);
+                GridControl?.RelayMouse(Table, e, true);
+            };
+            Table.CellMouseEnter += OnCellMouseEnter;
+            Table.CellMouseLeave += (s, e) => GridControl?.ToolTipController?.HideHint(Table);
+            Table.Scroll += (s, e) =>
+            {
+                if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
+                {
+                    Table.Invalidate();
+                    _footer.Invalidate();
+                    OnLeftCoordChanged();
+                }
+            };
+            Table.ColumnWidthChanged += (s, e) =>
+            {
+                if (!_syncing && Table.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None)
+                {
+                    ColumnAt(e.Column.Index).Width = e.Column.Width;
+                }
+            };
+        }
+
+        internal GridTable Table { get; }
+        internal override Control ViewControl => _panel;
+
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; } = new GridOptionsScrollAnnotations();
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public int GroupCount { get; set; }
+        public int DetailHeight { get; set; } = 350;
+        public int FixedLineWidth { get; set; } = 2;
+        public Rectangle CustomizationFormBounds { get; set; }
+
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
+        public event SelectionChangedEventHandler SelectionChanged;
+        public event EventHandler LeftCoordChanged;
+
+        public override int FocusedRowHandle
+        {
+            get => _focused;
+            set => FocusRow(value);
+        }
+
+        /// <summary>The first row shown at the top.</summary>
+        public int TopRowIndex
+        {
+            get => Math.Max(Table.FirstDisplayedScrollingRowIndex, 0);
+            set
+            {
+                if (Table.IsHandleCreated && value >= 0 && value < Table.RowCount)
+                {
+                    Table.FirstDisplayedScrollingRowIndex = value;
+                }
+            }
+        }
+
+        /// <summary>The horizontal scroll position in pixels.</summary>
+        public int LeftCoord
+        {
+            get => Table.HorizontalScrollingOffset;
+            set
+            {
+                if (Table.IsHandleCreated)
+                {
+                    Table.HorizontalScrollingOffset = Math.Max(0, Math.Min(value, CalcHScrollRange() - CalcHScrollableRange()));
+                    Table.Invalidate();
+                    _footer.Invalidate();
+                    OnLeftCoordChanged();
+                }
+            }
+        }
+
+        /// <summary>The width of the scrolling (not fixed) columns.</summary>
+        private int CalcHScrollRange() => Table.Columns.Cast<DataGridViewColumn>().Where(c => !c.Frozen).Sum(c => c.Width);
+
+        /// <summary>The width the scrolling columns are shown in.</summary>
+        private int CalcHScrollableRange() => Table.ClientSize.Width - Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Frozen).Sum(c => c.Width)
+            - (Table.VerticalScrollBarVisible ? SystemInformation.VerticalScrollBarWidth : 0);
+
+        public override void LayoutChanged()
+        {
+            if (IsInitializing)
+            {
+                return;
+            }
+            _syncing = true;
+            Table.Columns.Clear();
+            var autoWidth = OptionsView.ColumnAutoWidth;
+            Table.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            foreach (var column in DisplayColumns())
+            {
+                Table.Columns.Add(new DataGridViewTextBoxColumn
+                {
+                    HeaderText = column.GetCaption(),
+                    Tag = column,
+                    Width = Math.Max(column.Width, 5),
+                    FillWeight = Math.Max(column.Width, 1),
+                    MinimumWidth = Math.Max(Math.Min(column.MinWidth, column.Width), 2),
+                    SortMode = DataGridViewColumnSortMode.Programmatic,
+                    Frozen = IsFixed(column),
+                });
+            }
+            Table.ColumnHeadersHeight = HeaderRowHeight * (BandLevels() + 1);
+            var cellSelect = OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect;
+            Table.SelectionMode = cellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+            Table.MultiSelect = OptionsSelection.MultiSelect;
+            _footer.Visible = OptionsView.ShowFooter;
+            _syncing = false;
+            OnRowsChanged(_focused);
+        }
+
+        /// <summary>The visible columns in the order shown: fixed ones first.</summary>
+        internal virtual List<GridColumn> DisplayColumns() => VisibleColumns.OrderBy(c => IsFixed(c) ? 0 : 1).ToList();
+
+        internal virtual bool IsFixed(GridColumn column) => column.Fixed == FixedStyle.Left;
+
+        /// <summary>The number of band header rows above the column headers.</summary>
+        internal virtual int BandLevels() => 0;
+
+        internal virtual void PaintBands(Graphics graphics)
+        {
+        }
+
+        internal GridColumn ColumnAt(int index) => (GridColumn)Table.Columns[index].Tag;
+
+        private int IndexOf(GridColumn column) => Table.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column)?.Index ?? -1;
+
+        protected override void OnRowsChanged(int focusedHandle)
+        {
+            _syncing = true;
+            Table.RowCount = Table.ColumnCount > 0 ? RowCount : 0;
+            _syncing = false;
+            FocusRow(focusedHandle);
+            Invalidate();
+        }
+
+        public override void Invalidate()
+        {
+            Table.Invalidate();
+            _footer.Invalidate();
+        }
+
+        private void FocusRow(int rowHandle)
+        {
+            rowHandle = Math.Min(rowHandle, RowCount - 1);
+            if (rowHandle < 0)
+            {
+                rowHandle = -1;
+            }
+            _syncing = true;
+            if (rowHandle >= 0 && rowHandle < Table.RowCount)
+            {
+                Table.CurrentCell = Table[Math.Max(Table.CurrentCellAddress.X, 0), rowHandle];
+            }
+            else if (rowHandle < 0)
+            {
+                Table.CurrentCell = null;
+            }
+            _syncing = false;
+            ChangeFocus(rowHandle);
+        }
+
+        private void ChangeFocus(int rowHandle)
+        {
+            var previous = _focused;
+            _focused = rowHandle;
+            if (previous != rowHandle)
+            {
+                RaiseFocusedRowChanged(previous, rowHandle);
+                if (GridControl?.MainView == this)
+                {
+                    GridControl.MasterRowFocused();
+                }
+            }
+        }
+
+        /// <summary>The selected rows; without multi-select the focused row.</summary>
+        public int[] GetSelectedRows()
+        {
+            if (!OptionsSelection.MultiSelect)
+            {
+                return _focused >= 0 ? new[] { _focused } : new int[0];
+            }
+            return Table.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(r => r).ToArray();
+        }
+
+        public GridCell[] GetSelectedCells() =>
+            Table.SelectedCells.Cast<DataGridViewCell>().Select(c => new GridCell(c.RowIndex, ColumnAt(c.ColumnIndex))).ToArray();
+
+        public void UnselectCell(GridCell cell)
+        {
+            var index = IndexOf(cell.Column);
+            if (index >= 0 && cell.RowHandle >= 0 && cell.RowHandle < Table.RowCount)
+            {
+                Table[index, cell.RowHandle].Selected = false;
+            }
+        }
+
+        public void SelectAll() => Table.SelectAll();
+
+        public bool GetMasterRowExpanded(int rowHandle) => _expanded.Contains(rowHandle);
+
+        public void SetMasterRowExpanded(int rowHandle, bool expanded)
+        {
+            if (expanded)
+            {
+                _expanded.Add(rowHandle);
+            }
+            else
+            {
+                _expanded.Remove(rowHandle);
+            }
+        }
+
+        /// <summary>The stand-in shows no loading panel.</summary>
+        public void ShowLoadingPanel()
+        {
+        }
+
+        public void HideLoadingPanel()
+        {
+        }
+
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            var info = CreateHitInfo();
+            if (point.Y >= Table.Bottom)
+            {
+                info.HitTest = _footer.Visible ? GridHitTest.Footer : GridHitTest.None;
+                return info;
+            }
+            var hit = Table.HitTest(point.X, point.Y);
+            if (hit.Type == DataGridViewHitTestType.Cell)
+            {
+                info.HitTest = GridHitTest.RowCell;
+                info.RowHandle = hit.RowIndex;
+                info.Column = ColumnAt(hit.ColumnIndex);
+            }
+            else if (point.Y < Table.ColumnHeadersHeight)
+            {
+                var inColumn = hit.Type == DataGridViewHitTestType.ColumnHeader && point.Y >= Table.ColumnHeadersHeight - HeaderRowHeight;
+                info.HitTest = inColumn ? GridHitTest.Column : GridHitTest.ColumnPanel;
+                info.Column = inColumn ? ColumnAt(hit.ColumnIndex) : null;
+            }
+            else
+            {
+                info.HitTest = GridHitTest.EmptyRow;
+            }
+            return info;
+        }
+
+        internal virtual GridHitInfo CreateHitInfo() => new GridHitInfo();
+
+        public GridViewInfo GetViewInfo() => new GridViewInfo(this);
+
+        internal int GetColumnLeftCoord(GridColumn column)
+        {
+            var index = IndexOf(column);
+            return Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Index < index).Sum(c => c.Width);
+        }
+
+        /// <summary>Writes the visible columns (captions as header) and rows (display texts) to an .xlsx file.</summary>
+        public void ExportToXlsx(string filePath) => ExportToXlsx(filePath, null);
+
+        public void ExportToXlsx(string filePath, XlsxExportOptionsEx options)
+        {
+            var columns = DisplayColumns();
+            var rows = Enumerable.Range(0, RowCount).Select(handle =>
+            {
+                var row = new Dictionary<string, object>();
+                foreach (var column in columns)
+                {
+                    var caption = column.GetCaption();
+                    while (row.ContainsKey(caption))
+                    {
+                        caption += " ";
+                    }
+                    row[caption] = GetRowCellDisplayText(handle, column);
+                }
+                return row;
+            }).ToList();
+            MiniExcel.SaveAs(filePath, rows, overwriteFile: true);
+        }
+
+        internal override void BestFitColumn(GridColumn column)
+        {
+            var font = Table.Font;
+            var width = TextRenderer.MeasureText(column.GetCaption(), font).Width;
+            for (var handle = 0; handle < RowCount; handle++)
+            {
+                width = Math.Max(width, TextRenderer.MeasureText(GetRowCellDisplayText(handle, column), font).Width);
+            }
+            column.Width = width + 16;
+        }
+
+        private void OnLeftCoordChanged()
+        {
+            if (_leftCoord != Table.HorizontalScrollingOffset)
+            {
+                _leftCoord = Table.HorizontalScrollingOffset;
+                LeftCoordChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        private void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || e.Y < Table.ColumnHeadersHeight - HeaderRowHeight)
+            {
+                return;
+            }
+            var column = ColumnAt(e.ColumnIndex);
+            var order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+            if ((Control.ModifierKeys & Keys.Shift) == 0)
+            {
+                foreach (var other in SortInfo.Select(i => i.Column).Where(c => c != column).ToList())
+                {
+                    other.SortOrder = ColumnSortOrder.None;
+                }
+            }
+            column.SortOrder = order;
+        }
+
+        private void OnTableMouseDown(object sender, MouseEventArgs e)
+        {
+            GridControl?.ViewActivated(this);
+            if (e.Button == MouseButtons.Right)
+            {
+                var hit = Table.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.Cell && !Table[hit.ColumnIndex, hit.RowIndex].Selected)
+                {
+                    Table.CurrentCell = Table[hit.ColumnIndex, hit.RowIndex];
+                }
+            }
+            RaiseMouseDown(e);
+            GridControl?.RelayMouse(Table, e, false);
+        }
+
+        private void OnCellMouseEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            var controller = GridControl?.ToolTipController;
+            if (controller == null || e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+            var column = ColumnAt(e.ColumnIndex);
+            var cell = new CellToolTipInfo(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
+            controller.ShowFor(Table, new ToolTipControlInfo(new GridToolTipInfo(this, cell), string.Empty), Table.PointToClient(Cursor.Position));
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+            if (RowStyle != null)
+            {
+                var args = new RowStyleEventArgs(e.RowIndex);
+                RowStyle(this, args);
+                ApplyAppearance(e.CellStyle, args.Appearance, args.HighPriority);
+            }
+            if (RowCellStyle != null)
+            {
+                var column = ColumnAt(e.ColumnIndex);
+                var args = new RowCellStyleEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
+                RowCellStyle(this, args);
+                ApplyAppearance(e.CellStyle, args.Appearance, true);
+            }
+        }
+
+        private static void ApplyAppearance(DataGridViewCellStyle style, AppearanceObject appearance, bool overSelection)
+        {
+            if (!appearance.BackColor.IsEmpty)
+            {
+                style.BackColor = appearance.BackColor;
+                if (overSelection)
+                {
+                    style.SelectionBackColor = appearance.BackColor;
+                    style.SelectionForeColor = appearance.ForeColor.IsEmpty ? style.ForeColor : appearance.ForeColor;
+                }
+            }
+            if (!appearance.ForeColor.IsEmpty)
+            {
+                style.ForeColor = appearance.ForeColor;
+            }
+        }
+
+        private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
+            var column = ColumnAt(e.ColumnIndex);
+            if (e.RowIndex < 0)
+            {
+                PaintHeader(e, column);
+                return;
+            }
+            if (CustomDrawCell == null)
+            {
+                return;
+            }
+            var selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            e.PaintBackground(e.ClipBounds, selected);
+            var appearance = new AppearanceObject { BackColor = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
+            var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, e.RowIndex, column,
+                GetRowCellValue(e.RowIndex, column), e.FormattedValue as string, appearance, new GridCellInfo(e.RowIndex, column, e.CellBounds));
+            CustomDrawCell(this, args);
+            e.Handled = args.Handled;
+        }
+
+        private void PaintHeader(DataGridViewCellPaintingEventArgs e, GridColumn column)
+        {
+            var bounds = new Rectangle(e.CellBounds.X, e.CellBounds.Bottom - HeaderRowHeight, e.CellBounds.Width, HeaderRowHeight);
+            using (var background = new SolidBrush(SystemColors.Control))
+            {
+                e.Graphics.FillRectangle(background, e.CellBounds);
+            }
+            e.Handled = true;
+            if (CustomDrawColumnHeader != null)
+            {
+                var args = new ColumnHeaderCustomDrawEventArgs(new GraphicsCache(e.Graphics), bounds, column, () => DrawHeader(e.Graphics, bounds, column.GetCaption(), column.AppearanceHeader, column.SortOrder));
+                CustomDrawColumnHeader(this, args);
+                if (args.Handled)
+                {
+                    return;
+                }
+            }
+            DrawHeader(e.Graphics, bounds, column.GetCaption(), column.AppearanceHeader, column.SortOrder);
+        }
+
+        /// <summary>Draws a column or band header: background, frame, caption and sort mark.</summary>
+        internal void DrawHeader(Graphics graphics, Rectangle bounds, string caption, AppearanceObject appearance, ColumnSortOrder sortOrder)
+        {
+            using (var background = new SolidBrush(appearance.BackColor.IsEmpty ? SystemColors.Control : appearance.BackColor))
+            {
+                graphics.FillRectangle(background, bounds);
+            }
+            graphics.DrawRectangle(SystemPens.ControlDark, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+            var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine
+                | (appearance.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+            var textBounds = new Rectangle(bounds.X + 3, bounds.Y, bounds.Width - (sortOrder == ColumnSortOrder.None ? 6 : 16), bounds.Height);
+            TextRenderer.DrawText(graphics, caption, Table.Font, textBounds, appearance.ForeColor.IsEmpty ? SystemColors.ControlText : appearance.ForeColor, flags);
+            if (sortOrder != ColumnSortOrder.None)
+            {
+                int x = bounds.Right - 11, y = bounds.Y + bounds.Height / 2;
+                var mark = sortOrder == ColumnSortOrder.Ascending
+                    ? new[] { new Point(x, y + 2), new Point(x + 7, y + 2), new Point(x + 3, y - 3) }
+                    : new[] { new Point(x, y - 2), new Point(x + 7, y - 2), new Point(x + 3, y + 3) };
+                graphics.FillPolygon(SystemBrushes.ControlDarkDark, mark);
+            }
+        }
+
+        private void OnTablePaint(object sender, PaintEventArgs e)
+        {
+            PaintBands(e.Graphics);
+            if (GridControl?.MainView == this)
+            {
+                GridControl.RaisePaintEx(e.Graphics);
+            }
+        }
+
+        private void PaintFooter(Graphics graphics)
+        {
+            foreach (DataGridViewColumn tableColumn in Table.Columns)
+            {
+                var column = ColumnAt(tableColumn.Index);
+                var bounds = Table.GetColumnDisplayRectangle(tableColumn.Index, true);
+                if (column.Summary.Count == 0 || bounds.IsEmpty)
+                {
+                    continue;
+                }
+                var text = string.Join("  ", column.Summary.Select(s => s.GetDisplayText(s.Calculate(GetFieldValues(string.IsNullOrEmpty(s.FieldName) ? column.FieldName : s.FieldName)))));
+                TextRenderer.DrawText(graphics, text, Table.Font, new Rectangle(bounds.X + 2, 0, bounds.Width - 4, _footer.Height),
+                    SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        /// <summary>The DataGridView a grid view draws into.</summary>
+        internal class GridTable : DataGridView
+        {
+            public GridTable(GridView view)
+            {
+                View = view;
+                Dock = DockStyle.Fill;
+                VirtualMode = true;
+                ReadOnly = true;
+                AllowUserToAddRows = false;
+                AllowUserToDeleteRows = false;
+                AllowUserToResizeRows = false;
+                AllowUserToOrderColumns = false;
+                RowHeadersVisible = false;
+                ShowCellToolTips = false;
+                EnableHeadersVisualStyles = false;
+                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                BackgroundColor = SystemColors.Window;
+                BorderStyle = BorderStyle.None;
+                DoubleBuffered = true;
+                RowTemplate.Height = 20;
+            }
+
+            public GridView View { get; }
+
+            public bool VerticalScrollBarVisible => VerticalScrollBar.Visible;
+        }
+    }
+}
