@@ -1,0 +1,43 @@
+// Stand-in for DevExpress.XtraEditors.SearchLookUpEdit: a lookup whose popup has a search box and
+// lists the rows with the visible columns of Properties.PopupView.
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraEditors
+{
+    public class SearchLookUpEdit : LookUpEditBase
+    {
+        public SearchLookUpEdit()
+        {
+            Box.BackColor = SystemColors.Window;
+            Box.Click += (s, e) => ShowPopup();
+        }
+
+        public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
+
+        protected override RepositoryItem CreateProperties() => new RepositoryItemSearchLookUpEdit();
+
+        protected override bool SearchBox => true;
+
+        protected override bool TextReadOnly => true;
+
+        protected override IList<KeyValuePair<string, string>> PopupColumns()
+        {
+            var columns = Properties.PopupView.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex)
+                .Select(c => new KeyValuePair<string, string>(c.FieldName, string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption)).ToList();
+            return columns.Count > 0 ? columns : new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(null, null) };
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public GridView PopupView { get; set; } = new GridView();
+        public bool ShowClearButton { get; set; } = true;
+    }
+}
