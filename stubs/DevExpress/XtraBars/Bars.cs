@@ -204,7 +204,7 @@ namespace DevExpress.XtraBars
     {
         internal override ToolStripItem CreateMenuItem(BarItemLink link) => new ToolStripLabel(Caption)
         {
-            Font = new Font(SystemFonts.MenuFont, FontStyle.Bold),
+            Font = new Font(Control.DefaultFont, FontStyle.Bold),
             BackColor = SystemColors.ControlLight,
             ForeColor = SystemColors.ControlText,
             TextAlign = ContentAlignment.MiddleLeft,
@@ -321,7 +321,7 @@ namespace DevExpress.XtraBars
                 return;
             }
             _menu?.Dispose();
-            _menu = new ContextMenuStrip { Name = Name };
+            _menu = new ContextMenuStrip { Name = Name, Font = Control.DefaultFont };
             _menu.Items.AddRange(ItemLinks.CreateMenuItems());
             if (_menu.Items.Count > 0)
             {

@@ -253,12 +253,11 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public abstract class PopupBaseEdit : TextEdit
     {
-        private readonly Button _button = new Button { Text = "▾", TabStop = false, FlatStyle = FlatStyle.Flat };
+        private readonly Button _button = new ArrowButton(false);
         private ToolStripDropDown _dropDown;
 
         protected PopupBaseEdit()
         {
-            _button.FlatAppearance.BorderSize = 1;
             _button.Click += (s, e) => ShowPopup();
             Controls.Add(_button);
             Box.KeyDown += (s, e) =>
@@ -291,7 +290,7 @@ namespace DevExpress.XtraEditors
                 return;
             }
             _dropDown?.Dispose();
-            _dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            _dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true, Font = Font };
             _dropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popup.Size });
             _dropDown.Show(this, new Point(0, Height));
             popup.Focus();
@@ -306,6 +305,29 @@ namespace DevExpress.XtraEditors
                 _dropDown?.Dispose();
             }
             base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>An editor button showing a small up or down arrow.</summary>
+    internal class ArrowButton : Button
+    {
+        private readonly bool _up;
+
+        public ArrowButton(bool up)
+        {
+            _up = up;
+            TabStop = false;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var x = Width / 2;
+            var y = Height / 2;
+            var points = _up
+                ? new[] { new Point(x - 4, y + 2), new Point(x + 4, y + 2), new Point(x, y - 2) }
+                : new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 2) };
+            e.Graphics.FillPolygon(Enabled ? SystemBrushes.ControlText : SystemBrushes.GrayText, points);
         }
     }
 }

@@ -150,13 +150,28 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
+            SelectCurrent();
             (_search ?? (Control)_list).Focus();
+        }
+
+        /// <summary>Marks the row of the editor's value.</summary>
+        private void SelectCurrent()
+        {
+            var current = _owner.Properties.FindRow(_owner.EditValue);
+            _list.ClearSelection();
+            foreach (DataGridViewRow row in _list.Rows)
+            {
+                if (ReferenceEquals(row.Tag, current))
+                {
+                    _list.CurrentCell = row.Cells[0];
+                    row.Selected = true;
+                }
+            }
         }
 
         private void Fill()
         {
             var properties = _owner.Properties;
-            var current = properties.FindRow(_owner.EditValue);
             var filter = _search?.Text.Trim() ?? string.Empty;
             _list.Rows.Clear();
             foreach (var row in properties.Rows)
@@ -168,8 +183,8 @@ namespace DevExpress.XtraEditors
                 }
                 var index = _list.Rows.Add(texts);
                 _list.Rows[index].Tag = row;
-                _list.Rows[index].Selected = ReferenceEquals(row, current);
             }
+            SelectCurrent();
         }
 
         private void Accept()

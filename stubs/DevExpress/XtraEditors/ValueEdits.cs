@@ -11,8 +11,8 @@ namespace DevExpress.XtraEditors
     /// <summary>A decimal with up/down buttons; MinValue/MaxValue limit it unless both are 0.</summary>
     public class SpinEdit : TextEdit
     {
-        private readonly Button _up = new Button { Text = "▴", TabStop = false, FlatStyle = FlatStyle.Flat };
-        private readonly Button _down = new Button { Text = "▾", TabStop = false, FlatStyle = FlatStyle.Flat };
+        private readonly Button _up = new ArrowButton(true);
+        private readonly Button _down = new ArrowButton(false);
 
         public SpinEdit()
         {
@@ -131,7 +131,8 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopup()
         {
-            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            // Mono's calendar draws its days only with a font of about 11 points.
+            var calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(Font.FontFamily, 11f) };
             if (EditValue is DateTime current)
             {
                 calendar.SetDate(current);

@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors
             MinimizeBox = false;
             MaximizeBox = false;
             ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.Manual;
             var label = new Label { Text = text ?? string.Empty, Location = new Point(16, 16), AutoSize = true, MaximumSize = new Size(520, 0) };
             Controls.Add(label);
             var textSize = label.GetPreferredSize(new Size(520, 0));
@@ -85,6 +85,13 @@ namespace DevExpress.XtraEditors
             }
             AcceptButton = buttons[0];
             CancelButton = buttons.FirstOrDefault(b => b.DialogResult == DialogResult.Cancel || b.DialogResult == DialogResult.No) ?? (buttons.Count == 1 ? buttons[0] : null);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            var area = Owner?.Bounds ?? Screen.PrimaryScreen.WorkingArea;
+            Location = new Point(area.X + (area.Width - Width) / 2, area.Y + (area.Height - Height) / 2);
         }
 
         private static string CaptionOf(DialogResult answer)
