@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
-using Newtonsoft.Json;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Enums;
 using ZeiterfassungSDK.Models;

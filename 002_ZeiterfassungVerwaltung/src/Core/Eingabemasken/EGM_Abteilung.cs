@@ -11,7 +11,6 @@ using ZeiterfassungSDK.Entitys;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungSDK.RequestObjects;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
-using ZeiterfassungVerwaltung.Core.Classes;
 
 namespace ZeiterfassungVerwaltung.Core.Eingabemasken
 {

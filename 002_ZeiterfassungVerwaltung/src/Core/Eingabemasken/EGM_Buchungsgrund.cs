@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Repositories;
-using ZeiterfassungVerwaltung.Core.Interfaces;
 
 namespace ZeiterfassungVerwaltung.Core.Eingabemasken
 {

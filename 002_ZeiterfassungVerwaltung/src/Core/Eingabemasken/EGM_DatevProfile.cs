@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Windows;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;

@@ -9,7 +9,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using System.ComponentModel;
-using System.Threading.Channels;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Repositories;

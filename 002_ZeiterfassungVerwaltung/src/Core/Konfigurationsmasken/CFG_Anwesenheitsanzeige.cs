@@ -4,7 +4,6 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection.Emit;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZeiterfassungVerwaltung.Core.Auswahlmasken;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungVerwaltung.Core.Eingabemasken;
-using ZeiterfassungVerwaltung.Core.Security;
 
 namespace ZeiterfassungVerwaltung.Core.Stammdatenmasken
 {

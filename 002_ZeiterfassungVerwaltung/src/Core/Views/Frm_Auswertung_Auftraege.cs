@@ -9,7 +9,6 @@ using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungVerwaltung.Helper;
-using ZeiterfassungVerwaltung.Main.Core.EGM_CorverIcons.Dialog_CoverIcons;
 using ZeiterfassungVerwaltung.Models;
 
 namespace ZeiterfassungVerwaltung.Core.Views

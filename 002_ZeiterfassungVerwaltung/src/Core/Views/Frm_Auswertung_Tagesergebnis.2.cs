@@ -19,7 +19,6 @@ using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungVerwaltung.Core.Reporting;
-using ZeiterfassungVerwaltung.Core.Views;
 
 namespace ZeiterfassungVerwaltung.Core.Views
 {

@@ -9,14 +9,12 @@ using System.Collections.Generic;
 using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
-using Svg;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Helper;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungSDK.RequestObjects;
 using ZeiterfassungVerwaltung.Core.Eingabemasken;
-using ZeiterfassungVerwaltung.Core.Eingabemasken.Widgets;
 using ZeiterfassungVerwaltung.Helper;
 
 namespace ZeiterfassungVerwaltung.Core.Views

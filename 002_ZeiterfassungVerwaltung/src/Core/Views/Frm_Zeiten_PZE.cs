@@ -8,8 +8,6 @@ using ZeiterfassungSDK.Repositories;
 using ZeiterfassungSDK.ViewModels;
 using ZeiterfassungVerwaltung.Classes;
 using ZeiterfassungVerwaltung.Core.Eingabemasken;
-using ZeiterfassungVerwaltung.Core.Reports;
-using ZeiterfassungVerwaltung.Core.Views.Popups;
 using ZeiterfassungVerwaltung.Helper;
 using ZeiterfassungVerwaltung.Models;
 using ZeiterfassungVerwaltung.Properties;
