@@ -28,7 +28,7 @@ public class BuchungsgrundTests
         });
 
         Assert.Equal(DialogResult.OK, result);
-        var stored = (await BuchungsgrundRepository.Instance.GetAll());
+        var stored = await BuchungsgrundRepository.Instance.GetAll();
         Assert.Contains(stored, b => b.Bezeichnung == "Dienstgang");
     }
 

@@ -26,8 +26,8 @@ namespace DevExpress.XtraWizard
         private const int ButtonBarHeight = 48;
         private const int HeaderHeight = 64;
         private const int SideWidth = 180;
-        private readonly Label _title = new Label { AutoSize = false, AutoEllipsis = true };
-        private readonly Label _description = new Label { AutoSize = false, AutoEllipsis = true };
+        private readonly Label _title = new Label { AutoSize = false, AutoEllipsis = true, BackColor = Color.Transparent };
+        private readonly Label _description = new Label { AutoSize = false, AutoEllipsis = true, BackColor = Color.Transparent };
         private readonly SimpleButton _back = new SimpleButton { Name = "wizard_back", Text = "< Zurück", Size = new Size(90, 26) };
         private readonly SimpleButton _next = new SimpleButton { Name = "wizard_next", Text = "Weiter >", Size = new Size(90, 26) };
         private readonly SimpleButton _finish = new SimpleButton { Name = "wizard_finish", Text = "Fertigstellen", Size = new Size(90, 26) };
