@@ -13,10 +13,10 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInMenus, OnlyInRuntime }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    public enum BarCanDockStyle { None, Left = 1, Top = 2, Right = 4, Bottom = 8, Standalone = 16, All = 31 }
+    public enum BarItemVisibility { Always, Never, OnlyInMenus }
+    public enum BarItemPaintStyle { Standard, CaptionInMenu }
+    public enum BarDockStyle { None, Top, Bottom }
+    public enum BarCanDockStyle { None, Bottom }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -43,13 +43,13 @@ namespace DevExpress.XtraBars
     {
         public BarManager()
         {
-            Items = new BarItems(this);
+            Items = new OwnedCollection<BarItem>(item => item.Manager = this, item => item.DropLinks());
         }
 
         public BarManager(IContainer container) : this() => container?.Add(this);
 
         public Control Form { get; set; }
-        public BarItems Items { get; }
+        public OwnedCollection<BarItem> Items { get; }
         public List<Bar> Bars { get; } = new List<Bar>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public int MaxItemId { get; set; }
@@ -73,34 +73,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>The manager's items; removing an item also removes its links from the menus.</summary>
-    public class BarItems : Collection<BarItem>
-    {
-        private readonly BarManager _manager;
-
-        public BarItems(BarManager manager) => _manager = manager;
-
-        public void AddRange(BarItem[] items)
-        {
-            foreach (var item in items)
-            {
-                Add(item);
-            }
-        }
-
-        protected override void InsertItem(int index, BarItem item)
-        {
-            item.Manager = _manager;
-            base.InsertItem(index, item);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].DropLinks();
-            base.RemoveItem(index);
-        }
-    }
-
     public class BarDockControl : Control
     {
         public BarManager Manager { get; set; }
@@ -110,7 +82,6 @@ namespace DevExpress.XtraBars
     {
         public string BarName { get; set; }
         public int DockCol { get; set; }
-        public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; }
         public BarCanDockStyle CanDockStyle { get; set; }
         public string Text { get; set; }
@@ -196,7 +167,6 @@ namespace DevExpress.XtraBars
 
     public class BarCheckItem : BarItem
     {
-        public bool Checked { get; set; }
     }
 
     /// <summary>A caption row that heads a group of menu entries.</summary>
@@ -328,8 +298,6 @@ namespace DevExpress.XtraBars
                 _menu.Show(screenPoint);
             }
         }
-
-        public void HidePopup() => _menu?.Close();
 
         protected override void Dispose(bool disposing)
         {

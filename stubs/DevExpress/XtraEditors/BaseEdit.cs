@@ -296,7 +296,7 @@ namespace DevExpress.XtraEditors
             popup.Focus();
         }
 
-        public void ClosePopup() => _dropDown?.Close();
+        protected void ClosePopup() => _dropDown?.Close();
 
         protected override void Dispose(bool disposing)
         {

@@ -2,23 +2,23 @@
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, MiddleCenter, MiddleLeft, TopCenter }
-    public enum VistaCalendarViewStyle { Default, MonthView, YearView, YearsGroupView }
-    public enum VistaCalendarInitialViewStyle { Default, MonthView, YearView, YearsGroupView }
-    public enum SvgImageSizeMode { Clip, Stretch, Squeeze, Zoom }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum VistaCalendarViewStyle { Default, YearView, YearsGroupView }
+    public enum VistaCalendarInitialViewStyle { Default, YearView, YearsGroupView }
+    public enum SvgImageSizeMode { Squeeze, Stretch }
+    public enum LabelAutoSizeMode { Default, Vertical }
     public enum TileItemContentAlignment { Default, MiddleLeft, MiddleCenter, MiddleRight }
     public enum TileItemImageScaleMode { Default, ZoomInside }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx }
+    public enum MaskType { None, Numeric }
 }
 
 namespace DevExpress.Data.Mask
 {
     public class NumericMaskManager
     {
-        public enum ValueAfterDelete { None, Zero, Null, ZeroThenNull }
+        public enum ValueAfterDelete { None, ZeroThenNull }
     }
 }

@@ -25,7 +25,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 _autoSizeMode = value;
-                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                AutoSize = value != LabelAutoSizeMode.Vertical;
             }
         }
 

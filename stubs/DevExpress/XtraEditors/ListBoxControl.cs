@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors.TableLayout;
 
 namespace DevExpress.XtraEditors
@@ -14,10 +15,10 @@ namespace DevExpress.XtraEditors
         public ListBoxControl()
         {
             IntegralHeight = false;
-            Templates.Changed += (s, e) => DrawMode = Templates.Count > 0 ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
+            Templates = new OwnedCollection<ItemTemplateBase>(template => DrawMode = DrawMode.OwnerDrawFixed);
         }
 
-        public ItemTemplateCollection Templates { get; } = new ItemTemplateCollection();
+        public OwnedCollection<ItemTemplateBase> Templates { get; }
         public bool ShowFocusRect { get; set; } = true;
         public object StyleController { get; set; }
 
@@ -61,17 +62,6 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.TableLayout
 {
-    public class ItemTemplateCollection : System.Collections.ObjectModel.Collection<ItemTemplateBase>
-    {
-        public event EventHandler Changed;
-
-        protected override void InsertItem(int index, ItemTemplateBase item)
-        {
-            base.InsertItem(index, item);
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
-    }
-
     public class ItemTemplateBase
     {
         public string Name { get; set; }

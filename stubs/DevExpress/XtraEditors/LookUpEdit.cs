@@ -30,8 +30,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public object GetSelectedDataRow() => Properties.FindRow(EditValue);
-
         protected override bool TryParse(string text, out object value)
         {
             value = null;

@@ -32,11 +32,7 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
 
-        public decimal Value
-        {
-            get => EditValue == null ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture);
-            set => EditValue = value;
-        }
+        private decimal Value => EditValue == null ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture);
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemSpinEdit();
 
@@ -98,11 +94,7 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
 
-        public DateTime DateTime
-        {
-            get => EditValue is DateTime d ? d : DateTime.MinValue;
-            set => EditValue = value;
-        }
+        public DateTime DateTime => EditValue is DateTime d ? d : DateTime.MinValue;
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemDateEdit();
 
@@ -152,11 +144,7 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
 
-        public DateTime Time
-        {
-            get => EditValue is DateTime d ? d : DateTime.MinValue;
-            set => EditValue = value;
-        }
+        public DateTime Time => EditValue is DateTime d ? d : DateTime.MinValue;
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemTimeEdit();
 
@@ -165,30 +153,47 @@ namespace DevExpress.XtraEditors
         protected override bool TryParse(string text, out object value) => DateEdit.ParseDate(text, Properties.TimeFormat, EditValue, out value);
     }
 
-    /// <summary>A check box; Properties.Caption is its text.</summary>
-    public class CheckEdit : BaseEdit
+    /// <summary>A bool value on a check box (CheckEdit, ToggleSwitch).</summary>
+    public abstract class CheckBoxEditBase : BaseEdit
     {
-        private readonly CheckBox _box = new CheckBox { Dock = DockStyle.Fill };
         private bool _showing;
 
-        public CheckEdit()
+        protected CheckBoxEditBase()
         {
-            _box.CheckedChanged += (s, e) =>
+            Box.CheckedChanged += (s, e) =>
             {
                 if (!_showing)
                 {
-                    SetEditValue(_box.Checked, false);
+                    SetEditValue(Box.Checked, true);
                 }
             };
-            Host(_box);
+            Host(Box);
             EditValue = false;
         }
 
+        protected CheckBox Box { get; } = new CheckBox { Dock = DockStyle.Fill };
+
+        protected bool IsChecked => EditValue is true;
+
+        protected override void ShowValue()
+        {
+            _showing = true;
+            Box.Checked = IsChecked;
+            ShowCaption();
+            _showing = false;
+        }
+
+        protected abstract void ShowCaption();
+    }
+
+    /// <summary>A check box; Properties.Caption is its text.</summary>
+    public class CheckEdit : CheckBoxEditBase
+    {
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
 
         public bool Checked
         {
-            get => EditValue is true;
+            get => IsChecked;
             set => EditValue = value;
         }
 
@@ -196,13 +201,10 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemCheckEdit();
 
-        protected override void ShowValue()
+        protected override void ShowCaption()
         {
-            _showing = true;
-            _box.Checked = Checked;
-            _box.Text = Properties.Caption;
-            _box.CheckAlign = Properties.GlyphAlignment == Utils.HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
-            _showing = false;
+            Box.Text = Properties.Caption;
+            Box.CheckAlign = Properties.GlyphAlignment == Utils.HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
         }
 
         protected override void OnEditValueChanged()
@@ -213,41 +215,13 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>An on/off switch with a bool value.</summary>
-    public class ToggleSwitch : BaseEdit
+    public class ToggleSwitch : CheckBoxEditBase
     {
-        private readonly CheckBox _box = new CheckBox { Dock = DockStyle.Fill };
-        private bool _showing;
-
-        public ToggleSwitch()
-        {
-            _box.CheckedChanged += (s, e) =>
-            {
-                if (!_showing)
-                {
-                    SetEditValue(_box.Checked, true);
-                }
-            };
-            Host(_box);
-            EditValue = false;
-        }
-
         public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)base.Properties;
-
-        public bool IsOn
-        {
-            get => EditValue is true;
-            set => EditValue = value;
-        }
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemToggleSwitch();
 
-        protected override void ShowValue()
-        {
-            _showing = true;
-            _box.Checked = IsOn;
-            _box.Text = IsOn ? "An" : "Aus";
-            _showing = false;
-        }
+        protected override void ShowCaption() => Box.Text = IsChecked ? "An" : "Aus";
     }
 
     /// <summary>A colour shown as the box's background; the button opens a colour dialog. With StoreColorAsInteger the value is the ARGB int.</summary>
@@ -255,11 +229,7 @@ namespace DevExpress.XtraEditors
     {
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
 
-        public Color Color
-        {
-            get => EditValue is int argb ? Color.FromArgb(argb) : EditValue is Color c ? c : Color.Empty;
-            set => EditValue = value;
-        }
+        private Color Color => EditValue is int argb ? Color.FromArgb(argb) : EditValue is Color c ? c : Color.Empty;
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemColorEdit();
 

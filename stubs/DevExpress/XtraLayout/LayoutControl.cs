@@ -3,7 +3,6 @@
 // layout control is larger than designed, items at the right or bottom edge (or joined to it by
 // fixed-size items) grow, fixed-size ones move. ContentVisible hides control and caption.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -346,10 +345,14 @@ namespace DevExpress.XtraLayout
     {
         public LayoutControlGroup()
         {
-            Items = new LayoutItemCollection(this);
+            Items = new OwnedCollection<BaseLayoutItem>(item =>
+            {
+                item.Group = this;
+                OwnerControl?.PerformLayout();
+            });
         }
 
-        public LayoutItemCollection Items { get; }
+        public OwnedCollection<BaseLayoutItem> Items { get; }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
 
@@ -357,44 +360,15 @@ namespace DevExpress.XtraLayout
         internal override LayoutControl OwnerControl => RootOwner ?? base.OwnerControl;
     }
 
-    public class LayoutItemCollection : Collection<BaseLayoutItem>
-    {
-        private readonly LayoutControlGroup _group;
-
-        public LayoutItemCollection(LayoutControlGroup group) => _group = group;
-
-        public void AddRange(BaseLayoutItem[] items)
-        {
-            foreach (var item in items)
-            {
-                Add(item);
-            }
-        }
-
-        protected override void InsertItem(int index, BaseLayoutItem item)
-        {
-            item.Group = _group;
-            base.InsertItem(index, item);
-            _group.OwnerControl?.PerformLayout();
-        }
-    }
 }
 
 namespace DevExpress.XtraLayout.Utils
 {
+    /// <summary>An item's inner spacing; kept by nobody, the layout uses the designed control bounds.</summary>
     public struct Padding
     {
         public Padding(int left, int right, int top, int bottom)
         {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
         }
-
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
     }
 }

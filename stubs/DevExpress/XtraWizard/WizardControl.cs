@@ -2,11 +2,11 @@
 // texts, and Back, Next, Finish and Cancel buttons. NextClick is raised before moving on and can
 // stop the step (Handled); Finish closes the form with OK, Cancel with Cancel.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraWizard
@@ -36,7 +36,7 @@ namespace DevExpress.XtraWizard
 
         public WizardControl()
         {
-            Pages = new WizardPageCollection(this);
+            Pages = new OwnedCollection<BaseWizardPage>(AddPage);
             _title.Font = new Font(Font.FontFamily, 12f, FontStyle.Bold);
             Controls.AddRange(new Control[] { _title, _description, _back, _next, _finish, _cancel });
             _back.Click += (s, e) => Step(-1);
@@ -45,7 +45,7 @@ namespace DevExpress.XtraWizard
             _cancel.Click += (s, e) => Close(DialogResult.Cancel);
         }
 
-        public WizardPageCollection Pages { get; }
+        public OwnedCollection<BaseWizardPage> Pages { get; }
         public bool AllowTransitionAnimation { get; set; }
 
         public event WizardCommandButtonClickEventHandler NextClick;
@@ -61,6 +61,22 @@ namespace DevExpress.XtraWizard
                     page.Visible = page == value;
                 }
                 ShowPage();
+            }
+        }
+
+        private void AddPage(BaseWizardPage page)
+        {
+            if (page.Parent != this)
+            {
+                Controls.Add(page);
+            }
+            if (SelectedPage == null)
+            {
+                SelectedPage = page;
+            }
+            else
+            {
+                page.Visible = false;
             }
         }
 
@@ -160,38 +176,6 @@ namespace DevExpress.XtraWizard
 
         public void EndInit()
         {
-        }
-    }
-
-    public class WizardPageCollection : Collection<BaseWizardPage>
-    {
-        private readonly WizardControl _wizard;
-
-        public WizardPageCollection(WizardControl wizard) => _wizard = wizard;
-
-        public void AddRange(BaseWizardPage[] pages)
-        {
-            foreach (var page in pages)
-            {
-                Add(page);
-            }
-        }
-
-        protected override void InsertItem(int index, BaseWizardPage page)
-        {
-            base.InsertItem(index, page);
-            if (page.Parent != _wizard)
-            {
-                _wizard.Controls.Add(page);
-            }
-            if (_wizard.SelectedPage == null)
-            {
-                _wizard.SelectedPage = page;
-            }
-            else
-            {
-                page.Visible = false;
-            }
         }
     }
 

@@ -8,16 +8,12 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Clear, Delete, OK, Close }
+    public enum ButtonPredefines { Combo, Clear }
 
     public enum EditValueChangedFiringMode { Default, Buffered }
 
     public class EditorButton
     {
-        public EditorButton()
-        {
-        }
-
         public EditorButton(ButtonPredefines kind) => Kind = kind;
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
@@ -25,15 +21,9 @@ namespace DevExpress.XtraEditors.Controls
             SerializableAppearanceObject appearanceDisabled, string toolTip, object tag = null, SuperToolTip superTip = null, ToolTipAnchor toolTipAnchor = ToolTipAnchor.Default)
         {
             Kind = kind;
-            Caption = caption;
-            Enabled = enabled;
-            Visible = visible;
         }
 
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
     }
 
     public class EditorButtonImageOptions
@@ -58,16 +48,12 @@ namespace DevExpress.XtraEditors.Controls
             ColumnSortOrder sortOrder, DefaultBoolean allowSort)
             : this(fieldName, caption)
         {
-            Width = width;
             Visible = visible;
-            FormatString = formatString;
         }
 
         public string FieldName { get; set; }
         public string Caption { get; set; }
-        public int Width { get; set; }
         public bool Visible { get; set; } = true;
-        public string FormatString { get; set; }
     }
 
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
