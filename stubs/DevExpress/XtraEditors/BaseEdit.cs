@@ -121,13 +121,6 @@ namespace DevExpress.XtraEditors
                 Commit();
                 ShowValue();
             };
-            Box.KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Enter)
-                {
-                    Commit();
-                }
-            };
             Host(Box);
         }
 
@@ -187,6 +180,16 @@ namespace DevExpress.XtraEditors
             {
                 ShowValue();
             }
+        }
+
+        /// <summary>Enter takes the typed text before the form's AcceptButton sees the key.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter)
+            {
+                Commit();
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         protected override void ShowValue()
