@@ -38,12 +38,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             _footer.Visible = false;
             _footer.Paint += (s, e) => PaintFooter(e.Graphics);
             Table.CellValueNeeded += (s, e) => e.Value = GetRowCellDisplayText(e.RowIndex, ColumnAt(e.ColumnIndex));
-            Table.CellFormatting += OnCellFormatting;
             Table.CellPainting += OnCellPainting;
             Table.Paint += OnTablePaint;
             Table.CurrentCellChanged += (s, e) =>
             {
-                if (!_syncing)
+                if (!_syncing && !Table.Rebinding)
                 {
                     ChangeFocus(Table.CurrentCellAddress.Y);
                 }
@@ -419,44 +418,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             controller.ShowFor(Table, new ToolTipControlInfo(new GridToolTipInfo(this, cell), string.Empty), Table.PointToClient(Cursor.Position));
         }
 
-        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0)
-            {
-                return;
-            }
-            if (RowStyle != null)
-            {
-                var args = new RowStyleEventArgs(e.RowIndex);
-                RowStyle(this, args);
-                ApplyAppearance(e.CellStyle, args.Appearance, args.HighPriority);
-            }
-            if (RowCellStyle != null)
-            {
-                var column = ColumnAt(e.ColumnIndex);
-                var args = new RowCellStyleEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
-                RowCellStyle(this, args);
-                ApplyAppearance(e.CellStyle, args.Appearance, true);
-            }
-        }
-
-        private static void ApplyAppearance(DataGridViewCellStyle style, AppearanceObject appearance, bool overSelection)
-        {
-            if (!appearance.BackColor.IsEmpty)
-            {
-                style.BackColor = appearance.BackColor;
-                if (overSelection)
-                {
-                    style.SelectionBackColor = appearance.BackColor;
-                    style.SelectionForeColor = appearance.ForeColor.IsEmpty ? style.ForeColor : appearance.ForeColor;
-                }
-            }
-            if (!appearance.ForeColor.IsEmpty)
-            {
-                style.ForeColor = appearance.ForeColor;
-            }
-        }
-
+        /// <summary>Paints a data cell: colours from RowStyle/RowCellStyle, then CustomDrawCell or the display text.</summary>
         private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.ColumnIndex < 0)
@@ -469,17 +431,54 @@ namespace DevExpress.XtraGrid.Views.Grid
                 PaintHeader(e, column);
                 return;
             }
-            if (CustomDrawCell == null)
+            var highlighted = (e.State & DataGridViewElementStates.Selected) != 0 && (OptionsSelection.EnableAppearanceFocusedRow || Table.SelectionMode == DataGridViewSelectionMode.CellSelect);
+            var appearance = new AppearanceObject { BackColor = highlighted ? SystemColors.Highlight : SystemColors.Window, ForeColor = highlighted ? SystemColors.HighlightText : SystemColors.ControlText, Font = Table.Font };
+            if (RowStyle != null)
             {
-                return;
+                var args = new RowStyleEventArgs(e.RowIndex);
+                RowStyle(this, args);
+                ApplyAppearance(appearance, args.Appearance, !highlighted || args.HighPriority);
             }
-            var selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            e.PaintBackground(e.ClipBounds, selected);
-            var appearance = new AppearanceObject { BackColor = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
-            var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, e.RowIndex, column,
-                GetRowCellValue(e.RowIndex, column), e.FormattedValue as string, appearance, new GridCellInfo(e.RowIndex, column, e.CellBounds));
-            CustomDrawCell(this, args);
-            e.Handled = args.Handled;
+            var value = GetRowCellValue(e.RowIndex, column);
+            if (RowCellStyle != null)
+            {
+                var args = new RowCellStyleEventArgs(e.RowIndex, column, value);
+                RowCellStyle(this, args);
+                ApplyAppearance(appearance, args.Appearance, true);
+            }
+            using (var background = new SolidBrush(appearance.BackColor))
+            {
+                e.Graphics.FillRectangle(background, e.CellBounds);
+            }
+            e.Handled = true;
+            var text = GetRowCellDisplayText(e.RowIndex, column);
+            if (CustomDrawCell != null)
+            {
+                var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, e.RowIndex, column, value, text, appearance, new GridCellInfo(e.RowIndex, column, e.CellBounds));
+                CustomDrawCell(this, args);
+                if (args.Handled)
+                {
+                    return;
+                }
+                text = args.DisplayText;
+            }
+            var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
+            TextRenderer.DrawText(e.Graphics, text, appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
+            e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.Right - 1, e.CellBounds.Y, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+            e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.X, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+        }
+
+        private static void ApplyAppearance(AppearanceObject target, AppearanceObject source, bool colours)
+        {
+            if (colours && !source.BackColor.IsEmpty)
+            {
+                target.BackColor = source.BackColor;
+            }
+            if (colours && !source.ForeColor.IsEmpty)
+            {
+                target.ForeColor = source.ForeColor;
+            }
         }
 
         private void PaintHeader(DataGridViewCellPaintingEventArgs e, GridColumn column)
@@ -575,6 +574,33 @@ namespace DevExpress.XtraGrid.Views.Grid
             public GridView View { get; }
 
             public bool VerticalScrollBarVisible => VerticalScrollBar.Visible;
+
+            /// <summary>While the DataGridView moves its current cell by itself (on handle creation and rebinding).</summary>
+            public bool Rebinding { get; private set; }
+
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                Rebinding = true;
+                base.OnHandleCreated(e);
+                Rebinding = false;
+                View.FocusRow(View._focused);
+                PerformLayout();
+            }
+
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                Rebinding = true;
+                base.OnBindingContextChanged(e);
+                Rebinding = false;
+                View.FocusRow(View._focused);
+            }
+
+            /// <summary>Lays out again on a size change, so the scroll bars follow the new size.</summary>
+            protected override void OnSizeChanged(EventArgs e)
+            {
+                base.OnSizeChanged(e);
+                PerformLayout();
+            }
         }
     }
 }
