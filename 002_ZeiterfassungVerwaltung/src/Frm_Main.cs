@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using ZeiterfassungSDK.Core.Classes;
+using ZeiterfassungVerwaltung.Core.Stammdatenmasken;
 using ZeiterfassungVerwaltung.Core.Views;
 using ZeiterfassungVerwaltung.Properties;
 
@@ -34,10 +35,12 @@ public partial class Frm_Main : XtraForm
         var konfiguration = AddMenu("Konfiguration");
         var logs = AddMenu("Logs");
 
+        var personalzeiten = AddSubmenu(stammdaten, "Personalzeiten");
+        AddEntry(personalzeiten, "Buchungsgründe", () => OpenChild<SDM_Buchungsgrund>());
+
         var benutzer = AddMenu("Benutzer");
         benutzer.Alignment = ToolStripItemAlignment.Right;
-        var zeitformat = new ToolStripMenuItem("Zeitformat");
-        benutzer.DropDownItems.Add(zeitformat);
+        var zeitformat = AddSubmenu(benutzer, "Zeitformat");
         string[] formate = ["hh:mm", "Minuten", "Industrieminuten"];
         for (var i = 0; i < formate.Length; i++)
         {
@@ -61,6 +64,13 @@ public partial class Frm_Main : XtraForm
     {
         var item = new ToolStripMenuItem(text);
         ms_main.Items.Add(item);
+        return item;
+    }
+
+    private static ToolStripMenuItem AddSubmenu(ToolStripMenuItem parent, string text)
+    {
+        var item = new ToolStripMenuItem(text);
+        parent.DropDownItems.Add(item);
         return item;
     }
 

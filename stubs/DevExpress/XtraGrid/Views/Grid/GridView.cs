@@ -375,11 +375,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Left || e.Y < Table.ColumnHeadersHeight - HeaderRowHeight)
+            if (e.Button == MouseButtons.Left && e.Y >= Table.ColumnHeadersHeight - HeaderRowHeight)
             {
-                return;
+                ClickColumnHeader(ColumnAt(e.ColumnIndex));
             }
-            var column = ColumnAt(e.ColumnIndex);
+        }
+
+        /// <summary>
+        /// What a left click on the column's header does: sorts by the column, ascending first and
+        /// then turning the order; other sort columns are dropped unless Shift is held.
+        /// </summary>
+        public void ClickColumnHeader(GridColumn column)
+        {
             var order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             if ((Control.ModifierKeys & Keys.Shift) == 0)
             {
