@@ -15,6 +15,10 @@ namespace DevExpress.Utils
             {
                 return string.Empty;
             }
+            if (value is TimeSpan span && (string.IsNullOrEmpty(FormatString) || FormatString == "{0}"))
+            {
+                return Hours(span);
+            }
             if (string.IsNullOrEmpty(FormatString))
             {
                 return value.ToString();
@@ -28,5 +32,8 @@ namespace DevExpress.Utils
                 return value.ToString();
             }
         }
+
+        /// <summary>A duration as total hours and minutes, e.g. 31:30 for 1 day 7.5 hours.</summary>
+        public static string Hours(TimeSpan span) => $"{(span < TimeSpan.Zero ? "-" : "")}{(int)Math.Abs(span.TotalHours):00}:{Math.Abs(span.Minutes):00}";
     }
 }

@@ -61,7 +61,7 @@ public partial class EGM_Tagesdaten : XtraForm, IEingabeMaskeTaskProperties<Tage
 
             // An empty or unparsable duration yields no minutes and is stored as 0.
             var sollzeit = ZeitformatHelper.CalcDauer((string)te_sollzeit.EditValue);
-            newObj.Sollzeit = sollzeit.minutes ?? 0;
+            newObj.Sollzeit = sollzeit.IntValue ?? 0;
 
             return newObj;
         }
@@ -81,7 +81,7 @@ public partial class EGM_Tagesdaten : XtraForm, IEingabeMaskeTaskProperties<Tage
                 lue_tagesplan.EditValue = selObject.TagesplanID;
                 te_bezeichnung.EditValue = selObject.Bezeichnung;
                 var sollzeit = ZeitformatHelper.CalcDauer(selObject.Sollzeit);
-                te_sollzeit.EditValue = sollzeit.formattedTime;
+                te_sollzeit.EditValue = sollzeit.FormattedValue;
                 lue_pausengruppe.EditValue = selObject.PausenGruppeID;
                 lue_tagesplanparametergruppe.EditValue = selObject.TagesplanParameterGruppeID;
 
@@ -137,7 +137,7 @@ public partial class EGM_Tagesdaten : XtraForm, IEingabeMaskeTaskProperties<Tage
                 objGet.TagesplanParameterGruppeID = (int?)lue_tagesplanparametergruppe.EditValue;
 
                 var sollzeit = ZeitformatHelper.CalcDauer((string)te_sollzeit.EditValue);
-                objGet.Sollzeit = sollzeit.minutes ?? 0;
+                objGet.Sollzeit = sollzeit.IntValue ?? 0;
 
                 await TagesdatenRepository.Instance.Modify(objGet.Id, objGet);
             }
@@ -237,7 +237,7 @@ public partial class EGM_Tagesdaten : XtraForm, IEingabeMaskeTaskProperties<Tage
                 var selectedTagesplan = ((List<Tagesplan>)lue_tagesplan.Properties.DataSource).First(x => x.Id == tagesplanId);
 
                 var sollzeit = ZeitformatHelper.CalcDauer(selectedTagesplan.Sollzeit);
-                te_sollzeit.EditValue = sollzeit.formattedTime;
+                te_sollzeit.EditValue = sollzeit.FormattedValue;
                 lue_pausengruppe.EditValue = selectedTagesplan.PausenGruppeID;
 
                 lue_tagesplanparametergruppe.EditValue = selectedTagesplan.TagesplanParameterGruppeID;
