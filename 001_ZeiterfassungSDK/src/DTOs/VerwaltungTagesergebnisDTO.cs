@@ -65,6 +65,6 @@ namespace ZeiterfassungSDK.DTOs
         public List<Fehlzeit> Fehlzeits { get; set; }
         public List<PersonalzeitUnterbrechung> PersonalzeitUnterbrechungs { get; set; }
         public List<VerwaltungLogTerminalDTO> VerwaltungLogTerminalDTOs { get; set; }
-        public List<TagesergebnisKontoDTO> TagesergebnisKontos { get; set; }
+        public List<TagesergebnisKonto> TagesergebnisKontos { get; set; }
     }
 }

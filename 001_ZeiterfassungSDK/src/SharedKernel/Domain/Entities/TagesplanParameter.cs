@@ -13,5 +13,10 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
         public decimal Faktor { get; set; }
         public int Kappung { get; set; }
         public bool Feiertags { get; set; }
+        /// <summary>
+        /// The wage type the surcharge is booked to.
+        /// </summary>
+        public int? LohnartID { get; set; }
+        public Lohnart Lohnart { get; set; }
     }
 }
