@@ -23,7 +23,7 @@ public static class Auth
                 {
                     return Results.Unauthorized();
                 }
-                var payload = new { mitarbeiter.Id, MitarbeiterID = mitarbeiter.Id, mitarbeiter.MandantID, mitarbeiter.UserName, ClientConfiguration = new { DatevNormalstunden = false, DatevFehlzeiten = false } };
+                var payload = new { mitarbeiter.Id, MitarbeiterID = mitarbeiter.Id, mitarbeiter.MandantID, mitarbeiter.UserName, ClientConfiguration = new { DatevNormalstunden = Routes.Konfigurationen.Ein(store, mitarbeiter.MandantID, "DatevNormalstunden"), DatevFehlzeiten = Routes.Konfigurationen.Ein(store, mitarbeiter.MandantID, "DatevFehlzeiten") } };
                 return Results.Json(Encode(new { alg = "none", typ = "JWT" }) + "." + Encode(payload) + ".");
             }
         });

@@ -44,9 +44,14 @@ public class Store
         Save();
     }
 
+    /// <summary>
+    /// The stored type of the name: an entity of the shared kernel or the SDK, or a table of the
+    /// server's own (an entity class of Routes/*.cs).
+    /// </summary>
     public static Type? EntityType(string name) =>
         typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.IsClass && !t.IsAbstract && t.Namespace != null && t.Namespace.StartsWith("ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities"))
-        ?? typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.Namespace == "ZeiterfassungSDK.Entitys");
+        ?? typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.Namespace == "ZeiterfassungSDK.Entitys")
+        ?? typeof(Store).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(BaseEntity).IsAssignableFrom(t));
 
     public List<T> All<T>() => (List<T>)List(typeof(T));
 

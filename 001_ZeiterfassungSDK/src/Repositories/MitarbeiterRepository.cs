@@ -17,7 +17,7 @@ namespace ZeiterfassungSDK.Repositories
         public Task<List<Mitarbeiter>> GetAllByMonth(DateTime monat) => Get<List<Mitarbeiter>>(new { monat });
 
         /// <summary>
-        /// All employees, marked as member of the department in the role (4: member, 3: deputy).
+        /// The department's members (rolle 4) or deputies (rolle 3).
         /// </summary>
         public Task<List<MitarbeiterAbteilungCheck>> GetAllCheckByAbteilung(int abteilungId, int rolle) => Get<List<MitarbeiterAbteilungCheck>>(new { abteilungId, rolle });
 

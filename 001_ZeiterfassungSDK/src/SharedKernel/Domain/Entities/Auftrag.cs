@@ -10,6 +10,10 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
         public DateTime? Start { get; set; }
         public DateTime? Ende { get; set; }
         /// <summary>
+        /// Archived orders are listed apart from the others.
+        /// </summary>
+        public bool Archiviert { get; set; }
+        /// <summary>
         /// The order lookup of the order evaluation binds its value by this name.
         /// </summary>
         public int AuftragID => Id;

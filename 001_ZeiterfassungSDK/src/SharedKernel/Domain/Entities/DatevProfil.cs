@@ -6,5 +6,9 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
     {
         public string Bezeichnung { get; set; }
         public string Beschreibung { get; set; }
+        /// <summary>
+        /// The profile's wage-type rows, as the list of profiles delivers them.
+        /// </summary>
+        public List<DatevProfilLohnarten> DatevProfilLohnartens { get; set; }
     }
 }

@@ -11,5 +11,9 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
         public FehlzeitenSchluessel FehlzeitenSchluessel { get; set; }
         public FehlzeitStatus Fehlzeitstatus { get; set; }
         public bool Generiert { get; set; }
+        /// <summary>
+        /// The absence rule that generated the absence; null: none.
+        /// </summary>
+        public int? FehlzeitenRegelID { get; set; }
     }
 }
