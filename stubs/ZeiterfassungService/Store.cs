@@ -96,6 +96,26 @@ public class Store
         return copy;
     }
 
+    /// <summary>
+    /// Stores a new row of the caller's tenant with the next id and the creation audit fields.
+    /// </summary>
+    public void Add(BaseEntity row, Benutzer benutzer)
+    {
+        row.Id = NextId(row.GetType());
+        row.MandantID = benutzer.MandantID;
+        row.AngelegtAm = DateTime.Now;
+        row.AngelegtDurch = benutzer.UserName;
+        row.BearbeitetAm = null;
+        row.BearbeitetVon = null;
+        List(row.GetType()).Add(row);
+    }
+
+    public static void Bearbeitet(BaseEntity row, Benutzer benutzer)
+    {
+        row.BearbeitetAm = DateTime.Now;
+        row.BearbeitetVon = benutzer.UserName;
+    }
+
     public int NextId(Type type) => List(type).Cast<object>().Select(e => e is BaseEntity b ? b.Id : 0).DefaultIfEmpty(0).Max() + 1;
 
     public static string Hash(string password) => Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(password))).ToLowerInvariant();

@@ -15,7 +15,7 @@ namespace ZeiterfassungSDK.Repositories
         public Task<List<Auftrag>> GetCurrent() => Get<List<Auftrag>>();
 
         /// <summary>
-        /// The times booked on the order, all or those of one day.
+        /// The times booked on the order, all or those of the month of datum.
         /// </summary>
         public Task<List<AuswertungAuftragDTO>> GetViewAuswertungAuftrag(int auftragId, DateTime? datum = null) => Get<List<AuswertungAuftragDTO>>(new { auftragId, datum });
 

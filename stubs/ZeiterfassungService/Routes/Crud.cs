@@ -58,13 +58,7 @@ public static class Crud
             {
                 return Results.Conflict();
             }
-            row.Id = store.NextId(e.Type);
-            row.MandantID = benutzer.MandantID;
-            row.AngelegtAm = DateTime.Now;
-            row.AngelegtDurch = benutzer.UserName;
-            row.BearbeitetAm = null;
-            row.BearbeitetVon = null;
-            store.List(e.Type).Add(row);
+            store.Add(row, benutzer);
             return null;
         }));
 
@@ -80,8 +74,7 @@ public static class Crud
             row.MandantID = stored.MandantID;
             row.AngelegtAm = stored.AngelegtAm;
             row.AngelegtDurch = stored.AngelegtDurch;
-            row.BearbeitetAm = DateTime.Now;
-            row.BearbeitetVon = benutzer.UserName;
+            Store.Bearbeitet(row, benutzer);
             var list = store.List(e.Type);
             list[list.IndexOf(stored)] = row;
             return null;

@@ -11,5 +11,9 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
         public FehlzeitenSchluessel FehlzeitenSchluessel { get; set; }
         public FehlzeitStatus Fehlzeitstatus { get; set; }
         public bool Generiert { get; set; }
+        /// <summary>
+        /// The vacation request the absence was requested with, if any.
+        /// </summary>
+        public int? UrlaubsantragID { get; set; }
     }
 }
