@@ -84,8 +84,7 @@ public static class Konfigurationen
                 var wert = Zeilen.Von<KonfigurationWert>(store, benutzer.MandantID).FirstOrDefault(w => w.KonfigurationOptionID == option.Id)
                     ?? Zeilen.Anlegen(store, benutzer, new KonfigurationWert { KonfigurationOptionID = option.Id });
                 wert.Wert = dto.Wert;
-                wert.BearbeitetAm = DateTime.Now;
-                wert.BearbeitetVon = benutzer.UserName;
+                Store.Bearbeitet(wert, benutzer);
                 store.Save();
                 return Results.Json(true);
             }
@@ -134,8 +133,7 @@ public static class Konfigurationen
                 konfiguration.StatusMitarbeiterIDs = Ids(settings.StatusMitarbeiters);
                 konfiguration.DetailsAllMitarbeiterIDs = Ids(settings.DetailsAllMitarbeiters);
                 konfiguration.DetailsDivisionMitarbeiterIDs = Ids(settings.DetailsDivisionMitarbeiters);
-                konfiguration.BearbeitetAm = DateTime.Now;
-                konfiguration.BearbeitetVon = benutzer.UserName;
+                Store.Bearbeitet(konfiguration, benutzer);
                 store.Save();
                 return Results.Json(true);
             }

@@ -163,8 +163,7 @@ public static class Stammdaten
                 return Results.Json(false);
             }
             auftrag.Archiviert = archiviert;
-            auftrag.BearbeitetAm = DateTime.Now;
-            auftrag.BearbeitetVon = benutzer.UserName;
+            Store.Bearbeitet(auftrag, benutzer);
             store.Save();
             return Results.Json(true);
         }

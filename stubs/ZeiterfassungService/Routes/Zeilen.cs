@@ -17,13 +17,7 @@ public static class Zeilen
     public static T Anlegen<T>(Store store, Benutzer benutzer, T row) where T : BaseEntity
     {
         Store.ClearNavigations(row);
-        row.Id = store.NextId(row.GetType());
-        row.MandantID = benutzer.MandantID;
-        row.AngelegtAm = DateTime.Now;
-        row.AngelegtDurch = benutzer.UserName;
-        row.BearbeitetAm = null;
-        row.BearbeitetVon = null;
-        store.List(row.GetType()).Add(row);
+        store.Add(row, benutzer);
         return row;
     }
 
@@ -37,8 +31,7 @@ public static class Zeilen
         row.MandantID = stored.MandantID;
         row.AngelegtAm = stored.AngelegtAm;
         row.AngelegtDurch = stored.AngelegtDurch;
-        row.BearbeitetAm = DateTime.Now;
-        row.BearbeitetVon = benutzer.UserName;
+        Store.Bearbeitet(row, benutzer);
         var list = store.List(row.GetType());
         list[list.IndexOf(stored)] = row;
         return row;

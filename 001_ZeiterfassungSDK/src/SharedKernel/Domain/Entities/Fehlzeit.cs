@@ -15,5 +15,9 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities
         /// The absence rule that generated the absence; null: none.
         /// </summary>
         public int? FehlzeitenRegelID { get; set; }
+        /// <summary>
+        /// The vacation request the absence was requested with, if any.
+        /// </summary>
+        public int? UrlaubsantragID { get; set; }
     }
 }
