@@ -1,14 +1,12 @@
 // Part of the stand-in server: the time engine. Day results from the attendance times against the
 // day plan that applies, month results as sums of the days plus transfers, the faulty-times check
 // and the payroll export. All times are int minutes.
-using System.Globalization;
 using System.Text.Json;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using ZeiterfassungSDK.DTOs;
-using ZeiterfassungSDK.Entitys;
-using ZeiterfassungSDK.Enums;
+using ZeiterfassungService.Routes;
 
 namespace ZeiterfassungService;
 
@@ -21,8 +19,6 @@ public class Berechnung(Store store, Benutzer benutzer)
 {
     public const string TypZuschlag = "Zuschlag";
     public const string TypFehlzeit = "Fehlzeit";
-
-    private static readonly CultureInfo Deutsch = CultureInfo.GetCultureInfo("de-DE");
 
     /// <summary>
     /// Runs rechne for the caller under the store's lock, saves what it stored and answers with
@@ -38,43 +34,18 @@ public class Berechnung(Store store, Benutzer benutzer)
         }
     }
 
-    public IEnumerable<T> Alle<T>() where T : BaseEntity => store.All<T>().Where(e => e.MandantID == benutzer.MandantID);
+    public IEnumerable<T> Alle<T>() where T : BaseEntity => Zeilen.Von<T>(store, benutzer.MandantID);
 
     public T? Finde<T>(int? id) where T : BaseEntity => id == null ? null : Alle<T>().FirstOrDefault(e => e.Id == id);
 
-    /// <summary>
-    /// Stores row as a new row of the caller's tenant (navigations cleared, id and audit fields
-    /// set).
-    /// </summary>
-    public T Anlegen<T>(T row) where T : BaseEntity
-    {
-        Store.ClearNavigations(row);
-        row.Id = store.NextId(typeof(T));
-        row.MandantID = benutzer.MandantID;
-        row.AngelegtAm = DateTime.Now;
-        row.AngelegtDurch = benutzer.UserName;
-        row.BearbeitetAm = null;
-        row.BearbeitetVon = null;
-        store.All<T>().Add(row);
-        return row;
-    }
+    public T Anlegen<T>(T row) where T : BaseEntity => Zeilen.Anlegen(store, benutzer, row);
+
+    public T Ersetzen<T>(T stored, T row) where T : BaseEntity => Zeilen.Ersetzen(store, benutzer, stored, row);
 
     /// <summary>
-    /// Puts row in the place of the stored row, keeping its id, tenant and creation fields.
+    /// Whether the tenant's option of the name is on.
     /// </summary>
-    public T Ersetzen<T>(T stored, T row) where T : BaseEntity
-    {
-        Store.ClearNavigations(row);
-        row.Id = stored.Id;
-        row.MandantID = stored.MandantID;
-        row.AngelegtAm = stored.AngelegtAm;
-        row.AngelegtDurch = stored.AngelegtDurch;
-        row.BearbeitetAm = DateTime.Now;
-        row.BearbeitetVon = benutzer.UserName;
-        var list = store.All<T>();
-        list[list.IndexOf(stored)] = row;
-        return row;
-    }
+    public bool Ein(string option) => Konfigurationen.Ein(store, benutzer.MandantID, option);
 
     public T Aufgeloest<T>(T row) where T : BaseEntity => store.Resolved(row);
 
@@ -82,15 +53,16 @@ public class Berechnung(Store store, Benutzer benutzer)
 
     private static int Minuten(decimal? stunden) => (int)Math.Round((stunden ?? 0) * 60);
 
-    private static IEnumerable<DateTime> Tage(DateTime monat) =>
-        Enumerable.Range(0, DateTime.DaysInMonth(monat.Year, monat.Month)).Select(i => new DateTime(monat.Year, monat.Month, 1).AddDays(i));
+    private static DateTime Monatsbeginn(DateTime datum) => new(datum.Year, datum.Month, 1);
+
+    private static IEnumerable<DateTime> Tage(DateTime monat) => Fehlzeiten.Tage(Monatsbeginn(monat), Monatsbeginn(monat).AddMonths(1).AddDays(-1));
 
     public static string Name(Mitarbeiter? m) => m == null ? "" : $"{m.Nachname}, {m.Vorname}";
 
     /// <summary>
     /// True when the month of datum is not after the tenant's last closed month.
     /// </summary>
-    public bool Geschlossen(DateTime datum) => Alle<Monatsabschluss>().Any(a => new DateTime(datum.Year, datum.Month, 1) <= a.Monat);
+    public bool Geschlossen(DateTime datum) => Alle<Monatsabschluss>().Any(a => Monatsbeginn(datum) <= a.Monat);
 
     public Tagesdaten? Tagesdaten(int mitarbeiterId, DateTime datum) => Alle<Tagesdaten>().FirstOrDefault(t => t.MitarbeiterID == mitarbeiterId && t.Datum.Date == datum.Date);
 
@@ -220,16 +192,14 @@ public class Berechnung(Store store, Benutzer benutzer)
         }
         else
         {
-            t.BearbeitetAm = DateTime.Now;
-            t.BearbeitetVon = benutzer.UserName;
+            Store.Bearbeitet(t, benutzer);
         }
         Berechne(t);
         return t;
     }
 
     /// <summary>
-    /// The day calculation. Target: the day data's, else 0 on a holiday or non-working day of the
-    /// calendar, else the plan's. Worked: the rated times less interruptions and the break
+    /// The day calculation. Target: the day data's, else the plan's (see Planzeit). Worked: the rated times less interruptions and the break
     /// deduction (per break of the break group the rated time inside its window, at most its
     /// Abzug); above the plan's MaxArbeitszeit only with overtime release. Absences (active)
     /// by their key: Ausgleichen S target, H half target, J target less worked, F AusgleichMinuten;
@@ -327,7 +297,11 @@ public class Berechnung(Store store, Benutzer benutzer)
         kontos.ForEach(k => Anlegen(k).TagesergebnisID = t.Id);
     }
 
-    private static int Planzeit(Tagesplan? plan, Kalender? kalender) => plan == null || kalender?.Feiertag == true || kalender?.Arbeitstag == false ? 0 : plan.Sollzeit;
+    /// <summary>
+    /// The target of the plan, none on a calendar day that is neither a working day nor a
+    /// holiday; a holiday keeps it for its absence (the holiday rule's key) to credit.
+    /// </summary>
+    private static int Planzeit(Tagesplan? plan, Kalender? kalender) => plan == null || kalender is { Arbeitstag: false, Feiertag: false } ? 0 : plan.Sollzeit;
 
     /// <summary>
     /// Sets or clears the overtime release on the day data, given or else those of the day
@@ -399,10 +373,9 @@ public class Berechnung(Store store, Benutzer benutzer)
     public List<VerwaltungTagesergebnisDTO> Monat(int mitarbeiterId, DateTime monat) => [.. Tage(monat).Select(tag => Dto(Tag(mitarbeiterId, tag)))];
 
     /// <summary>
-    /// The employees of the tenant employed in the month, by personnel number.
+    /// The employees of the tenant employed in the month.
     /// </summary>
-    public IEnumerable<Mitarbeiter> Beschaeftigte(DateTime monat) =>
-        Alle<Mitarbeiter>().Where(m => !(m.Eintrittsdatum >= new DateTime(monat.Year, monat.Month, 1).AddMonths(1)) && !(m.Austrittsdatum < new DateTime(monat.Year, monat.Month, 1))).OrderBy(m => m.Personalnummer);
+    public List<Mitarbeiter> Beschaeftigte(DateTime monat) => Fehlzeiten.Beschaeftigte(store, benutzer.MandantID, Monatsbeginn(monat), Monatsbeginn(monat).AddMonths(1).AddDays(-1));
 
     /// <summary>
     /// The month calculation (not in a closed month): the sums of the day results; the accounts
@@ -416,7 +389,7 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// </summary>
     public bool BerechneMonat(int mitarbeiterId, DateTime monat)
     {
-        monat = new DateTime(monat.Year, monat.Month, 1);
+        monat = Monatsbeginn(monat);
         if (Geschlossen(monat) || Finde<Mitarbeiter>(mitarbeiterId) is not { } m)
         {
             return false;
@@ -480,8 +453,7 @@ public class Berechnung(Store store, Benutzer benutzer)
         }
         (ergebnis.Konto1zeit, ergebnis.Konto2zeit, ergebnis.Konto3zeit) = (konto[0], konto[1], konto[2]);
         ergebnis.Urlaubskonto = urlaub;
-        ergebnis.BearbeitetAm = DateTime.Now;
-        ergebnis.BearbeitetVon = benutzer.UserName;
+        Store.Bearbeitet(ergebnis, benutzer);
         return true;
     }
 
@@ -506,7 +478,7 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// </summary>
     public List<VerwaltungMonatsergebnisDTO> Monatsergebnisse(DateTime monat)
     {
-        monat = new DateTime(monat.Year, monat.Month, 1);
+        monat = Monatsbeginn(monat);
         return [.. Beschaeftigte(monat).Where(m => !m.IsInvisible).SelectMany(m => Alle<Monatsergebnis>().Where(e => e.MitarbeiterID == m.Id && e.Monat == monat).Select(e =>
         {
             var dto = Kopie<VerwaltungMonatsergebnisDTO>(e);
@@ -526,10 +498,7 @@ public class Berechnung(Store store, Benutzer benutzer)
         }))];
     }
 
-    /// <summary>
-    /// The employee's department.
-    /// </summary>
-    public Abteilung? Abteilung(int mitarbeiterId) => null;
+    public Abteilung? Abteilung(int mitarbeiterId) => Personal.AbteilungVon(store, benutzer.MandantID, mitarbeiterId);
 
     /// <summary>
     /// The checked days of all employees (those hidden in evaluations left out), a row per day

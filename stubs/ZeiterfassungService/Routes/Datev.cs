@@ -23,16 +23,17 @@ public static class Datev
     /// <summary>
     /// The export of the month: for each employee with a month result (by personnel number) a
     /// semicolon-separated line per wage type his department exports in the system
-    /// (LohnartExportKonfiguration), with hours and days of the month; LODAS and Lexware begin
-    /// with a header line.
+    /// (LohnartExportKonfiguration), with hours and days of the month. Absence wage types only
+    /// with the option DatevFehlzeiten; with the option DatevNormalstunden first a line of the
+    /// normal hours under the first standard wage type (by number): the month's actual time less
+    /// the exported absences (LuG: those whose LuG setting takes them off the normal hours, by
+    /// their time or, for "Sollzeit", the target time of their days), days with actual time.
     /// LuG: Personalnummer;Lohnart;Stunden;Tage;Ausfallschluessel;Zeitraum after the wage type's
-    /// LuG settings (number override, which of hours and days, a line per day with its date);
-    /// a wage type marked for the normal hours carries the month's target or actual time less
-    /// the exported absences, days with such time.
+    /// LuG settings (number override, which of hours and days, a line per day with its date).
     /// Profil: Personalnummer;DATEV-Lohnart;Stunden;Tage;Ausfallschluessel;Faktor;
     /// Lohnveraenderung;Kostenstelle;Kostentraeger;Zeitraum for the wage types of the employee's
     /// DATEV profile.
-    /// LODAS, Lexware: Personalnummer;Lohnart;Stunden;Tage;Zeitraum.
+    /// LODAS, Lexware: a header line, then Personalnummer;Lohnart;Stunden;Tage;Zeitraum.
     /// </summary>
     private static string Export(Berechnung b, DateTime monat, ExportSystem system)
     {
@@ -42,29 +43,34 @@ public static class Datev
             zeilen.Add("Personalnummer;Lohnart;Stunden;Tage;Zeitraum");
         }
         var zeitraum = monat.ToString("MM/yyyy", CultureInfo.InvariantCulture);
+        var (normalstunden, fehlzeiten) = (b.Ein("DatevNormalstunden"), b.Ein("DatevFehlzeiten"));
+        var datev = b.Alle<LohnartDatev>().ToDictionary(l => l.LohnartID);
+        string? Nummer(int lohnartId) => datev.GetValueOrDefault(lohnartId)?.NummerOverride is { Length: > 0 } nummer ? nummer : b.Finde<Lohnart>(lohnartId)?.Nummer;
         foreach (var (m, ergebnis) in b.Alle<Monatsergebnis>().Where(e => e.Monat == monat)
-            .Select(e => (Mitarbeiter: b.Finde<Mitarbeiter>(e.MitarbeiterID), Ergebnis: e)).Where(x => x.Mitarbeiter != null).OrderBy(x => x.Mitarbeiter!.Personalnummer))
+            .Select(e => (Mitarbeiter: b.Finde<Mitarbeiter>(e.MitarbeiterID)!, Ergebnis: e)).Where(x => x.Mitarbeiter != null).OrderBy(x => x.Mitarbeiter.Personalnummer))
         {
-            var abteilung = b.Abteilung(m!.Id)?.Id;
+            var abteilung = b.Abteilung(m.Id)?.Id;
             bool Exportiert(int lohnartId) => b.Alle<LohnartExportKonfiguration>().Any(k => k.AbteilungID == abteilung && k.LohnartID == lohnartId && k.ExportSystem == (int)system && k.Export);
-            var posten = b.Posten(m.Id, monat).Where(p => Exportiert(p.LohnartID)).OrderBy(p => b.Finde<Lohnart>(p.LohnartID)?.Nummer).ThenBy(p => p.Datum).ToList();
+            var tage = b.Alle<Tagesergebnis>().Where(t => t.MitarbeiterID == m.Id && t.Datum.Year == monat.Year && t.Datum.Month == monat.Month).ToDictionary(t => t.Datum);
+            var posten = b.Posten(m.Id, monat).Where(p => Exportiert(p.LohnartID) && (fehlzeiten || p.Typ != Berechnung.TypFehlzeit)).OrderBy(p => Nummer(p.LohnartID)).ThenBy(p => p.Datum).ToList();
+            if (normalstunden && b.Alle<Lohnart>().Where(l => l.StandardLohnart && Exportiert(l.Id)).OrderBy(l => l.Nummer).FirstOrDefault() is { } normal)
+            {
+                var abzug = posten.Where(p => p.Typ == Berechnung.TypFehlzeit).Sum(p => system != ExportSystem.LuG ? p.Zeit : datev.GetValueOrDefault(p.LohnartID)?.NormalstundenAbzug switch
+                {
+                    null => 0,
+                    "Sollzeit" => tage[p.Datum!.Value].Sollzeit,
+                    _ => p.Zeit,
+                });
+                posten.Insert(0, new Posten(normal.Id, "Normalzeit", null, ergebnis.Istzeit - abzug, tage.Values.Count(t => t.Istzeit > 0)));
+            }
             if (system == ExportSystem.LuG)
             {
-                var tage = b.Alle<Tagesergebnis>().Where(t => t.MitarbeiterID == m.Id && t.Datum.Year == monat.Year && t.Datum.Month == monat.Month).ToList();
-                var datev = b.Alle<LohnartDatev>().ToDictionary(l => l.LohnartID);
-                var normalstunden = datev.Values.Where(l => l.NormalstundenAbzug != null && Exportiert(l.LohnartID)).ToList();
-                foreach (var l in normalstunden)
-                {
-                    Func<Tagesergebnis, int> zeit = l.NormalstundenAbzug == "Sollzeit" ? t => t.Sollzeit : t => t.Istzeit;
-                    var minuten = tage.Sum(zeit) - posten.Where(p => p.Typ == Berechnung.TypFehlzeit).Sum(p => p.Zeit);
-                    zeilen.Add($"{m.Personalnummer};{Nummer(b, l)};{Stunden(minuten)};{tage.Count(t => zeit(t) > 0)};;{zeitraum}");
-                }
-                foreach (var g in posten.Where(p => !normalstunden.Any(l => l.LohnartID == p.LohnartID)).GroupBy(p => (p.LohnartID, Datum: datev.GetValueOrDefault(p.LohnartID)?.FillKalendertag == true ? p.Datum : null)))
+                foreach (var g in posten.GroupBy(p => (p.LohnartID, Datum: datev.GetValueOrDefault(p.LohnartID)?.FillKalendertag == true ? p.Datum : null)))
                 {
                     var l = datev.GetValueOrDefault(g.Key.LohnartID);
                     var stunden = l == null || l.FillStundenanzahl || l.FillWert != (int)LohnartDatevWert.NichtsBefuellen;
                     var tageFuellen = l == null || l.FillTagesanzahl || l.FillWert == (int)LohnartDatevWert.StundenanzahlTagesanzahl;
-                    zeilen.Add($"{m.Personalnummer};{(l == null ? b.Finde<Lohnart>(g.Key.LohnartID)?.Nummer : Nummer(b, l))};{(stunden ? Stunden(g.Sum(p => p.Zeit)) : "")};{(tageFuellen ? Tage(g.Sum(p => p.Tage)) : "")};{l?.Ausfallschluessel};{g.Key.Datum?.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) ?? zeitraum}");
+                    zeilen.Add($"{m.Personalnummer};{Nummer(g.Key.LohnartID)};{(stunden ? Stunden(g.Sum(p => p.Zeit)) : "")};{(tageFuellen ? Tage(g.Sum(p => p.Tage)) : "")};{l?.Ausfallschluessel};{g.Key.Datum?.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) ?? zeitraum}");
                 }
             }
             else if (system == ExportSystem.Profil)
@@ -84,6 +90,4 @@ public static class Datev
         }
         return string.Concat(zeilen.Select(z => z + "\r\n"));
     }
-
-    private static string? Nummer(Berechnung b, LohnartDatev l) => string.IsNullOrEmpty(l.NummerOverride) ? b.Finde<Lohnart>(l.LohnartID)?.Nummer : l.NummerOverride;
 }
