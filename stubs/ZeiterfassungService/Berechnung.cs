@@ -106,8 +106,11 @@ public class Berechnung(Store store, Benutzer benutzer)
         {
             return null;
         }
-        var start = plan.NormalKuerzen ? tag + plan.StartNormal.TimeOfDay - TimeSpan.FromDays(plan.StartNormalVortag ? 1 : 0) : tag + plan.StartMin.TimeOfDay - TimeSpan.FromDays(plan.StartMinVortag ? 1 : 0);
-        var ende = plan.NormalKuerzen ? tag + plan.EndeNormal.TimeOfDay + TimeSpan.FromDays(plan.EndeNormalFolgetag ? 1 : 0) : tag + plan.EndeMax.TimeOfDay + TimeSpan.FromDays(plan.EndeMaxFolgetag ? 1 : 0);
+        var (von, vortag, bis, folgetag) = plan.NormalKuerzen
+            ? (plan.StartNormal, plan.StartNormalVortag, plan.EndeNormal, plan.EndeNormalFolgetag)
+            : (plan.StartMin, plan.StartMinVortag, plan.EndeMax, plan.EndeMaxFolgetag);
+        var start = tag.AddDays(vortag ? -1 : 0) + von.TimeOfDay;
+        var ende = tag.AddDays(folgetag ? 1 : 0) + bis.TimeOfDay;
         return ende > start ? (start, ende) : null;
     }
 
@@ -199,9 +202,10 @@ public class Berechnung(Store store, Benutzer benutzer)
     }
 
     /// <summary>
-    /// The day calculation. Target: the day data's, else the plan's (see Planzeit). Worked: the rated times less interruptions and the break
-    /// deduction (per break of the break group the rated time inside its window, at most its
-    /// Abzug); above the plan's MaxArbeitszeit only with overtime release. Absences (active)
+    /// The day calculation. Target: the day data's, else the plan's (see Planzeit). Worked: the
+    /// rated times less interruptions and the break deduction (per break of the break group the
+    /// rated time inside its window, at most its Abzug); above the plan's MaxArbeitszeit only
+    /// with overtime release. Absences (active)
     /// by their key: Ausgleichen S target, H half target, J target less worked, F AusgleichMinuten;
     /// Verrechnen J credits them as actual time, 1/2/3 as well but takes them from account 1/2/3,
     /// N only documents them; Urlaubskonto counts a leave day (half for H) on a day with target;
@@ -361,7 +365,8 @@ public class Berechnung(Store store, Benutzer benutzer)
         dto.PersonalzeitsNichtGewertet = [.. buchungen.Where(p => p.GewertetEnde == null).Select(Aufgeloest)];
         dto.Fehlzeits = [.. Alle<Fehlzeit>().Where(f => f.MitarbeiterID == t.MitarbeiterID && f.Datum.Date == t.Datum).Select(Aufgeloest)];
         dto.PersonalzeitUnterbrechungs = [.. Alle<PersonalzeitUnterbrechung>().Where(u => ids.Contains(u.PersonalzeitID)).Select(Aufgeloest)];
-        dto.VerwaltungLogTerminalDTOs = [];
+        var ausweise = Alle<Ausweis>().Where(a => a.MitarbeiterID == t.MitarbeiterID).Select(a => a.Ausweisnummer).ToHashSet();
+        dto.VerwaltungLogTerminalDTOs = [.. Stammdaten.TerminalLog(store, benutzer.MandantID, t.Datum, t.Datum.AddDays(1)).Where(l => ausweise.Contains(l.Ausweisnummer))];
         dto.TagesergebnisKontos = [.. Alle<TagesergebnisKonto>().Where(k => k.TagesergebnisID == t.Id && k.Typ == TypZuschlag).Select(Aufgeloest)];
         dto.SumTagesergebnisKontos = dto.TagesergebnisKontos.Sum(k => k.Zeit);
         return dto;

@@ -10,7 +10,7 @@ namespace ZeiterfassungSDK.Repositories
         public Task<List<VerwaltungTagesergebnisDTO>> GetTagesergebnisViewVerwaltung(int mitarbeiterId, DateTime monat) => Get<List<VerwaltungTagesergebnisDTO>>(new { mitarbeiterId, monat });
 
         /// <summary>
-        /// Calculates the day results of the employee from datum's day and returns those of its month.
+        /// Calculates the day results of the employee in datum's month anew and returns them.
         /// </summary>
         public Task<List<VerwaltungTagesergebnisDTO>> PostBerechneTagesergebnis(int mitarbeiterId, DateTime datum) => Post<List<VerwaltungTagesergebnisDTO>>(new { MitarbeiterID = mitarbeiterId, Datum = datum });
 
