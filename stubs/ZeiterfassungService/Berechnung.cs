@@ -47,6 +47,8 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// </summary>
     public bool Ein(string option) => Konfigurationen.Ein(store, benutzer.MandantID, option);
 
+    public void Entfernen<T>(Predicate<T> trifft) where T : BaseEntity => store.All<T>().RemoveAll(e => e.MandantID == benutzer.MandantID && trifft(e));
+
     public T Aufgeloest<T>(T row) where T : BaseEntity => store.Resolved(row);
 
     public static int Minuten(DateTime start, DateTime ende) => (int)(ende - start).TotalMinutes;
@@ -297,7 +299,7 @@ public class Berechnung(Store store, Benutzer benutzer)
         t.Gleitzeit = t.Istzeit - t.Sollzeit;
         (t.Konto1zeit, t.Konto2zeit, t.Konto3zeit) = (konto[0], konto[1], konto[2]);
         t.Urlaubskonto = urlaub;
-        store.All<TagesergebnisKonto>().RemoveAll(k => k.MandantID == benutzer.MandantID && k.TagesergebnisID == t.Id);
+        Entfernen<TagesergebnisKonto>(k => k.TagesergebnisID == t.Id);
         kontos.ForEach(k => Anlegen(k).TagesergebnisID = t.Id);
     }
 
@@ -436,7 +438,7 @@ public class Berechnung(Store store, Benutzer benutzer)
             }
         }
 
-        store.All<Monatsumbuchung>().RemoveAll(u => u.MandantID == benutzer.MandantID && u.MitarbeiterID == mitarbeiterId && u.Monat == monat && u.Pos == 0);
+        Entfernen<Monatsumbuchung>(u => u.MitarbeiterID == mitarbeiterId && u.Monat == monat && u.Pos == 0);
         foreach (var u in Alle<Monatsumbuchung>().Where(u => u.MitarbeiterID == mitarbeiterId && u.Monat == monat))
         {
             Buchen(u.Quelle, -u.Zeitquelle);

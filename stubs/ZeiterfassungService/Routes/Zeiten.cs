@@ -84,6 +84,11 @@ public static class Zeiten
             return null;
         }
         neu = alt == null ? b.Anlegen(neu) : b.Ersetzen(alt, neu);
+        if (alt == null)
+        {
+            // A new time may get the id of a deleted one; that one's history is not its own.
+            b.Entfernen<PersonalzeitVerlaufEintrag>(e => e.PersonalzeitID == neu.Id);
+        }
         b.Bewerten(neu);
         foreach (var (typ, wert) in Felder)
         {
