@@ -307,6 +307,11 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// The target of the plan, none on a calendar day that is neither a working day nor a
     /// holiday; a holiday keeps it for its absence (the holiday rule's key) to credit.
     /// </summary>
+    /// <summary>
+    /// The employee's target on the day: the day data's, else his day plan's (see Planzeit).
+    /// </summary>
+    public int Sollzeit(int mitarbeiterId, DateTime tag) => Tagesdaten(mitarbeiterId, tag)?.Sollzeit ?? Planzeit(Tagesplan(mitarbeiterId, tag), Alle<Kalender>().FirstOrDefault(k => k.Tag.Date == tag.Date));
+
     private static int Planzeit(Tagesplan? plan, Kalender? kalender) => plan == null || kalender is { Arbeitstag: false, Feiertag: false } ? 0 : plan.Sollzeit;
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace ZeiterfassungSDK.Repositories
         public Task<List<Mitarbeiter>> GetAllByFehlzeitenRegel(int fehlzeitenRegelId) => Get<List<Mitarbeiter>>(new { fehlzeitenRegelId });
 
         /// <summary>
-        /// The employees employed in the month.
+        /// The employees employed in the month, without those hidden in evaluations.
         /// </summary>
         public Task<List<Mitarbeiter>> GetAllByMonth(DateTime monat) => Get<List<Mitarbeiter>>(new { monat });
 

@@ -18,8 +18,9 @@ public class FehlzeitenRegelMitarbeiter : BaseEntity
 
 public static class FehlzeitenRegeln
 {
-    // RegelWiederholung as EGM_FehlzeitenRegel numbers them.
+    // RegelWiederholung and RegelAnwendung as EGM_FehlzeitenRegel numbers them.
     private const int Feiertags = 1, Intervall = 2, Jaehrlich = 3, Monatlich = 4, Woechentlich = 5, GeradeWoche = 6, UngeradeWoche = 7;
+    private const int MitSoll = 2, OhneSoll = 3;
 
     public static void Map(WebApplication app, Store store)
     {
@@ -55,8 +56,8 @@ public static class FehlzeitenRegeln
 
     /// <summary>
     /// Replaces the absences the rule generated from the first day of this year to the last of
-    /// the next by those of its days on which its employees are employed and have no absence of the
-    /// rule's key yet.
+    /// the next by those of its days on which its employees are employed, have no absence of the
+    /// rule's key yet and, as the rule applies, have a target time or none.
     /// </summary>
     private static void Generieren(Store store, Benutzer benutzer, FehlzeitenRegel regel)
     {
@@ -66,12 +67,15 @@ public static class FehlzeitenRegeln
 
         var ids = store.All<FehlzeitenRegelMitarbeiter>().Where(r => r.FehlzeitenRegelID == regel.Id).Select(r => r.MitarbeiterID).ToList();
         var tage = Tage(store, benutzer.MandantID, regel, von, bis).ToList();
+        var berechnung = new Berechnung(store, benutzer);
         foreach (var mitarbeiter in Zeilen.Von<Mitarbeiter>(store, benutzer.MandantID).Where(m => ids.Contains(m.Id)))
         {
             foreach (var tag in tage.Where(t => (mitarbeiter.Eintrittsdatum == null || t >= mitarbeiter.Eintrittsdatum.Value.Date)
                 && (mitarbeiter.Austrittsdatum == null || t <= mitarbeiter.Austrittsdatum.Value.Date)))
             {
-                if (store.All<Fehlzeit>().Any(f => f.MitarbeiterID == mitarbeiter.Id && f.Datum.Date == tag && f.FehlzeitenSchluesselID == regel.FehlzeitenSchluesselID))
+                var sollzeit = regel.RegelAnwendung is MitSoll or OhneSoll ? berechnung.Sollzeit(mitarbeiter.Id, tag) : 0;
+                if (regel.RegelAnwendung == MitSoll && sollzeit <= 0 || regel.RegelAnwendung == OhneSoll && sollzeit > 0
+                    || store.All<Fehlzeit>().Any(f => f.MitarbeiterID == mitarbeiter.Id && f.Datum.Date == tag && f.FehlzeitenSchluesselID == regel.FehlzeitenSchluesselID))
                 {
                     continue;
                 }

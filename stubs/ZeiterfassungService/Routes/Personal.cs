@@ -53,7 +53,7 @@ public static class Personal
                     return Results.NotFound();
                 }
                 store.All<Mitarbeiter>().Remove(mitarbeiter);
-                foreach (var type in typeof(Mitarbeiter).Assembly.GetTypes().Concat(typeof(Store).Assembly.GetTypes()).Where(t => typeof(BaseEntity).IsAssignableFrom(t) && t.GetProperty("MitarbeiterID")?.PropertyType == typeof(int)))
+                foreach (var type in typeof(Mitarbeiter).Assembly.GetTypes().Concat(typeof(Store).Assembly.GetTypes()).Where(t => typeof(BaseEntity).IsAssignableFrom(t) && Store.EntityType(t.Name) == t && t.GetProperty("MitarbeiterID")?.PropertyType == typeof(int)))
                 {
                     var list = store.List(type);
                     foreach (var row in list.Cast<BaseEntity>().Where(row => Equals(type.GetProperty("MitarbeiterID")!.GetValue(row), id)).ToList())
