@@ -44,9 +44,14 @@ public class Store
         Save();
     }
 
+    /// <summary>
+    /// The stored type of the name: an entity of the shared kernel or the SDK, or a table of the
+    /// server's own (an entity class of Routes/*.cs).
+    /// </summary>
     public static Type? EntityType(string name) =>
         typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.IsClass && !t.IsAbstract && t.Namespace != null && t.Namespace.StartsWith("ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities"))
-        ?? typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.Namespace == "ZeiterfassungSDK.Entitys");
+        ?? typeof(Mitarbeiter).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && t.Namespace == "ZeiterfassungSDK.Entitys")
+        ?? typeof(Store).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(BaseEntity).IsAssignableFrom(t));
 
     public List<T> All<T>() => (List<T>)List(typeof(T));
 
@@ -94,6 +99,26 @@ public class Store
             navigation.SetValue(copy, target == null ? null : Resolved(target, depth - 1));
         }
         return copy;
+    }
+
+    /// <summary>
+    /// Stores a new row of the caller's tenant with the next id and the creation audit fields.
+    /// </summary>
+    public void Add(BaseEntity row, Benutzer benutzer)
+    {
+        row.Id = NextId(row.GetType());
+        row.MandantID = benutzer.MandantID;
+        row.AngelegtAm = DateTime.Now;
+        row.AngelegtDurch = benutzer.UserName;
+        row.BearbeitetAm = null;
+        row.BearbeitetVon = null;
+        List(row.GetType()).Add(row);
+    }
+
+    public static void Bearbeitet(BaseEntity row, Benutzer benutzer)
+    {
+        row.BearbeitetAm = DateTime.Now;
+        row.BearbeitetVon = benutzer.UserName;
     }
 
     public int NextId(Type type) => List(type).Cast<object>().Select(e => e is BaseEntity b ? b.Id : 0).DefaultIfEmpty(0).Max() + 1;

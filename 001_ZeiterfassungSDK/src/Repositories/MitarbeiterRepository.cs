@@ -12,12 +12,12 @@ namespace ZeiterfassungSDK.Repositories
         public Task<List<Mitarbeiter>> GetAllByFehlzeitenRegel(int fehlzeitenRegelId) => Get<List<Mitarbeiter>>(new { fehlzeitenRegelId });
 
         /// <summary>
-        /// The employees employed in the month.
+        /// The employees employed in the month, without those hidden in evaluations.
         /// </summary>
         public Task<List<Mitarbeiter>> GetAllByMonth(DateTime monat) => Get<List<Mitarbeiter>>(new { monat });
 
         /// <summary>
-        /// All employees, marked as member of the department in the role (4: member, 3: deputy).
+        /// The department's members (rolle 4) or deputies (rolle 3).
         /// </summary>
         public Task<List<MitarbeiterAbteilungCheck>> GetAllCheckByAbteilung(int abteilungId, int rolle) => Get<List<MitarbeiterAbteilungCheck>>(new { abteilungId, rolle });
 
