@@ -14,28 +14,19 @@ public static class Fehlzeiten
     {
         // Every employee of the month not hidden from evaluations, with every day of the month
         // and all its absences whatever their status.
-        app.MapGet("api/Fehlzeit/GetMonatsergebnisViewVerwaltung", (DateTime monat, HttpContext context) =>
+        app.MapGet("api/Fehlzeit/GetMonatsergebnisViewVerwaltung", (DateTime monat, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
-            lock (store.Sync)
-            {
-                var mandant = Auth.Current(context).MandantID;
-                var von = new DateTime(monat.Year, monat.Month, 1);
-                var bis = von.AddMonths(1).AddDays(-1);
-                var mitarbeiter = Beschaeftigte(store, mandant, von, bis).Where(m => !m.IsInvisible);
-                return Results.Json(MitarbeiterFehlzeiten(store, mitarbeiter, von, bis, monat.Year, _ => true));
-            }
-        });
+            var von = new DateTime(monat.Year, monat.Month, 1);
+            var bis = von.AddMonths(1).AddDays(-1);
+            return MitarbeiterFehlzeiten(store, Beschaeftigte(store, mandant, von, bis).Where(m => !m.IsInvisible), von, bis, monat.Year, _ => true);
+        }));
 
         app.MapPost("api/Fehlzeit/CreateMany", (List<Fehlzeit> entities, HttpContext context) =>
         {
             lock (store.Sync)
             {
                 var benutzer = Auth.Current(context);
-                foreach (var fehlzeit in entities)
-                {
-                    Store.ClearNavigations(fehlzeit);
-                    store.Add(fehlzeit, benutzer);
-                }
+                entities.ForEach(fehlzeit => Zeilen.Anlegen(store, benutzer, fehlzeit));
                 store.Save();
                 return Results.Json(true);
             }
@@ -68,8 +59,8 @@ public static class Fehlzeiten
     /// The tenant's employees employed on any day from von to bis, by match code.
     /// </summary>
     public static List<Mitarbeiter> Beschaeftigte(Store store, int mandant, DateTime von, DateTime bis) =>
-        store.All<Mitarbeiter>()
-            .Where(m => m.MandantID == mandant && (m.Eintrittsdatum == null || m.Eintrittsdatum.Value.Date <= bis) && (m.Austrittsdatum == null || m.Austrittsdatum.Value.Date >= von))
+        Zeilen.Von<Mitarbeiter>(store, mandant)
+            .Where(m => (m.Eintrittsdatum == null || m.Eintrittsdatum.Value.Date <= bis) && (m.Austrittsdatum == null || m.Austrittsdatum.Value.Date >= von))
             .OrderBy(m => m.MitarbeiterMatchCode)
             .ToList();
 
@@ -87,7 +78,7 @@ public static class Fehlzeiten
     /// </summary>
     public static IEnumerable<DateTime> Arbeitstage(Store store, int mandant, DateTime von, DateTime bis)
     {
-        var kalender = store.All<Kalender>().Where(k => k.MandantID == mandant).GroupBy(k => k.Tag.Date).ToDictionary(g => g.Key, g => g.First());
+        var kalender = Zeilen.Von<Kalender>(store, mandant).GroupBy(k => k.Tag.Date).ToDictionary(g => g.Key, g => g.First());
         return Tage(von, bis).Where(tag => kalender.TryGetValue(tag, out var k) ? k.Arbeitstag && !k.Feiertag : tag.DayOfWeek is not (DayOfWeek.Saturday or DayOfWeek.Sunday));
     }
 
@@ -96,15 +87,15 @@ public static class Fehlzeiten
     /// and day.
     /// </summary>
     public static ILookup<(int MitarbeiterID, DateTime Tag), Fehlzeit> ProTag(Store store, int mandant, DateTime von, DateTime bis, Func<Fehlzeit, bool> filter) =>
-        store.All<Fehlzeit>()
-            .Where(f => f.MandantID == mandant && f.Datum.Date >= von && f.Datum.Date <= bis && filter(f))
+        Zeilen.Von<Fehlzeit>(store, mandant)
+            .Where(f => f.Datum.Date >= von && f.Datum.Date <= bis && filter(f))
             .OrderBy(f => f.Id)
             .ToLookup(f => (f.MitarbeiterID, f.Datum.Date), f => store.Resolved(f));
 
     /// <summary>
     /// Per employee his absences that pass the filter for every day from von to bis, and his leave
-    /// of the year: the entitlement less the active absences on working days of the year whose
-    /// key books on the vacation account.
+    /// of the year: the entitlement less the working days of the year with an active absence whose
+    /// key books on the vacation account (half a day for a key that credits half the target).
     /// </summary>
     public static List<MitarbeiterFehlzeitenDTO> MitarbeiterFehlzeiten(Store store, IEnumerable<Mitarbeiter> mitarbeiter, DateTime von, DateTime bis, int jahr, Func<Fehlzeit, bool> filter)
     {
@@ -112,18 +103,19 @@ public static class Fehlzeiten
         foreach (var m in mitarbeiter)
         {
             var proTag = ProTag(store, m.MandantID, von, bis, f => f.MitarbeiterID == m.Id && filter(f));
-            var urlaubsschluessel = store.All<FehlzeitenSchluessel>().Where(k => k.MandantID == m.MandantID && k.Urlaubskonto).Select(k => k.Id).ToHashSet();
-            var urlaubstage = store.All<Fehlzeit>()
-                .Where(f => f.MandantID == m.MandantID && f.MitarbeiterID == m.Id && f.Datum.Year == jahr && f.Fehlzeitstatus == FehlzeitStatus.Aktiv && urlaubsschluessel.Contains(f.FehlzeitenSchluesselID))
-                .Select(f => f.Datum.Date)
-                .ToHashSet();
+            var urlaubsschluessel = Zeilen.Von<FehlzeitenSchluessel>(store, m.MandantID).Where(k => k.Urlaubskonto).ToDictionary(k => k.Id, k => k.Ausgleichen == "H" ? 0.5m : 1);
+            var arbeitstage = Arbeitstage(store, m.MandantID, new DateTime(jahr, 1, 1), new DateTime(jahr, 12, 31)).ToHashSet();
+            var urlaubstage = Zeilen.Von<Fehlzeit>(store, m.MandantID)
+                .Where(f => f.MitarbeiterID == m.Id && f.Fehlzeitstatus == FehlzeitStatus.Aktiv && urlaubsschluessel.ContainsKey(f.FehlzeitenSchluesselID) && arbeitstage.Contains(f.Datum.Date))
+                .GroupBy(f => f.Datum.Date)
+                .Sum(tag => tag.Max(f => urlaubsschluessel[f.FehlzeitenSchluesselID]));
             result.Add(new MitarbeiterFehlzeitenDTO
             {
                 MitarbeiterID = m.Id,
                 Personalnummer = m.Personalnummer,
                 MitarbeiterMatchCode = m.MitarbeiterMatchCode,
                 AbteilungName = Abteilungsname(store, m),
-                UrlaubstageVerbleibend = m.Urlaubstage - Arbeitstage(store, m.MandantID, new DateTime(jahr, 1, 1), new DateTime(jahr, 12, 31)).Count(urlaubstage.Contains),
+                UrlaubstageVerbleibend = m.Urlaubstage - urlaubstage,
                 MitarbeiterFehlzeitenTags = Tage(von, bis).Select(tag => new MitarbeiterFehlzeitenTag { Datum = tag, Fehlzeits = proTag[(m.Id, tag)].ToList(), SonderTags = new List<Fehlzeit>() }).ToList(),
             });
         }

@@ -13,53 +13,45 @@ public static class Planung
     public static void Map(WebApplication app, Store store)
     {
         // The employees of the window with their active and requested absences day by day.
-        app.MapGet("api/Mitarbeiter/GetWithFehlzeits", (DateTime monat, HttpContext context) =>
+        app.MapGet("api/Mitarbeiter/GetWithFehlzeits", (DateTime monat, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
-            lock (store.Sync)
-            {
-                var mandant = Auth.Current(context).MandantID;
-                var (von, bis) = Fenster(monat);
-                return Results.Json(Fehlzeiten.MitarbeiterFehlzeiten(store, Fehlzeiten.Beschaeftigte(store, mandant, von, bis), von, bis, monat.Year, Fehlzeiten.Wirksam));
-            }
-        });
+            var (von, bis) = Fenster(monat);
+            return Fehlzeiten.MitarbeiterFehlzeiten(store, Fehlzeiten.Beschaeftigte(store, mandant, von, bis), von, bis, monat.Year, Fehlzeiten.Wirksam);
+        }));
 
         // Each order running in the window (or with assignments in it) once without an employee,
         // then once per employee and day assigned in the window.
-        app.MapGet("api/Auftrag/GetZuordnungOverview", (DateTime datum, HttpContext context) =>
+        app.MapGet("api/Auftrag/GetZuordnungOverview", (DateTime datum, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
-            lock (store.Sync)
+            var (von, bis) = Fenster(datum);
+            var mitarbeiter = Zeilen.Von<Mitarbeiter>(store, mandant).ToDictionary(m => m.Id);
+            var zuordnungen = Zeilen.Von<AuftragZuordnung>(store, mandant).Where(z => z.Datum >= von && z.Datum <= bis).OrderBy(z => z.Datum).ToList();
+            var result = new List<AuftragTag>();
+            foreach (var auftrag in Zeilen.Von<Auftrag>(store, mandant).Where(a => (a.Start == null || a.Start.Value.Date <= bis) && (a.Ende == null || a.Ende.Value.Date >= von) || zuordnungen.Any(z => z.AuftragID == a.Id)))
             {
-                var mandant = Auth.Current(context).MandantID;
-                var (von, bis) = Fenster(datum);
-                var mitarbeiter = store.All<Mitarbeiter>().Where(m => m.MandantID == mandant).ToDictionary(m => m.Id);
-                var zuordnungen = store.All<AuftragZuordnung>().Where(z => z.MandantID == mandant && z.Datum >= von && z.Datum <= bis).OrderBy(z => z.Datum).ToList();
-                var result = new List<AuftragTag>();
-                foreach (var auftrag in store.All<Auftrag>().Where(a => a.MandantID == mandant && ((a.Start == null || a.Start.Value.Date <= bis) && (a.Ende == null || a.Ende.Value.Date >= von) || zuordnungen.Any(z => z.AuftragID == a.Id))))
+                AuftragTag Tag(DateTime tag, Mitarbeiter? m) => new()
                 {
-                    AuftragTag Tag(DateTime tag, Mitarbeiter? m) => new()
+                    AuftragID = auftrag.Id,
+                    Auftragsnummer = auftrag.Auftragsnummer,
+                    AuftragBezeichnung = auftrag.Bezeichnung,
+                    AuftragStart = auftrag.Start,
+                    AuftragEnde = auftrag.Ende,
+                    Datum = tag,
+                    MitarbeiterID = m?.Id,
+                    MitarbeiterMatchCode = m?.MitarbeiterMatchCode,
+                    MitarbeiterAbteilung = m == null ? null : Fehlzeiten.Abteilungsname(store, m),
+                };
+                result.Add(Tag(von, null));
+                foreach (var zuordnung in zuordnungen.Where(z => z.AuftragID == auftrag.Id))
+                {
+                    if (mitarbeiter.TryGetValue(zuordnung.MitarbeiterID, out var m))
                     {
-                        AuftragID = auftrag.Id,
-                        Auftragsnummer = auftrag.Auftragsnummer,
-                        AuftragBezeichnung = auftrag.Bezeichnung,
-                        AuftragStart = auftrag.Start,
-                        AuftragEnde = auftrag.Ende,
-                        Datum = tag,
-                        MitarbeiterID = m?.Id,
-                        MitarbeiterMatchCode = m?.MitarbeiterMatchCode,
-                        MitarbeiterAbteilung = m == null ? null : Fehlzeiten.Abteilungsname(store, m),
-                    };
-                    result.Add(Tag(von, null));
-                    foreach (var zuordnung in zuordnungen.Where(z => z.AuftragID == auftrag.Id))
-                    {
-                        if (mitarbeiter.TryGetValue(zuordnung.MitarbeiterID, out var m))
-                        {
-                            result.Add(Tag(zuordnung.Datum, m));
-                        }
+                        result.Add(Tag(zuordnung.Datum, m));
                     }
                 }
-                return Results.Json(result);
             }
-        });
+            return result;
+        }));
 
         // Assigns each employee to the order on the request's day, or without a day on every day
         // of the order (from its start, else today, up to its end, else a year later).
@@ -70,12 +62,12 @@ public static class Planung
                 var benutzer = Auth.Current(context);
                 foreach (var request in requests)
                 {
-                    var auftrag = store.All<Auftrag>().FirstOrDefault(a => a.MandantID == benutzer.MandantID && a.Id == request.AuftragID);
+                    var auftrag = Zeilen.Von<Auftrag>(store, benutzer.MandantID).FirstOrDefault(a => a.Id == request.AuftragID);
                     var start = auftrag?.Start?.Date ?? DateTime.Today;
                     var tage = request.Datum != default ? [request.Datum.Date] : Fehlzeiten.Tage(start, auftrag?.Ende?.Date ?? start.AddYears(1));
-                    foreach (var tag in tage.Where(tag => !store.All<AuftragZuordnung>().Any(z => z.MandantID == benutzer.MandantID && z.AuftragID == request.AuftragID && z.MitarbeiterID == request.MitarbeiterID && z.Datum == tag)).ToList())
+                    foreach (var tag in tage.Where(tag => !Zeilen.Von<AuftragZuordnung>(store, benutzer.MandantID).Any(z => z.AuftragID == request.AuftragID && z.MitarbeiterID == request.MitarbeiterID && z.Datum == tag)).ToList())
                     {
-                        store.Add(new AuftragZuordnung { AuftragID = request.AuftragID, MitarbeiterID = request.MitarbeiterID, Datum = tag }, benutzer);
+                        Zeilen.Anlegen(store, benutzer, new AuftragZuordnung { AuftragID = request.AuftragID, MitarbeiterID = request.MitarbeiterID, Datum = tag });
                     }
                 }
                 store.Save();
@@ -90,28 +82,24 @@ public static class Planung
 
         // The shift workers of the window with, day by day, the day plan assigned to them and
         // their active and requested absences.
-        app.MapGet("api/MitarbeiterTagesplanZuordnung/GetByDate", (DateTime monat, HttpContext context) =>
+        app.MapGet("api/MitarbeiterTagesplanZuordnung/GetByDate", (DateTime monat, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
-            lock (store.Sync)
+            var (von, bis) = Fenster(monat);
+            var tagesplaene = Zeilen.Von<Tagesplan>(store, mandant).ToDictionary(t => t.Id);
+            var zuordnungen = Zeilen.Von<MitarbeiterTagesplanZuordnung>(store, mandant).ToLookup(z => (z.MitarbeiterID, z.Datum.Date));
+            var fehlzeiten = Fehlzeiten.ProTag(store, mandant, von, bis, Fehlzeiten.Wirksam);
+            return Fehlzeiten.Beschaeftigte(store, mandant, von, bis).Where(m => m.Schichtarbeit).Select(m => new SchichtplanDTO
             {
-                var mandant = Auth.Current(context).MandantID;
-                var (von, bis) = Fenster(monat);
-                var tagesplaene = store.All<Tagesplan>().Where(t => t.MandantID == mandant).ToDictionary(t => t.Id);
-                var zuordnungen = store.All<MitarbeiterTagesplanZuordnung>().Where(z => z.MandantID == mandant).ToLookup(z => (z.MitarbeiterID, z.Datum.Date));
-                var fehlzeiten = Fehlzeiten.ProTag(store, mandant, von, bis, Fehlzeiten.Wirksam);
-                return Results.Json(Fehlzeiten.Beschaeftigte(store, mandant, von, bis).Where(m => m.Schichtarbeit).Select(m => new SchichtplanDTO
+                MitarbeiterID = m.Id,
+                MitarbeiterMatchCode = m.MitarbeiterMatchCode,
+                MitarbeiterAbteilung = Fehlzeiten.Abteilungsname(store, m),
+                SchichtplanTags = Fehlzeiten.Tage(von, bis).Select(tag =>
                 {
-                    MitarbeiterID = m.Id,
-                    MitarbeiterMatchCode = m.MitarbeiterMatchCode,
-                    MitarbeiterAbteilung = Fehlzeiten.Abteilungsname(store, m),
-                    SchichtplanTags = Fehlzeiten.Tage(von, bis).Select(tag =>
-                    {
-                        var tagesplan = zuordnungen[(m.Id, tag)].Select(z => tagesplaene.GetValueOrDefault(z.TagesplanID)).FirstOrDefault();
-                        return new SchichtplanTagDTO { Datum = tag, TagesplanID = tagesplan?.Id, TagesplanName = tagesplan?.Name, TagesplanFarbe = tagesplan?.ARGB, Fehlzeits = fehlzeiten[(m.Id, tag)].ToList() };
-                    }).ToList(),
-                }).ToList());
-            }
-        });
+                    var tagesplan = zuordnungen[(m.Id, tag)].Select(z => tagesplaene.GetValueOrDefault(z.TagesplanID)).FirstOrDefault();
+                    return new SchichtplanTagDTO { Datum = tag, TagesplanID = tagesplan?.Id, TagesplanName = tagesplan?.Name, TagesplanFarbe = tagesplan?.ARGB, Fehlzeits = fehlzeiten[(m.Id, tag)].ToList() };
+                }).ToList(),
+            }).ToList();
+        }));
 
         // Sets the employee's day plan of the day, replacing one assigned before.
         app.MapPost("api/MitarbeiterTagesplanZuordnung/Assign", (List<SchichtplanRequest> requests, HttpContext context) =>
@@ -121,10 +109,10 @@ public static class Planung
                 var benutzer = Auth.Current(context);
                 foreach (var request in requests)
                 {
-                    var zuordnung = store.All<MitarbeiterTagesplanZuordnung>().FirstOrDefault(z => z.MandantID == benutzer.MandantID && z.MitarbeiterID == request.MitarbeiterID && z.Datum.Date == request.Datum.Date);
+                    var zuordnung = Zeilen.Von<MitarbeiterTagesplanZuordnung>(store, benutzer.MandantID).FirstOrDefault(z => z.MitarbeiterID == request.MitarbeiterID && z.Datum.Date == request.Datum.Date);
                     if (zuordnung == null)
                     {
-                        store.Add(new MitarbeiterTagesplanZuordnung { MitarbeiterID = request.MitarbeiterID, Datum = request.Datum.Date, TagesplanID = request.TagesplanID!.Value }, benutzer);
+                        Zeilen.Anlegen(store, benutzer, new MitarbeiterTagesplanZuordnung { MitarbeiterID = request.MitarbeiterID, Datum = request.Datum.Date, TagesplanID = request.TagesplanID!.Value });
                     }
                     else
                     {

@@ -23,10 +23,10 @@ public static class Urlaubsantraege
             lock (store.Sync)
             {
                 var benutzer = Auth.Current(context);
-                store.Add(antrag, benutzer);
+                Zeilen.Anlegen(store, benutzer, antrag);
                 foreach (var tag in Fehlzeiten.Arbeitstage(store, benutzer.MandantID, antrag.Von, antrag.Bis))
                 {
-                    store.Add(new Fehlzeit { MitarbeiterID = antrag.MitarbeiterID, Datum = tag, FehlzeitenSchluesselID = antrag.FehlzeitenSchluesselID, Fehlzeitstatus = FehlzeitStatus.Anfrage, UrlaubsantragID = antrag.Id }, benutzer);
+                    Zeilen.Anlegen(store, benutzer, new Fehlzeit { MitarbeiterID = antrag.MitarbeiterID, Datum = tag, FehlzeitenSchluesselID = antrag.FehlzeitenSchluesselID, Fehlzeitstatus = FehlzeitStatus.Anfrage, UrlaubsantragID = antrag.Id });
                 }
                 store.Save();
                 return Results.Json(antrag);
@@ -34,42 +34,38 @@ public static class Urlaubsantraege
         });
 
         // The requests in the status that touch the year of jahr, by start.
-        app.MapGet("api/Urlaubsantrag/GetAllByYearAndStatus", (DateTime jahr, int status, HttpContext context) =>
+        app.MapGet("api/Urlaubsantrag/GetAllByYearAndStatus", (DateTime jahr, int status, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
-            lock (store.Sync)
-            {
-                var mandant = Auth.Current(context).MandantID;
-                var mitarbeiter = store.All<Mitarbeiter>().Where(m => m.MandantID == mandant).ToDictionary(m => m.Id);
-                string? Name(int? id) => id != null && mitarbeiter.TryGetValue(id.Value, out var m) ? m.MitarbeiterMatchCode : null;
-                return Results.Json(store.All<Urlaubsantrag>()
-                    .Where(a => a.MandantID == mandant && a.Status == status && a.Von.Year <= jahr.Year && a.Bis.Year >= jahr.Year)
-                    .OrderBy(a => a.Von)
-                    .Select(a =>
+            var mitarbeiter = Zeilen.Von<Mitarbeiter>(store, mandant).ToDictionary(m => m.Id);
+            string? Name(int? id) => id != null && mitarbeiter.TryGetValue(id.Value, out var m) ? m.MitarbeiterMatchCode : null;
+            return Zeilen.Von<Urlaubsantrag>(store, mandant)
+                .Where(a => a.Status == status && a.Von.Year <= jahr.Year && a.Bis.Year >= jahr.Year)
+                .OrderBy(a => a.Von)
+                .Select(a =>
+                {
+                    var schluessel = Zeilen.Von<FehlzeitenSchluessel>(store, mandant).FirstOrDefault(k => k.Id == a.FehlzeitenSchluesselID);
+                    return new NotificationUrlaubsantrag
                     {
-                        var schluessel = store.All<FehlzeitenSchluessel>().FirstOrDefault(k => k.MandantID == mandant && k.Id == a.FehlzeitenSchluesselID);
-                        return new NotificationUrlaubsantrag
-                        {
-                            UrlaubsantragID = a.Id,
-                            MitarbeiterID = a.MitarbeiterID,
-                            MitarbeiterMatchCode = Name(a.MitarbeiterID),
-                            Von = a.Von,
-                            Bis = a.Bis,
-                            Tage = Fehlzeiten.Arbeitstage(store, mandant, a.Von, a.Bis).Count(),
-                            Notiz = a.Notiz,
-                            Status = a.Status,
-                            Fehlzeitenname = schluessel?.Name,
-                            Fehlzeitbeschreibung = schluessel?.Beschreibung,
-                            Genehmiger = Name(a.GenehmigerID),
-                            Genehmiger2 = Name(a.Genehmiger2ID),
-                            AngelegtAm = a.AngelegtAm,
-                            AngelegtDurch = a.AngelegtDurch,
-                            BearbeitetAm = a.BearbeitetAm,
-                            BearbeitetDurch = a.BearbeitetVon,
-                        };
-                    })
-                    .ToList());
-            }
-        });
+                        UrlaubsantragID = a.Id,
+                        MitarbeiterID = a.MitarbeiterID,
+                        MitarbeiterMatchCode = Name(a.MitarbeiterID),
+                        Von = a.Von,
+                        Bis = a.Bis,
+                        Tage = Fehlzeiten.Arbeitstage(store, mandant, a.Von, a.Bis).Count(),
+                        Notiz = a.Notiz,
+                        Status = a.Status,
+                        Fehlzeitenname = schluessel?.Name,
+                        Fehlzeitbeschreibung = schluessel?.Beschreibung,
+                        Genehmiger = Name(a.GenehmigerID),
+                        Genehmiger2 = Name(a.Genehmiger2ID),
+                        AngelegtAm = a.AngelegtAm,
+                        AngelegtDurch = a.AngelegtDurch,
+                        BearbeitetAm = a.BearbeitetAm,
+                        BearbeitetDurch = a.BearbeitetVon,
+                    };
+                })
+                .ToList();
+        }));
 
         app.MapPost("api/Urlaubsantrag/Accept", (Antrag request, HttpContext context) => Entscheiden(store, context, [request.UrlaubsantragID], _ => true, ablehnen: false));
 
@@ -83,7 +79,7 @@ public static class Urlaubsantraege
             {
                 var mandant = Auth.Current(context).MandantID;
                 var ids = request.Fehlzeits.Select(f => f.Id).ToHashSet();
-                var antraege = store.All<Fehlzeit>().Where(f => f.MandantID == mandant && ids.Contains(f.Id) && f.UrlaubsantragID != null).Select(f => f.UrlaubsantragID!.Value).ToHashSet();
+                var antraege = Zeilen.Von<Fehlzeit>(store, mandant).Where(f => ids.Contains(f.Id) && f.UrlaubsantragID != null).Select(f => f.UrlaubsantragID!.Value).ToHashSet();
                 return Entscheiden(store, context, antraege, f => !request.LimitToSelection || ids.Contains(f.Id), request.Decline);
             }
         });
@@ -101,9 +97,9 @@ public static class Urlaubsantraege
         lock (store.Sync)
         {
             var benutzer = Auth.Current(context);
-            foreach (var antrag in store.All<Urlaubsantrag>().Where(a => a.MandantID == benutzer.MandantID && antragIds.Contains(a.Id)))
+            foreach (var antrag in Zeilen.Von<Urlaubsantrag>(store, benutzer.MandantID).Where(a => antragIds.Contains(a.Id)))
             {
-                var fehlzeiten = store.All<Fehlzeit>().Where(f => f.MandantID == benutzer.MandantID && f.UrlaubsantragID == antrag.Id).ToList();
+                var fehlzeiten = Zeilen.Von<Fehlzeit>(store, benutzer.MandantID).Where(f => f.UrlaubsantragID == antrag.Id).ToList();
                 foreach (var fehlzeit in fehlzeiten.Where(betroffen))
                 {
                     fehlzeit.Fehlzeitstatus = ablehnen ? FehlzeitStatus.Storniert : FehlzeitStatus.Aktiv;
