@@ -19,15 +19,15 @@ public static class Planung
             return Fehlzeiten.MitarbeiterFehlzeiten(store, Fehlzeiten.Beschaeftigte(store, mandant, von, bis), von, bis, monat.Year, Fehlzeiten.Wirksam);
         }));
 
-        // Each order running in the window (or with assignments in it) once without an employee,
-        // then once per employee and day assigned in the window.
+        // Each order not archived that runs in the window (or has assignments in it) once without
+        // an employee, then once per employee and day assigned in the window.
         app.MapGet("api/Auftrag/GetZuordnungOverview", (DateTime datum, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
             var (von, bis) = Fenster(datum);
             var mitarbeiter = Zeilen.Von<Mitarbeiter>(store, mandant).ToDictionary(m => m.Id);
             var zuordnungen = Zeilen.Von<AuftragZuordnung>(store, mandant).Where(z => z.Datum >= von && z.Datum <= bis).OrderBy(z => z.Datum).ToList();
             var result = new List<AuftragTag>();
-            foreach (var auftrag in Zeilen.Von<Auftrag>(store, mandant).Where(a => (a.Start == null || a.Start.Value.Date <= bis) && (a.Ende == null || a.Ende.Value.Date >= von) || zuordnungen.Any(z => z.AuftragID == a.Id)))
+            foreach (var auftrag in Zeilen.Von<Auftrag>(store, mandant).Where(a => !a.Archiviert && ((a.Start == null || a.Start.Value.Date <= bis) && (a.Ende == null || a.Ende.Value.Date >= von) || zuordnungen.Any(z => z.AuftragID == a.Id))))
             {
                 AuftragTag Tag(DateTime tag, Mitarbeiter? m) => new()
                 {
