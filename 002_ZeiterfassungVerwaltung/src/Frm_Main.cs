@@ -1,5 +1,8 @@
 using DevExpress.XtraEditors;
 using ZeiterfassungSDK.Core.Classes;
+using ZeiterfassungVerwaltung.Core.Eingabemasken;
+using ZeiterfassungVerwaltung.Core.Konfigurationsmasken;
+using ZeiterfassungVerwaltung.Core.Logs;
 using ZeiterfassungVerwaltung.Core.Stammdatenmasken;
 using ZeiterfassungVerwaltung.Core.Views;
 using ZeiterfassungVerwaltung.Properties;
@@ -25,21 +28,90 @@ public partial class Frm_Main : XtraForm
 
     public static void InvokeRefreshNotifications() => RefreshNotifications?.Invoke(null);
 
+    private ToolStripMenuItem stammdaten, allgemein, plaene, personalzeiten, lohnarten, zeiten, auswertung, planung, antraege, konfiguration, logs, benutzer;
+
     private void BuildMenu()
     {
-        var stammdaten = AddMenu("Stammdaten");
-        var zeiten = AddMenu("Zeiten");
-        var auswertung = AddMenu("Auswertung");
-        var planung = AddMenu("Planung");
-        var antraege = AddMenu("Anträge");
-        var konfiguration = AddMenu("Konfiguration");
-        var logs = AddMenu("Logs");
-
-        var personalzeiten = AddSubmenu(stammdaten, "Personalzeiten");
-        AddEntry(personalzeiten, "Buchungsgründe", () => OpenChild<SDM_Buchungsgrund>());
-
-        var benutzer = AddMenu("Benutzer");
+        stammdaten = AddMenu("Stammdaten");
+        allgemein = AddSubmenu(stammdaten, "Allgemein");
+        plaene = AddSubmenu(stammdaten, "Pläne");
+        personalzeiten = AddSubmenu(stammdaten, "Personalzeiten");
+        lohnarten = AddSubmenu(stammdaten, "Lohnarten");
+        zeiten = AddMenu("Zeiten");
+        auswertung = AddMenu("Auswertung");
+        planung = AddMenu("Planung");
+        antraege = AddMenu("Anträge");
+        konfiguration = AddMenu("Konfiguration");
+        logs = AddMenu("Logs");
+        benutzer = AddMenu("Benutzer");
         benutzer.Alignment = ToolStripItemAlignment.Right;
+
+        AddEntry(personalzeiten, "Buchungsgründe", () => OpenChild<SDM_Buchungsgrund>());
+        AddMitarbeiterEntries();
+        AddStammdatenEntries();
+        AddPlanEntries();
+        AddLohnEntries();
+        AddZeitenEntries();
+        AddTagesergebnisEntries();
+        AddMonatsergebnisEntries();
+        AddFehlzeitenEntries();
+        AddPlanungEntries();
+        AddKonfigurationEntries();
+        AddBenutzerEntries();
+    }
+
+    /// <summary>Employees, their import, licences and the own password.</summary>
+    private void AddMitarbeiterEntries()
+    {
+    }
+
+    /// <summary>Departments, orders, absence keys and the holiday calendar.</summary>
+    private void AddStammdatenEntries()
+    {
+    }
+
+    /// <summary>Day plans, parameter groups, break groups and week plans.</summary>
+    private void AddPlanEntries()
+    {
+    }
+
+    /// <summary>Wage types, DATEV profiles, rebooking keys, terminals, absence rules and their export.</summary>
+    private void AddLohnEntries()
+    {
+    }
+
+    /// <summary>Attendance times, order times and faulty times.</summary>
+    private void AddZeitenEntries()
+    {
+    }
+
+    /// <summary>Day results.</summary>
+    private void AddTagesergebnisEntries()
+    {
+    }
+
+    /// <summary>Month results.</summary>
+    private void AddMonatsergebnisEntries()
+    {
+    }
+
+    /// <summary>Absence calendar, vacation requests and their notifications.</summary>
+    private void AddFehlzeitenEntries()
+    {
+    }
+
+    /// <summary>Utilisation, order evaluation, order and shift planning.</summary>
+    private void AddPlanungEntries()
+    {
+    }
+
+    /// <summary>Settings, API keys, presence display and initial setup.</summary>
+    private void AddKonfigurationEntries()
+    {
+    }
+
+    private void AddBenutzerEntries()
+    {
         var zeitformat = AddSubmenu(benutzer, "Zeitformat");
         string[] formate = ["hh:mm", "Minuten", "Industrieminuten"];
         for (var i = 0; i < formate.Length; i++)
