@@ -158,6 +158,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Table.Columns.Clear();
             var autoWidth = OptionsView.ColumnAutoWidth;
             Table.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            Table.ScrollBars = autoWidth ? ScrollBars.Vertical : ScrollBars.Both;
             foreach (var column in DisplayColumns())
             {
                 Table.Columns.Add(new DataGridViewTextBoxColumn
