@@ -116,18 +116,16 @@ namespace DevExpress.XtraGrid
 
         internal void RaisePaintEx(Graphics graphics) => PaintEx?.Invoke(this, new PaintExEventArgs(new GraphicsCache(graphics)));
 
-        /// <summary>Raises the grid's own mouse events for a view's mouse event, in grid coordinates.</summary>
-        internal void RelayMouse(Control source, MouseEventArgs e, bool up)
+        /// <summary>Raises the grid's own mouse events for a view's mouse event (in grid coordinates).</summary>
+        internal void RelayMouse(MouseEventArgs e, bool up)
         {
-            var point = PointToClient(source.PointToScreen(e.Location));
-            var args = new MouseEventArgs(e.Button, e.Clicks, point.X, point.Y, e.Delta);
             if (up)
             {
-                OnMouseUp(args);
+                OnMouseUp(e);
             }
             else
             {
-                OnMouseDown(args);
+                OnMouseDown(e);
             }
         }
     }

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -28,6 +29,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int _focused = -1;
         private int _leftCoord;
         private bool _syncing;
+        private bool _layoutPending;
 
         public GridView()
         {
@@ -58,9 +60,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Table.MouseDown += OnTableMouseDown;
             Table.MouseUp += (s, e) =>
             {
-                RaiseMouseUp(e);
-                GridControl?.RelayMouse(Table, e, true);
+                var args = ToGrid(e);
+                RaiseMouseUp(args);
+                GridControl?.RelayMouse(args, true);
             };
+            Table.Enter += (s, e) => GridControl?.ViewActivated(this);
             Table.CellMouseEnter += OnCellMouseEnter;
             Table.CellMouseLeave += (s, e) => GridControl?.ToolTipController?.HideHint(Table);
             Table.Scroll += (s, e) =>
@@ -115,10 +119,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The first row shown at the top.</summary>
         public int TopRowIndex
         {
-            get => Math.Max(Table.FirstDisplayedScrollingRowIndex, 0);
+            get => Math.Max(LaidOut.FirstDisplayedScrollingRowIndex, 0);
             set
             {
-                if (Table.IsHandleCreated && value >= 0 && value < Table.RowCount)
+                if (LaidOut.IsHandleCreated && value >= 0 && value < Table.RowCount)
                 {
                     Table.FirstDisplayedScrollingRowIndex = value;
                 }
@@ -128,33 +132,56 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The horizontal scroll position in pixels.</summary>
         public int LeftCoord
         {
-            get => Table.HorizontalScrollingOffset;
+            get => LaidOut.HorizontalScrollingOffset;
             set
             {
-                if (Table.IsHandleCreated)
+                if (LaidOut.IsHandleCreated)
                 {
-                    Table.HorizontalScrollingOffset = Math.Max(0, Math.Min(value, CalcHScrollRange() - CalcHScrollableRange()));
-                    Table.Invalidate();
-                    _footer.Invalidate();
-                    OnLeftCoordChanged();
+                    Table.ScrollTo(Math.Max(0, Math.Min(value, CalcHScrollRange() - CalcHScrollableRange())));
                 }
             }
         }
 
         /// <summary>The width of the scrolling (not fixed) columns.</summary>
-        private int CalcHScrollRange() => Table.Columns.Cast<DataGridViewColumn>().Where(c => !c.Frozen).Sum(c => c.Width);
+        private int CalcHScrollRange() => LaidOut.Columns.Cast<DataGridViewColumn>().Where(c => !c.Frozen).Sum(c => c.Width);
 
         /// <summary>The width the scrolling columns are shown in.</summary>
-        private int CalcHScrollableRange() => Table.ClientSize.Width - Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Frozen).Sum(c => c.Width)
+        private int CalcHScrollableRange() => LaidOut.ClientSize.Width - Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Frozen).Sum(c => c.Width)
             - (Table.VerticalScrollBarVisible ? SystemInformation.VerticalScrollBarWidth : 0);
 
+        /// <summary>Rebuilds the columns on the next message or when the table is next used, so a run of column changes rebuilds once.</summary>
         public override void LayoutChanged()
         {
-            if (IsInitializing)
+            if (IsInitializing || _layoutPending)
             {
                 return;
             }
+            _layoutPending = true;
+            if (Table.IsHandleCreated)
+            {
+                Table.BeginInvoke((Action)FlushLayout);
+            }
+        }
+
+        /// <summary>The table with its columns built.</summary>
+        internal GridTable LaidOut
+        {
+            get
+            {
+                FlushLayout();
+                return Table;
+            }
+        }
+
+        private void FlushLayout()
+        {
+            if (!_layoutPending)
+            {
+                return;
+            }
+            _layoutPending = false;
             _syncing = true;
+            Table.RowCount = 0;
             Table.Columns.Clear();
             var autoWidth = OptionsView.ColumnAutoWidth;
             Table.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -199,6 +226,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnRowsChanged(int focusedHandle)
         {
+            FlushLayout();
             _syncing = true;
             Table.RowCount = Table.ColumnCount > 0 ? RowCount : 0;
             _syncing = false;
@@ -214,6 +242,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void FocusRow(int rowHandle)
         {
+            FlushLayout();
             rowHandle = Math.Min(rowHandle, RowCount - 1);
             if (rowHandle < 0)
             {
@@ -253,14 +282,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return _focused >= 0 ? new[] { _focused } : new int[0];
             }
-            return Table.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(r => r).ToArray();
+            return LaidOut.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(r => r).ToArray();
         }
 
         public GridCell[] GetSelectedCells() =>
-            Table.SelectedCells.Cast<DataGridViewCell>().Select(c => new GridCell(c.RowIndex, ColumnAt(c.ColumnIndex))).ToArray();
+            LaidOut.SelectedCells.Cast<DataGridViewCell>().Select(c => new GridCell(c.RowIndex, ColumnAt(c.ColumnIndex))).ToArray();
 
         public void UnselectCell(GridCell cell)
         {
+            FlushLayout();
             var index = IndexOf(cell.Column);
             if (index >= 0 && cell.RowHandle >= 0 && cell.RowHandle < Table.RowCount)
             {
@@ -268,7 +298,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public void SelectAll() => Table.SelectAll();
+        public void SelectAll() => LaidOut.SelectAll();
 
         public bool GetMasterRowExpanded(int rowHandle) => _expanded.Contains(rowHandle);
 
@@ -293,8 +323,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
+        /// <summary>The table's offset in its GridControl, whose client coordinates mouse events and hit tests use.</summary>
+        private Size TableOffset()
+        {
+            var offset = Size.Empty;
+            for (Control control = Table; control != null && control != GridControl; control = control.Parent)
+            {
+                offset += (Size)control.Location;
+            }
+            return offset;
+        }
+
+        private MouseEventArgs ToGrid(MouseEventArgs e) => new MouseEventArgs(e.Button, e.Clicks, e.X + TableOffset().Width, e.Y + TableOffset().Height, e.Delta);
+
+        /// <summary>What lies at a point given in the GridControl's client coordinates.</summary>
         public GridHitInfo CalcHitInfo(Point point)
         {
+            FlushLayout();
+            point -= TableOffset();
             var info = CreateHitInfo();
             if (point.Y >= Table.Bottom)
             {
@@ -327,6 +373,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal int GetColumnLeftCoord(GridColumn column)
         {
+            FlushLayout();
             var index = IndexOf(column);
             return Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Index < index).Sum(c => c.Width);
         }
@@ -410,8 +457,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Table.CurrentCell = Table[hit.ColumnIndex, hit.RowIndex];
                 }
             }
-            RaiseMouseDown(e);
-            GridControl?.RelayMouse(Table, e, false);
+            var args = ToGrid(e);
+            RaiseMouseDown(args);
+            GridControl?.RelayMouse(args, false);
         }
 
         private void OnCellMouseEnter(object sender, DataGridViewCellEventArgs e)
@@ -583,6 +631,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             public bool VerticalScrollBarVisible => VerticalScrollBar.Visible;
 
+            /// <summary>
+            /// Scrolls horizontally as the user would: moves the scroll bar and raises its Scroll
+            /// event (ScrollBar.OnScroll), which the DataGridView follows; setting
+            /// HorizontalScrollingOffset alone does not move the columns on Mono.
+            /// </summary>
+            public void ScrollTo(int offset)
+            {
+                if (!HorizontalScrollBar.Visible)
+                {
+                    return;
+                }
+                var previous = HorizontalScrollBar.Value;
+                HorizontalScrollBar.Value = Math.Min(offset, HorizontalScrollBar.Maximum);
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(HorizontalScrollBar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, previous, HorizontalScrollBar.Value, ScrollOrientation.HorizontalScroll) });
+            }
+
             /// <summary>While the DataGridView moves its current cell by itself (on handle creation and rebinding).</summary>
             public bool Rebinding { get; private set; }
 
@@ -591,6 +656,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Rebinding = true;
                 base.OnHandleCreated(e);
                 Rebinding = false;
+                View.FlushLayout();
                 View.FocusRow(View._focused);
                 PerformLayout();
             }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.ViewInfo: what lies under a point of a grid view
 // (header panel, cell, footer) and the on-screen geometry of columns and rows.
 using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -27,9 +28,15 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         private readonly GridView _view;
 
-        internal GridViewInfo(GridView view) => _view = view;
+        private readonly DataGridView _table;
 
-        public GridViewRects ViewRects => new GridViewRects(new Rectangle(0, 0, _view.Table.Width, _view.Table.ColumnHeadersHeight));
+        internal GridViewInfo(GridView view)
+        {
+            _view = view;
+            _table = view.LaidOut;
+        }
+
+        public GridViewRects ViewRects => new GridViewRects(new Rectangle(0, 0, _table.Width, _table.ColumnHeadersHeight));
 
         /// <summary>The column's left edge when the view is scrolled fully left.</summary>
         public int GetColumnLeftCoord(GridColumn column) => _view.GetColumnLeftCoord(column);
@@ -37,11 +44,11 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         /// <summary>The row's bounds, or null when the row is not on screen.</summary>
         public GridRowInfo GetGridRowInfo(int rowHandle)
         {
-            if (rowHandle < 0 || rowHandle >= _view.Table.RowCount)
+            if (rowHandle < 0 || rowHandle >= _table.RowCount)
             {
                 return null;
             }
-            var bounds = _view.Table.GetRowDisplayRectangle(rowHandle, false);
+            var bounds = _table.GetRowDisplayRectangle(rowHandle, false);
             return bounds.IsEmpty ? null : new GridRowInfo(bounds);
         }
     }
