@@ -186,13 +186,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The values of a field over all rows, for summaries.</summary>
         internal IEnumerable<object> GetFieldValues(string fieldName) => Order.Select(i => GetFieldValue(_list[i], fieldName));
 
-        /// <summary>Sorts the rows again and shows them, keeping the focus on the row of the given handle.</summary>
+        /// <summary>Sorts the rows again and, outside Begin/EndDataUpdate, shows them, keeping the focus on the row of the given handle.</summary>
         internal void DataChanged(int focusedHandle)
         {
-            if (_dataUpdates > 0)
-            {
-                return;
-            }
             var focusedIndex = GetDataSourceRowIndex(focusedHandle);
             var order = Enumerable.Range(0, _list.Count).ToList();
             var sorts = SortInfo.ToList();
@@ -212,6 +208,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 });
             }
             Order = order.ToArray();
+            if (_dataUpdates > 0)
+            {
+                return;
+            }
             var handle = focusedIndex >= 0 ? GetRowHandle(focusedIndex) : -1;
             OnRowsChanged(handle < 0 && Order.Length > 0 ? Math.Min(Math.Max(focusedHandle, 0), Order.Length - 1) : handle);
         }
