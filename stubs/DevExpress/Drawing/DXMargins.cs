@@ -12,14 +12,14 @@ namespace DevExpress.Drawing
             Bottom = bottom;
         }
 
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
+        public int Left { get; }
+        public int Right { get; }
+        public int Top { get; }
+        public int Bottom { get; }
     }
 }
 
 namespace DevExpress.Drawing.Printing
 {
-    public enum DXPaperKind { Custom, Letter, A3, A4, A5 }
+    public enum DXPaperKind { A4 }
 }

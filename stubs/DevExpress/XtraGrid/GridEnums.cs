@@ -2,11 +2,10 @@
 // tooltip object a grid hands to its ToolTipController.
 using System;
 using DevExpress.Utils.Drawing;
-using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnSortMode { Default, Custom }
 
     public delegate void PaintExEventHandler(object sender, PaintExEventArgs e);
 
@@ -20,13 +19,8 @@ namespace DevExpress.XtraGrid
     /// <summary>ToolTipControlInfo.Object of a grid cell: the view and the cell.</summary>
     public class GridToolTipInfo
     {
-        public GridToolTipInfo(BaseView view, object @object)
-        {
-            View = view;
-            Object = @object;
-        }
+        public GridToolTipInfo(object @object) => Object = @object;
 
-        public BaseView View { get; }
         public object Object { get; }
     }
 }

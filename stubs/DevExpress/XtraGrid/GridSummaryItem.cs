@@ -23,7 +23,6 @@ namespace DevExpress.XtraGrid
         public SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; } = string.Empty;
         public string DisplayFormat { get; set; } = string.Empty;
-        public object Tag { get; set; }
 
         /// <summary>Adds up the values (numbers or TimeSpans; nulls are skipped).</summary>
         public object Calculate(IEnumerable<object> values)
@@ -88,10 +87,7 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
             : base(summaryType, fieldName, displayFormat)
         {
-            ShowInGroupColumnFooter = showInGroupColumnFooter;
         }
-
-        public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
     /// <summary>The group summaries of a view (kept; the stand-in shows no groups).</summary>

@@ -9,7 +9,7 @@ namespace DevExpress.Utils.Drawing
     {
         public GraphicsCache(Graphics graphics) => Graphics = graphics;
 
-        public Graphics Graphics { get; }
+        internal Graphics Graphics { get; }
 
         public TextRenderingHint TextRenderingHint
         {

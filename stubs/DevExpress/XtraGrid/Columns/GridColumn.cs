@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { None, Left }
 
     public class GridColumn : Component
     {
@@ -25,18 +25,16 @@ namespace DevExpress.XtraGrid.Columns
             Summary = new GridColumnSummaryItemCollection(this);
         }
 
-        public ColumnView View { get; internal set; }
+        internal ColumnView View { get; set; }
         public string Name { get; set; } = string.Empty;
         public string FieldName { get; set; } = string.Empty;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public GridColumnSummaryItemCollection Summary { get; }
         public ColumnSortMode SortMode { get; set; }
         public int MinWidth { get; set; } = 20;
-        public object Tag { get; set; }
 
         public string Caption
         {
@@ -45,7 +43,7 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         /// <summary>The caption shown in the header: the Caption, or the field name when it is empty.</summary>
-        public string GetCaption() => string.IsNullOrEmpty(_caption) ? FieldName : _caption;
+        internal string GetCaption() => string.IsNullOrEmpty(_caption) ? FieldName : _caption;
 
         public int Width
         {
@@ -120,7 +118,7 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The column bound to the field, or null.</summary>
         public GridColumn this[string fieldName] => _items.FirstOrDefault(c => c.FieldName == fieldName);
 
-        public int IndexOf(GridColumn column) => _items.IndexOf(column);
+        internal int IndexOf(GridColumn column) => _items.IndexOf(column);
 
         public void Add(GridColumn column)
         {
@@ -148,13 +146,6 @@ namespace DevExpress.XtraGrid.Columns
             column.FieldName = fieldName;
             Add(column);
             return column;
-        }
-
-        public void Remove(GridColumn column)
-        {
-            _items.Remove(column);
-            column.View = null;
-            _view.ColumnsChanged();
         }
 
         public void Clear()
@@ -192,9 +183,6 @@ namespace DevExpress.XtraGrid.Columns
         private readonly ColumnView _view;
 
         public GridColumnSortInfoCollection(ColumnView view) => _view = view;
-
-        public int Count => _items.Count;
-        public GridColumnSortInfo this[int index] => _items[index];
 
         public void AddRange(GridColumnSortInfo[] infos)
         {
@@ -239,9 +227,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumnSummaryItemCollection(GridColumn column) => _column = column;
 
-        public int Count => _items.Count;
         public int ActiveCount => _items.Count(i => i.SummaryType != SummaryItemType.None);
-        public GridSummaryItem this[int index] => _items[index];
 
         public void Add(GridSummaryItem item)
         {

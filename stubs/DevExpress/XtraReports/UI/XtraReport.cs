@@ -21,7 +21,6 @@ namespace DevExpress.XtraReports.UI
         public DXPaperKind PaperKind { get; set; } = DXPaperKind.A4;
         public DXMargins Margins { get; set; } = new DXMargins(100, 100, 100, 100);
         public object DataSource { get; set; }
-        public string DisplayName { get; set; } = string.Empty;
         public PrintingSystemBase PrintingSystem { get; } = new PrintingSystemBase();
 
         /// <summary>Asks for a printer and prints the report there.</summary>
@@ -32,16 +31,9 @@ namespace DevExpress.XtraReports.UI
             {
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    Print(document);
+                    PrintingSystem.OnStartPrint(document);
+                    document.Print();
                 }
-            }
-        }
-
-        public void Print()
-        {
-            using (var document = CreateDocument())
-            {
-                Print(document);
             }
         }
 
@@ -55,29 +47,16 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        private void Print(PrintDocument document)
-        {
-            PrintingSystem.OnStartPrint(document);
-            document.Print();
-        }
-
-        /// <summary>The page size in hundredths of an inch, turned for landscape.</summary>
-        internal Size PageSize
-        {
-            get
-            {
-                var size = PaperKind == DXPaperKind.Letter ? new Size(850, 1100) : PaperKind == DXPaperKind.A3 ? new Size(1169, 1654) : PaperKind == DXPaperKind.A5 ? new Size(583, 827) : new Size(827, 1169);
-                return Landscape ? new Size(size.Height, size.Width) : size;
-            }
-        }
+        /// <summary>The page size (A4) in hundredths of an inch, turned for landscape.</summary>
+        internal Size PageSize => Landscape ? new Size(1169, 827) : new Size(827, 1169);
 
         internal Rectangle ContentBounds => Rectangle.FromLTRB(Margins.Left, Margins.Top, PageSize.Width - Margins.Right, PageSize.Height - Margins.Bottom);
 
         private PrintDocument CreateDocument()
         {
-            var document = new PrintDocument { DocumentName = DisplayName };
+            var document = new PrintDocument();
             document.DefaultPageSettings.Landscape = Landscape;
-            document.DefaultPageSettings.PaperSize = new PaperSize(PaperKind.ToString(), PageSize.Width < PageSize.Height ? PageSize.Width : PageSize.Height, Math.Max(PageSize.Width, PageSize.Height));
+            document.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
             document.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(Margins.Left, Margins.Right, Margins.Top, Margins.Bottom);
             var first = 0;
             document.BeginPrint += (s, e) => first = 0;
@@ -126,18 +105,13 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Prints or previews a report; its printing system is the report's.</summary>
-    public class ReportPrintTool : IDisposable
+    public class ReportPrintTool
     {
         private readonly XtraReport _report;
 
-        public ReportPrintTool(XtraReport report)
+        public ReportPrintTool(XtraReport report, bool createDocument)
         {
             _report = report;
-        }
-
-        public ReportPrintTool(XtraReport report, bool createDocument)
-            : this(report)
-        {
         }
 
         public PrintingSystemBase PrintingSystem => _report.PrintingSystem;
@@ -147,12 +121,6 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreviewDialog() => _report.ShowPreviewDialog();
 
         public void PrintDialog() => _report.PrintDialog();
-
-        public void Print() => _report.Print();
-
-        public void Dispose()
-        {
-        }
     }
 
     /// <summary>A window showing the report's pages one below the other, with a print button.</summary>
@@ -160,7 +128,7 @@ namespace DevExpress.XtraReports.UI
     {
         public ReportPreviewForm(XtraReport report)
         {
-            Text = string.IsNullOrEmpty(report.DisplayName) ? "Vorschau" : report.DisplayName;
+            Text = "Vorschau";
             Size = new Size(900, 700);
             var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
             var first = 0;

@@ -127,7 +127,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridBandCollection Children { get; }
         public GridBandColumnCollection Columns { get; }
-        public GridBand ParentBand { get; internal set; }
+        internal GridBand ParentBand { get; set; }
         internal BandedGridView View { get; set; }
 
         internal GridBand RootBand => ParentBand?.RootBand ?? this;

@@ -20,7 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; } = string.Empty;
         public string ViewCaption { get; set; } = string.Empty;
         public GridControl GridControl { get; set; }
-        public object Tag { get; set; }
 
         internal bool IsInitializing => _initCount > 0;
 
@@ -137,7 +136,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetDataSourceRowIndex(int rowHandle) => rowHandle >= 0 && rowHandle < Order.Length ? Order[rowHandle] : -1;
 
-        public int GetRowHandle(int listIndex) => Array.IndexOf(Order, listIndex);
+        internal int GetRowHandle(int listIndex) => Array.IndexOf(Order, listIndex);
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetFieldValue(GetRow(rowHandle), column?.FieldName);
 
@@ -220,7 +219,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (sort.Column.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
             {
-                var args = new CustomColumnSortEventArgs(sort.Column, a, b, sort.SortOrder);
+                var args = new CustomColumnSortEventArgs(sort.Column, a, b);
                 CustomColumnSort(this, args);
                 if (args.Handled)
                 {

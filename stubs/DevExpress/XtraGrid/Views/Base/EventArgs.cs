@@ -1,8 +1,6 @@
 // Stand-in for the event arguments and cell descriptions of DevExpress.XtraGrid.Views.Base.
 using System;
 using System.Drawing;
-using DevExpress.Data;
-using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Columns;
 
@@ -12,26 +10,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, int rowHandle, GridColumn column, object cellValue, string displayText, AppearanceObject appearance, object cell)
+        public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, int rowHandle, GridColumn column, object cellValue, object cell)
         {
             Cache = cache;
             Bounds = bounds;
             RowHandle = rowHandle;
             Column = column;
             CellValue = cellValue;
-            DisplayText = displayText;
-            Appearance = appearance;
             Cell = cell;
         }
 
         public GraphicsCache Cache { get; }
-        public Graphics Graphics => Cache.Graphics;
         public Rectangle Bounds { get; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public object CellValue { get; }
-        public string DisplayText { get; set; }
-        public AppearanceObject Appearance { get; }
         public object Cell { get; }
         public bool Handled { get; set; }
     }
@@ -40,18 +33,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnSortEventArgs : EventArgs
     {
-        public CustomColumnSortEventArgs(GridColumn column, int listSourceRowIndex1, int listSourceRowIndex2, ColumnSortOrder sortOrder)
+        public CustomColumnSortEventArgs(GridColumn column, int listSourceRowIndex1, int listSourceRowIndex2)
         {
             Column = column;
             ListSourceRowIndex1 = listSourceRowIndex1;
             ListSourceRowIndex2 = listSourceRowIndex2;
-            SortOrder = sortOrder;
         }
 
         public GridColumn Column { get; }
         public int ListSourceRowIndex1 { get; }
         public int ListSourceRowIndex2 { get; }
-        public ColumnSortOrder SortOrder { get; }
         public int Result { get; set; }
         public bool Handled { get; set; }
     }
@@ -86,15 +77,13 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>The cell a tooltip is asked for.</summary>
     public class CellToolTipInfo
     {
-        public CellToolTipInfo(int rowHandle, GridColumn column, object @object)
+        public CellToolTipInfo(int rowHandle, GridColumn column)
         {
             RowHandle = rowHandle;
             Column = column;
-            Object = @object;
         }
 
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object Object { get; }
     }
 }

@@ -1,8 +1,6 @@
 // Stand-in for the style and header-drawing events of DevExpress.XtraGrid.Views.Grid.
 using System;
-using System.Drawing;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -23,16 +21,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue)
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column)
         {
             RowHandle = rowHandle;
             Column = column;
-            CellValue = cellValue;
         }
 
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -42,16 +38,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private readonly Action _defaultDraw;
 
-        public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, GridColumn column, Action defaultDraw)
+        public ColumnHeaderCustomDrawEventArgs(GridColumn column, Action defaultDraw)
         {
-            Cache = cache;
-            Bounds = bounds;
             Column = column;
             _defaultDraw = defaultDraw;
         }
 
-        public GraphicsCache Cache { get; }
-        public Rectangle Bounds { get; }
         public GridColumn Column { get; }
         public HeaderObjectInfoArgs Info { get; } = new HeaderObjectInfoArgs();
         public bool Handled { get; set; }

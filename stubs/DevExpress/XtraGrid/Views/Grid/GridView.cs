@@ -469,9 +469,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return;
             }
-            var column = ColumnAt(e.ColumnIndex);
-            var cell = new CellToolTipInfo(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
-            controller.ShowFor(Table, new ToolTipControlInfo(new GridToolTipInfo(this, cell), string.Empty), Table.PointToClient(Cursor.Position));
+            var cell = new CellToolTipInfo(e.RowIndex, ColumnAt(e.ColumnIndex));
+            controller.ShowFor(Table, new ToolTipControlInfo(new GridToolTipInfo(cell), string.Empty), Table.PointToClient(Cursor.Position));
         }
 
         /// <summary>Paints a data cell: colours from RowStyle/RowCellStyle, then CustomDrawCell or the display text.</summary>
@@ -498,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var value = GetRowCellValue(e.RowIndex, column);
             if (RowCellStyle != null)
             {
-                var args = new RowCellStyleEventArgs(e.RowIndex, column, value);
+                var args = new RowCellStyleEventArgs(e.RowIndex, column);
                 RowCellStyle(this, args);
                 ApplyAppearance(appearance, args.Appearance, true);
             }
@@ -507,19 +506,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Graphics.FillRectangle(background, e.CellBounds);
             }
             e.Handled = true;
-            var text = GetRowCellDisplayText(e.RowIndex, column);
             if (CustomDrawCell != null)
             {
-                var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, e.RowIndex, column, value, text, appearance, new GridCellInfo(e.RowIndex, column, e.CellBounds));
+                var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, e.RowIndex, column, value, new GridCellInfo(e.RowIndex, column));
                 CustomDrawCell(this, args);
                 if (args.Handled)
                 {
                     return;
                 }
-                text = args.DisplayText;
             }
             var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
-            TextRenderer.DrawText(e.Graphics, text, appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
+            TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.Right - 1, e.CellBounds.Y, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.X, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
@@ -547,7 +544,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Handled = true;
             if (CustomDrawColumnHeader != null)
             {
-                var args = new ColumnHeaderCustomDrawEventArgs(new GraphicsCache(e.Graphics), bounds, column, () => DrawHeader(e.Graphics, bounds, column.GetCaption(), column.AppearanceHeader, column.SortOrder));
+                var args = new ColumnHeaderCustomDrawEventArgs(column, () => DrawHeader(e.Graphics, bounds, column.GetCaption(), column.AppearanceHeader, column.SortOrder));
                 CustomDrawColumnHeader(this, args);
                 if (args.Handled)
                 {
@@ -594,7 +591,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var column = ColumnAt(tableColumn.Index);
                 var bounds = Table.GetColumnDisplayRectangle(tableColumn.Index, true);
-                if (column.Summary.Count == 0 || bounds.IsEmpty)
+                if (!column.Summary.Any() || bounds.IsEmpty)
                 {
                     continue;
                 }

@@ -17,8 +17,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         /// <summary>In the header area (column and band headers).</summary>
         public bool InColumnPanel => HitTest == GridHitTest.ColumnPanel || HitTest == GridHitTest.Column;
         public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InRow => HitTest == GridHitTest.RowCell;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
         public bool InGroupColumn => false;
         public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
         public bool InFilterPanel => HitTest == GridHitTest.FilterPanel;
@@ -69,15 +67,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
     public class GridCellInfo
     {
-        internal GridCellInfo(int rowHandle, GridColumn column, Rectangle bounds)
+        internal GridCellInfo(int rowHandle, GridColumn column)
         {
             RowHandle = rowHandle;
             Column = column;
-            Bounds = bounds;
         }
 
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public Rectangle Bounds { get; }
     }
 }
