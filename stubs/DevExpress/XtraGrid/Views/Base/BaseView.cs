@@ -20,7 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; } = string.Empty;
         public string ViewCaption { get; set; } = string.Empty;
         public GridControl GridControl { get; set; }
-        public object Tag { get; set; }
 
         internal bool IsInitializing => _initCount > 0;
 
@@ -137,7 +136,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetDataSourceRowIndex(int rowHandle) => rowHandle >= 0 && rowHandle < Order.Length ? Order[rowHandle] : -1;
 
-        public int GetRowHandle(int listIndex) => Array.IndexOf(Order, listIndex);
+        internal int GetRowHandle(int listIndex) => Array.IndexOf(Order, listIndex);
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetFieldValue(GetRow(rowHandle), column?.FieldName);
 
@@ -186,13 +185,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The values of a field over all rows, for summaries.</summary>
         internal IEnumerable<object> GetFieldValues(string fieldName) => Order.Select(i => GetFieldValue(_list[i], fieldName));
 
-        /// <summary>Sorts the rows again and shows them, keeping the focus on the row of the given handle.</summary>
+        /// <summary>Sorts the rows again and, outside Begin/EndDataUpdate, shows them, keeping the focus on the row of the given handle.</summary>
         internal void DataChanged(int focusedHandle)
         {
-            if (_dataUpdates > 0)
-            {
-                return;
-            }
             var focusedIndex = GetDataSourceRowIndex(focusedHandle);
             var order = Enumerable.Range(0, _list.Count).ToList();
             var sorts = SortInfo.ToList();
@@ -212,6 +207,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 });
             }
             Order = order.ToArray();
+            if (_dataUpdates > 0)
+            {
+                return;
+            }
             var handle = focusedIndex >= 0 ? GetRowHandle(focusedIndex) : -1;
             OnRowsChanged(handle < 0 && Order.Length > 0 ? Math.Min(Math.Max(focusedHandle, 0), Order.Length - 1) : handle);
         }
@@ -220,7 +219,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (sort.Column.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
             {
-                var args = new CustomColumnSortEventArgs(sort.Column, a, b, sort.SortOrder);
+                var args = new CustomColumnSortEventArgs(sort.Column, a, b);
                 CustomColumnSort(this, args);
                 if (args.Handled)
                 {

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -28,6 +29,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int _focused = -1;
         private int _leftCoord;
         private bool _syncing;
+        private bool _layoutPending;
 
         public GridView()
         {
@@ -58,9 +60,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Table.MouseDown += OnTableMouseDown;
             Table.MouseUp += (s, e) =>
             {
-                RaiseMouseUp(e);
-                GridControl?.RelayMouse(Table, e, true);
+                var args = ToGrid(e);
+                RaiseMouseUp(args);
+                GridControl?.RelayMouse(args, true);
             };
+            Table.Enter += (s, e) => GridControl?.ViewActivated(this);
             Table.CellMouseEnter += OnCellMouseEnter;
             Table.CellMouseLeave += (s, e) => GridControl?.ToolTipController?.HideHint(Table);
             Table.Scroll += (s, e) =>
@@ -115,10 +119,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The first row shown at the top.</summary>
         public int TopRowIndex
         {
-            get => Math.Max(Table.FirstDisplayedScrollingRowIndex, 0);
+            get => Math.Max(LaidOut.FirstDisplayedScrollingRowIndex, 0);
             set
             {
-                if (Table.IsHandleCreated && value >= 0 && value < Table.RowCount)
+                if (LaidOut.IsHandleCreated && value >= 0 && value < Table.RowCount)
                 {
                     Table.FirstDisplayedScrollingRowIndex = value;
                 }
@@ -128,36 +132,60 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The horizontal scroll position in pixels.</summary>
         public int LeftCoord
         {
-            get => Table.HorizontalScrollingOffset;
+            get => LaidOut.HorizontalScrollingOffset;
             set
             {
-                if (Table.IsHandleCreated)
+                if (LaidOut.IsHandleCreated)
                 {
-                    Table.HorizontalScrollingOffset = Math.Max(0, Math.Min(value, CalcHScrollRange() - CalcHScrollableRange()));
-                    Table.Invalidate();
-                    _footer.Invalidate();
-                    OnLeftCoordChanged();
+                    Table.ScrollTo(Math.Max(0, Math.Min(value, CalcHScrollRange() - CalcHScrollableRange())));
                 }
             }
         }
 
         /// <summary>The width of the scrolling (not fixed) columns.</summary>
-        private int CalcHScrollRange() => Table.Columns.Cast<DataGridViewColumn>().Where(c => !c.Frozen).Sum(c => c.Width);
+        private int CalcHScrollRange() => LaidOut.Columns.Cast<DataGridViewColumn>().Where(c => !c.Frozen).Sum(c => c.Width);
 
         /// <summary>The width the scrolling columns are shown in.</summary>
-        private int CalcHScrollableRange() => Table.ClientSize.Width - Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Frozen).Sum(c => c.Width)
+        private int CalcHScrollableRange() => LaidOut.ClientSize.Width - Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Frozen).Sum(c => c.Width)
             - (Table.VerticalScrollBarVisible ? SystemInformation.VerticalScrollBarWidth : 0);
 
+        /// <summary>Rebuilds the columns on the next message or when the table is next used, so a run of column changes rebuilds once.</summary>
         public override void LayoutChanged()
         {
-            if (IsInitializing)
+            if (IsInitializing || _layoutPending)
             {
                 return;
             }
+            _layoutPending = true;
+            if (Table.IsHandleCreated)
+            {
+                Table.BeginInvoke((Action)FlushLayout);
+            }
+        }
+
+        /// <summary>The table with its columns built.</summary>
+        internal GridTable LaidOut
+        {
+            get
+            {
+                FlushLayout();
+                return Table;
+            }
+        }
+
+        private void FlushLayout()
+        {
+            if (!_layoutPending)
+            {
+                return;
+            }
+            _layoutPending = false;
             _syncing = true;
+            Table.RowCount = 0;
             Table.Columns.Clear();
             var autoWidth = OptionsView.ColumnAutoWidth;
             Table.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            Table.ScrollBars = autoWidth ? ScrollBars.Vertical : ScrollBars.Both;
             foreach (var column in DisplayColumns())
             {
                 Table.Columns.Add(new DataGridViewTextBoxColumn
@@ -198,6 +226,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnRowsChanged(int focusedHandle)
         {
+            FlushLayout();
             _syncing = true;
             Table.RowCount = Table.ColumnCount > 0 ? RowCount : 0;
             _syncing = false;
@@ -213,6 +242,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void FocusRow(int rowHandle)
         {
+            FlushLayout();
             rowHandle = Math.Min(rowHandle, RowCount - 1);
             if (rowHandle < 0)
             {
@@ -252,14 +282,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return _focused >= 0 ? new[] { _focused } : new int[0];
             }
-            return Table.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(r => r).ToArray();
+            return LaidOut.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(r => r).ToArray();
         }
 
         public GridCell[] GetSelectedCells() =>
-            Table.SelectedCells.Cast<DataGridViewCell>().Select(c => new GridCell(c.RowIndex, ColumnAt(c.ColumnIndex))).ToArray();
+            LaidOut.SelectedCells.Cast<DataGridViewCell>().Select(c => new GridCell(c.RowIndex, ColumnAt(c.ColumnIndex))).ToArray();
 
         public void UnselectCell(GridCell cell)
         {
+            FlushLayout();
             var index = IndexOf(cell.Column);
             if (index >= 0 && cell.RowHandle >= 0 && cell.RowHandle < Table.RowCount)
             {
@@ -267,7 +298,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public void SelectAll() => Table.SelectAll();
+        public void SelectAll() => LaidOut.SelectAll();
 
         public bool GetMasterRowExpanded(int rowHandle) => _expanded.Contains(rowHandle);
 
@@ -292,8 +323,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
+        /// <summary>The table's offset in its GridControl, whose client coordinates mouse events and hit tests use.</summary>
+        private Size TableOffset()
+        {
+            var offset = Size.Empty;
+            for (Control control = Table; control != null && control != GridControl; control = control.Parent)
+            {
+                offset += (Size)control.Location;
+            }
+            return offset;
+        }
+
+        private MouseEventArgs ToGrid(MouseEventArgs e) => new MouseEventArgs(e.Button, e.Clicks, e.X + TableOffset().Width, e.Y + TableOffset().Height, e.Delta);
+
+        /// <summary>What lies at a point given in the GridControl's client coordinates.</summary>
         public GridHitInfo CalcHitInfo(Point point)
         {
+            FlushLayout();
+            point -= TableOffset();
             var info = CreateHitInfo();
             if (point.Y >= Table.Bottom)
             {
@@ -326,6 +373,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal int GetColumnLeftCoord(GridColumn column)
         {
+            FlushLayout();
             var index = IndexOf(column);
             return Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Index < index).Sum(c => c.Width);
         }
@@ -409,8 +457,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Table.CurrentCell = Table[hit.ColumnIndex, hit.RowIndex];
                 }
             }
-            RaiseMouseDown(e);
-            GridControl?.RelayMouse(Table, e, false);
+            var args = ToGrid(e);
+            RaiseMouseDown(args);
+            GridControl?.RelayMouse(args, false);
         }
 
         private void OnCellMouseEnter(object sender, DataGridViewCellEventArgs e)
@@ -420,9 +469,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return;
             }
-            var column = ColumnAt(e.ColumnIndex);
-            var cell = new CellToolTipInfo(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
-            controller.ShowFor(Table, new ToolTipControlInfo(new GridToolTipInfo(this, cell), string.Empty), Table.PointToClient(Cursor.Position));
+            var cell = new CellToolTipInfo(e.RowIndex, ColumnAt(e.ColumnIndex));
+            controller.ShowFor(Table, new ToolTipControlInfo(new GridToolTipInfo(cell), string.Empty), Table.PointToClient(Cursor.Position));
         }
 
         /// <summary>Paints a data cell: colours from RowStyle/RowCellStyle, then CustomDrawCell or the display text.</summary>
@@ -449,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var value = GetRowCellValue(e.RowIndex, column);
             if (RowCellStyle != null)
             {
-                var args = new RowCellStyleEventArgs(e.RowIndex, column, value);
+                var args = new RowCellStyleEventArgs(e.RowIndex, column);
                 RowCellStyle(this, args);
                 ApplyAppearance(appearance, args.Appearance, true);
             }
@@ -458,19 +506,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Graphics.FillRectangle(background, e.CellBounds);
             }
             e.Handled = true;
-            var text = GetRowCellDisplayText(e.RowIndex, column);
             if (CustomDrawCell != null)
             {
-                var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, e.RowIndex, column, value, text, appearance, new GridCellInfo(e.RowIndex, column, e.CellBounds));
+                var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, e.RowIndex, column, value, new GridCellInfo(e.RowIndex, column));
                 CustomDrawCell(this, args);
                 if (args.Handled)
                 {
                     return;
                 }
-                text = args.DisplayText;
             }
             var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
-            TextRenderer.DrawText(e.Graphics, text, appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
+            TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.Right - 1, e.CellBounds.Y, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.X, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
@@ -498,7 +544,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Handled = true;
             if (CustomDrawColumnHeader != null)
             {
-                var args = new ColumnHeaderCustomDrawEventArgs(new GraphicsCache(e.Graphics), bounds, column, () => DrawHeader(e.Graphics, bounds, column.GetCaption(), column.AppearanceHeader, column.SortOrder));
+                var args = new ColumnHeaderCustomDrawEventArgs(column, () => DrawHeader(e.Graphics, bounds, column.GetCaption(), column.AppearanceHeader, column.SortOrder));
                 CustomDrawColumnHeader(this, args);
                 if (args.Handled)
                 {
@@ -545,7 +591,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var column = ColumnAt(tableColumn.Index);
                 var bounds = Table.GetColumnDisplayRectangle(tableColumn.Index, true);
-                if (column.Summary.Count == 0 || bounds.IsEmpty)
+                if (!column.Summary.Any() || bounds.IsEmpty)
                 {
                     continue;
                 }
@@ -582,6 +628,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             public bool VerticalScrollBarVisible => VerticalScrollBar.Visible;
 
+            /// <summary>
+            /// Scrolls horizontally as the user would: moves the scroll bar and raises its Scroll
+            /// event (ScrollBar.OnScroll), which the DataGridView follows; setting
+            /// HorizontalScrollingOffset alone does not move the columns on Mono.
+            /// </summary>
+            public void ScrollTo(int offset)
+            {
+                if (!HorizontalScrollBar.Visible)
+                {
+                    return;
+                }
+                var previous = HorizontalScrollBar.Value;
+                HorizontalScrollBar.Value = Math.Min(offset, HorizontalScrollBar.Maximum);
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(HorizontalScrollBar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, previous, HorizontalScrollBar.Value, ScrollOrientation.HorizontalScroll) });
+            }
+
             /// <summary>While the DataGridView moves its current cell by itself (on handle creation and rebinding).</summary>
             public bool Rebinding { get; private set; }
 
@@ -590,6 +653,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Rebinding = true;
                 base.OnHandleCreated(e);
                 Rebinding = false;
+                View.FlushLayout();
                 View.FocusRow(View._focused);
                 PerformLayout();
             }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.ViewInfo: what lies under a point of a grid view
 // (header panel, cell, footer) and the on-screen geometry of columns and rows.
 using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -16,8 +17,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         /// <summary>In the header area (column and band headers).</summary>
         public bool InColumnPanel => HitTest == GridHitTest.ColumnPanel || HitTest == GridHitTest.Column;
         public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InRow => HitTest == GridHitTest.RowCell;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
         public bool InGroupColumn => false;
         public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
         public bool InFilterPanel => HitTest == GridHitTest.FilterPanel;
@@ -27,9 +26,15 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         private readonly GridView _view;
 
-        internal GridViewInfo(GridView view) => _view = view;
+        private readonly DataGridView _table;
 
-        public GridViewRects ViewRects => new GridViewRects(new Rectangle(0, 0, _view.Table.Width, _view.Table.ColumnHeadersHeight));
+        internal GridViewInfo(GridView view)
+        {
+            _view = view;
+            _table = view.LaidOut;
+        }
+
+        public GridViewRects ViewRects => new GridViewRects(new Rectangle(0, 0, _table.Width, _table.ColumnHeadersHeight));
 
         /// <summary>The column's left edge when the view is scrolled fully left.</summary>
         public int GetColumnLeftCoord(GridColumn column) => _view.GetColumnLeftCoord(column);
@@ -37,11 +42,11 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         /// <summary>The row's bounds, or null when the row is not on screen.</summary>
         public GridRowInfo GetGridRowInfo(int rowHandle)
         {
-            if (rowHandle < 0 || rowHandle >= _view.Table.RowCount)
+            if (rowHandle < 0 || rowHandle >= _table.RowCount)
             {
                 return null;
             }
-            var bounds = _view.Table.GetRowDisplayRectangle(rowHandle, false);
+            var bounds = _table.GetRowDisplayRectangle(rowHandle, false);
             return bounds.IsEmpty ? null : new GridRowInfo(bounds);
         }
     }
@@ -62,15 +67,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
     public class GridCellInfo
     {
-        internal GridCellInfo(int rowHandle, GridColumn column, Rectangle bounds)
+        internal GridCellInfo(int rowHandle, GridColumn column)
         {
             RowHandle = rowHandle;
             Column = column;
-            Bounds = bounds;
         }
 
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public Rectangle Bounds { get; }
     }
 }
