@@ -51,6 +51,11 @@ namespace DevExpress.XtraGrid
             {
                 return string.Empty;
             }
+            if (value is TimeSpan span)
+            {
+                // A duration total shows as hours and minutes: two rows of 7:30 give 15:00.
+                value = Utils.FormatInfo.Hours(span);
+            }
             if (string.IsNullOrEmpty(DisplayFormat))
             {
                 return value.ToString();

@@ -123,31 +123,60 @@ namespace DevExpress.XtraReports.UI
         public void PrintDialog() => _report.PrintDialog();
     }
 
-    /// <summary>A window showing the report's pages one below the other, with a print button.</summary>
+    /// <summary>A window showing the report's pages in a document viewer.</summary>
     internal class ReportPreviewForm : Form
     {
         public ReportPreviewForm(XtraReport report)
         {
             Text = "Vorschau";
             Size = new Size(900, 700);
-            var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
-            var first = 0;
-            bool more;
-            do
+            Controls.Add(new XtraPrinting.Preview.DocumentViewer { Dock = DockStyle.Fill, DocumentSource = report });
+        }
+    }
+}
+
+namespace DevExpress.XtraPrinting.Preview
+{
+    /// <summary>Stand-in for DocumentViewer: the report's pages one below the other, with a print button.</summary>
+    public class DocumentViewer : UserControl
+    {
+        private readonly FlowLayoutPanel _pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
+        private readonly ToolStrip _tools = new ToolStrip();
+        private XtraReports.UI.XtraReport _report;
+
+        public DocumentViewer()
+        {
+            _tools.Items.Add("Drucken …", null, (s, e) => _report?.PrintDialog());
+            Controls.Add(_pages);
+            Controls.Add(_tools);
+        }
+
+        /// <summary>The report shown; setting it renders its pages.</summary>
+        public object DocumentSource
+        {
+            get => _report;
+            set
             {
-                var page = new Bitmap(report.PageSize.Width, report.PageSize.Height);
-                using (var graphics = Graphics.FromImage(page))
+                _report = value as XtraReports.UI.XtraReport;
+                _pages.Controls.Clear();
+                if (_report == null)
                 {
-                    graphics.Clear(Color.White);
-                    more = report.RenderPage(graphics, report.ContentBounds, ref first);
+                    return;
                 }
-                pages.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
+                var first = 0;
+                bool more;
+                do
+                {
+                    var page = new Bitmap(_report.PageSize.Width, _report.PageSize.Height);
+                    using (var graphics = Graphics.FromImage(page))
+                    {
+                        graphics.Clear(Color.White);
+                        more = _report.RenderPage(graphics, _report.ContentBounds, ref first);
+                    }
+                    _pages.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
+                }
+                while (more);
             }
-            while (more);
-            var tools = new ToolStrip();
-            tools.Items.Add("Drucken …", null, (s, e) => report.PrintDialog());
-            Controls.Add(pages);
-            Controls.Add(tools);
         }
     }
 }
