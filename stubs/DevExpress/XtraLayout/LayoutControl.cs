@@ -137,7 +137,9 @@ namespace DevExpress.XtraLayout
                 var fixedH = item.IsFixed(false);
                 if (control is Label label && label.AutoSize)
                 {
+                    // An auto-size label fills its item, so a longer text set later shows whole.
                     label.AutoSize = false;
+                    item.DesignBounds = design = new Rectangle(design.Location, new Size(Math.Max(design.Width, Origin(items).X + item.Bounds.Right - 3 - design.X), design.Height));
                 }
                 control.Bounds = new Rectangle(Scale(design.X, true) + (fixedW ? moveX : 0), Scale(design.Y, false) + (fixedH ? moveY : 0),
                     Scale(design.Width, true) + (fixedW ? 0 : moveX), Scale(design.Height, false) + (fixedH ? 0 : moveY));
@@ -326,7 +328,7 @@ namespace DevExpress.XtraLayout
         public ContentAlignment ControlAlignment { get; set; }
 
         /// <summary>The control's bounds as designed, in unscaled layout-control coordinates.</summary>
-        internal Rectangle DesignBounds { get; private set; }
+        internal Rectangle DesignBounds { get; set; }
     }
 
     public class EmptySpaceItem : BaseLayoutItem

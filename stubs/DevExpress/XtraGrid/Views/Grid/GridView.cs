@@ -231,6 +231,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Table.RowCount = Table.ColumnCount > 0 ? RowCount : 0;
             _syncing = false;
             FocusRow(focusedHandle);
+            if (GridControl?.MainView == this)
+            {
+                // The row at the focused handle may be another one now.
+                GridControl.MasterRowFocused();
+            }
             Invalidate();
         }
 
