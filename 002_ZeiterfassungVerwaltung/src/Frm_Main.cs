@@ -83,6 +83,9 @@ public partial class Frm_Main : XtraForm
     /// <summary>Attendance times, order times and faulty times.</summary>
     private void AddZeitenEntries()
     {
+        AddEntry(zeiten, "Personalzeiten", () => OpenChild<Frm_Zeiten_PZE>());
+        AddEntry(zeiten, "Auftragszeiten", () => OpenChild<Frm_Zeiten_AZE>());
+        AddEntry(zeiten, "Fehlerhafte Zeiten", () => OpenChild<Frm_Auswertung_Fehlerhafte_Zeiten>());
     }
 
     /// <summary>Day results.</summary>

@@ -160,7 +160,6 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
             // 
             // slue_auftrag
             // 
-            slue_auftrag.EditValue = "";
             slue_auftrag.Location = new System.Drawing.Point(108, 60);
             slue_auftrag.Name = "slue_auftrag";
             slue_auftrag.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });

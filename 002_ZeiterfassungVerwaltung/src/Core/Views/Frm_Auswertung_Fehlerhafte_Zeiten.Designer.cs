@@ -120,6 +120,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             this.gv_personalzeit_nichtgewertet.Name = "gv_personalzeit_nichtgewertet";
             this.gv_personalzeit_nichtgewertet.OptionsBehavior.Editable = false;
             this.gv_personalzeit_nichtgewertet.OptionsView.ShowGroupPanel = false;
+            this.gv_personalzeit_nichtgewertet.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gv_daten_MouseUp);
             // 
             // colStart
             // 
@@ -161,7 +162,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             // 
             // colBuchungsgrund
             // 
-            this.colBuchungsgrund.FieldName = "Buchungsgrund";
+            this.colBuchungsgrund.FieldName = "Buchungsgrund.Bezeichnung";
             this.colBuchungsgrund.Name = "colBuchungsgrund";
             this.colBuchungsgrund.Visible = true;
             this.colBuchungsgrund.VisibleIndex = 4;
@@ -200,6 +201,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             this.gv_personalzeit.Name = "gv_personalzeit";
             this.gv_personalzeit.OptionsBehavior.Editable = false;
             this.gv_personalzeit.OptionsView.ShowGroupPanel = false;
+            this.gv_personalzeit.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gv_daten_MouseUp);
             // 
             // colStart1
             // 
@@ -244,7 +246,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             // colBuchungsgrund1
             // 
             this.colBuchungsgrund1.Caption = "Buchungsgrund";
-            this.colBuchungsgrund1.FieldName = "Buchungsgrund";
+            this.colBuchungsgrund1.FieldName = "Buchungsgrund.Bezeichnung";
             this.colBuchungsgrund1.Name = "colBuchungsgrund1";
             this.colBuchungsgrund1.Visible = true;
             this.colBuchungsgrund1.VisibleIndex = 4;

@@ -656,7 +656,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         /// </summary>
         private void Frm_Main_AuswertungSelectedAndLoaded(object sender, AuswertungSelectedEventArgs args)
         {
-            if (args.Type != EAuswertungType.Personalzeit)
+            if (args.Type != AuswertungSelectedEventArgs.EventType.Personalzeit)
             {
                 return;
             }
