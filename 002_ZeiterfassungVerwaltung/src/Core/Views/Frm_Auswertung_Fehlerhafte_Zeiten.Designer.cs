@@ -162,6 +162,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             // 
             // colBuchungsgrund
             // 
+            this.colBuchungsgrund.Caption = "Buchungsgrund";
             this.colBuchungsgrund.FieldName = "Buchungsgrund.Bezeichnung";
             this.colBuchungsgrund.Name = "colBuchungsgrund";
             this.colBuchungsgrund.Visible = true;
