@@ -344,7 +344,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var info = CreateHitInfo();
             if (point.Y >= Table.Bottom)
             {
-                info.HitTest = _footer.Visible ? GridHitTest.Footer : GridHitTest.None;
+                info.HitTest = _footer.Visible && point.Y < _footer.Bottom ? GridHitTest.Footer : GridHitTest.None;
                 return info;
             }
             var hit = Table.HitTest(point.X, point.Y);
