@@ -25,7 +25,7 @@ namespace DevExpress.XtraGrid.Columns
             Summary = new GridColumnSummaryItemCollection(this);
         }
 
-        internal ColumnView View { get; set; }
+        public ColumnView View { get; internal set; }
         public string Name { get; set; } = string.Empty;
         public string FieldName { get; set; } = string.Empty;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();

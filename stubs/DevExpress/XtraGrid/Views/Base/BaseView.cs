@@ -79,6 +79,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public abstract int FocusedRowHandle { get; set; }
 
         public event CustomColumnSortEventHandler CustomColumnSort;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         internal List<GridColumn> VisibleColumns => Columns.Where(c => c.RawVisibleIndex >= 0)
@@ -149,19 +150,20 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) =>
             listSourceRowIndex >= 0 && listSourceRowIndex < _list.Count ? GetFieldValue(_list[listSourceRowIndex], fieldName) : null;
 
-        /// <summary>The text a cell shows: through the column's editor, else its DisplayFormat.</summary>
+        /// <summary>The text a cell shows: through the column's editor, else its DisplayFormat; then as CustomColumnDisplayText sets it.</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             var value = GetRowCellValue(rowHandle, column);
-            if (column.ColumnEdit != null)
+            var text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value)
+                : value is DateTime date && string.IsNullOrEmpty(column.DisplayFormat.FormatString) ? date.ToString("d")
+                : column.DisplayFormat.GetDisplayText(value);
+            if (CustomColumnDisplayText == null)
             {
-                return column.ColumnEdit.GetDisplayText(value);
+                return text;
             }
-            if (value is DateTime && string.IsNullOrEmpty(column.DisplayFormat.FormatString))
-            {
-                return ((DateTime)value).ToString("d");
-            }
-            return column.DisplayFormat.GetDisplayText(value);
+            var args = new CustomColumnDisplayTextEventArgs(column, value, text, GetDataSourceRowIndex(rowHandle));
+            CustomColumnDisplayText(this, args);
+            return args.DisplayText;
         }
 
         /// <summary>Reads a field of a row: an ExpandoObject key, or a property path with dots.</summary>

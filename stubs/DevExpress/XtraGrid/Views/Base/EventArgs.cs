@@ -47,6 +47,25 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Handled { get; set; }
     }
 
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+
+    /// <summary>The text a cell is about to show; a handler may replace DisplayText.</summary>
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex)
+        {
+            Column = column;
+            Value = value;
+            DisplayText = displayText;
+            ListSourceRowIndex = listSourceRowIndex;
+        }
+
+        public GridColumn Column { get; }
+        public object Value { get; }
+        public string DisplayText { get; set; }
+        public int ListSourceRowIndex { get; }
+    }
+
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     public class FocusedRowChangedEventArgs : EventArgs
