@@ -93,6 +93,7 @@ public partial class Frm_Main : XtraForm
     /// <summary>Month results.</summary>
     private void AddMonatsergebnisEntries()
     {
+        AddEntry(auswertung, "Monatsdaten", () => OpenChild<Frm_Auswertung_Monatsergebnis>());
     }
 
     /// <summary>Absence calendar, vacation requests and their notifications.</summary>

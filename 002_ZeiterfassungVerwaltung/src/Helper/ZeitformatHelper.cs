@@ -1,8 +1,11 @@
 using System.Globalization;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using ZeiterfassungVerwaltung.Properties;
 
 namespace ZeiterfassungVerwaltung.Helper
@@ -21,15 +24,39 @@ namespace ZeiterfassungVerwaltung.Helper
             te.Properties.NullText = Zeitformat switch { 1 => "Minuten", 2 => "Industrieminuten", _ => "hh:mm" };
         }
 
+        /// <summary>The fields and values of the conditions of columns whose matching rows hold days.</summary>
+        private static readonly ConditionalWeakTable<GridColumn, Tuple<string, List<Match>>> Tageszeilen = new();
+
         /// <summary>
         /// Binds the column to the minutes field or its companion of the time format. urlaub marks a
-        /// value in days, which keeps its field and shows two decimals.
+        /// value in days, which keeps the column's field and shows two decimals. With bedingt, the
+        /// rows meeting bedingung ("[Feld] = 'Wert'" terms joined by Or) hold days in fieldName and
+        /// show them so.
         /// </summary>
         public static void SetZeitformat(this GridColumn column, string fieldName, bool bedingt = false, string? bedingung = null, bool? einheit = true, bool urlaub = false)
         {
-            column.FieldName = FieldName(fieldName, urlaub);
+            if (!urlaub)
+            {
+                column.FieldName = FieldName(fieldName, urlaub);
+            }
             column.DisplayFormat.FormatType = FormatType.Numeric;
             column.DisplayFormat.FormatString = Format(urlaub, einheit);
+            if (bedingt && bedingung != null && column.View != null)
+            {
+                Tageszeilen.Remove(column);
+                Tageszeilen.Add(column, Tuple.Create(fieldName, Regex.Matches(bedingung, @"\[(\w+)\]\s*=\s*'([^']*)'").Cast<Match>().ToList()));
+                column.View.CustomColumnDisplayText -= TageAnzeigen;
+                column.View.CustomColumnDisplayText += TageAnzeigen;
+            }
+        }
+
+        private static void TageAnzeigen(object sender, CustomColumnDisplayTextEventArgs e)
+        {
+            var view = (ColumnView)sender;
+            if (Tageszeilen.TryGetValue(e.Column, out var bedingung) && bedingung.Item2.Any(m => view.GetListSourceRowCellValue(e.ListSourceRowIndex, m.Groups[1].Value) as string == m.Groups[2].Value))
+            {
+                e.DisplayText = string.Format(Format(true, null), view.GetListSourceRowCellValue(e.ListSourceRowIndex, bedingung.Item1));
+            }
         }
 
         /// <summary>The group summary sums the field of the time format and shows it after the prefix.</summary>

@@ -104,6 +104,14 @@ namespace ZeiterfassungVerwaltung.Core.Views
 
             colUrlaubskonto.SetZeitformat("Urlaub", false, null, true, true);
 
+            // The footer sums add up the fields the columns now show.
+            switch (Properties.Settings.Default.Zeitformat)
+            {
+                case 1: ApplyConfigurationMinute(); break;
+                case 2: ApplyConfigurationIndustrieminute(); break;
+                default: ApplyConfigurationStandard(); break;
+            }
+
             // The == true comparison hides the column when there is no token or no client
             // configuration, not only when the flag is false.
             colNormalzeit.Visible = AuthenticationHelper.JWTToken?.ClientConfiguration?.DatevNormalstunden == true;
@@ -172,7 +180,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             if (colNormalzeit.Summary.ActiveCount > 0)
                 colNormalzeit.Summary.RemoveAt(0);
             colNormalzeit.Summary.Add(footerSumNormalzeit);
-            GridColumnSummaryItem footerSumFehlzeit = new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Fehlzeit", "{0}");
+            GridColumnSummaryItem footerSumFehlzeit = new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Fehlzeitenzeit", "{0}");
             if (colFehlzeit.Summary.ActiveCount > 0)
                 colFehlzeit.Summary.RemoveAt(0);
             colFehlzeit.Summary.Add(footerSumFehlzeit);
