@@ -108,6 +108,9 @@ public partial class Frm_Main : XtraForm
     /// <summary>Settings, API keys, presence display and initial setup.</summary>
     private void AddKonfigurationEntries()
     {
+        AddEntry(konfiguration, "Api Keys", () => OpenModal(new CFG_ApiKey()));
+        AddEntry(konfiguration, "Anwesenheitsanzeige", () => OpenModal(new CFG_Anwesenheitsanzeige()));
+        AddEntry(konfiguration, "Ersteinrichtung", () => OpenModal(new CFG_InitialSetup()));
     }
 
     private void AddBenutzerEntries()
