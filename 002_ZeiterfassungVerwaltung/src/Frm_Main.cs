@@ -63,6 +63,7 @@ public partial class Frm_Main : XtraForm
     /// <summary>Employees, their import, licences and the own password.</summary>
     private void AddMitarbeiterEntries()
     {
+        AddEntry(konfiguration, "Lizenzverwaltung", () => OpenModal(new CFG_Licences()));
     }
 
     /// <summary>Departments, orders, absence keys and the holiday calendar.</summary>

@@ -12,7 +12,7 @@ namespace ZeiterfassungVerwaltung.Core.Views;
 #region Class
 
 /// <summary>
-/// Modal confirmation dialog; callers check for DialogResult.Yes, since No, Escape and closing the
+/// Modal confirmation dialog; callers check for DialogResult.OK, since No, Escape and closing the
 /// window all return Cancel.
 /// </summary>
 public class Frm_InsufficientLicenses : XtraForm
@@ -36,7 +36,7 @@ public class Frm_InsufficientLicenses : XtraForm
     {
         // Setting DialogResult on a modal form closes it. Enter also lands here, because sb_yes is
         // the AcceptButton.
-        DialogResult = DialogResult.Yes;
+        DialogResult = DialogResult.OK;
     }
     
     #endregion
