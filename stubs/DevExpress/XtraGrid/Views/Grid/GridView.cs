@@ -275,6 +275,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>Rows are chosen by a check box in the first column; a click turns one row's check on or off.</summary>
+        internal bool CheckBoxSelect => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
+
         /// <summary>The selected rows; without multi-select the focused row.</summary>
         public int[] GetSelectedRows()
         {
@@ -515,8 +518,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return;
                 }
             }
+            var text = e.CellBounds;
+            if (CheckBoxSelect && e.ColumnIndex == 0)
+            {
+                ControlPaint.DrawCheckBox(e.Graphics, text.X + 3, text.Y + (text.Height - 13) / 2, 13, 13, (e.State & DataGridViewElementStates.Selected) != 0 ? ButtonState.Checked : ButtonState.Normal);
+                text = new Rectangle(text.X + 18, text.Y, text.Width - 18, text.Height);
+            }
             var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
-            TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
+            TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(text.X + 2, text.Y, text.Width - 5, text.Height - 1), appearance.ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.Right - 1, e.CellBounds.Y, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.X, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
@@ -648,13 +657,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             /// <summary>While the DataGridView moves its current cell by itself (on handle creation and rebinding).</summary>
             public bool Rebinding { get; private set; }
 
+            /// <summary>Check box selection made before the table is shown (SelectAll on a hidden page) is kept.</summary>
             protected override void OnHandleCreated(EventArgs e)
             {
+                var checkedRows = View.CheckBoxSelect ? SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList() : new List<int>();
                 Rebinding = true;
                 base.OnHandleCreated(e);
                 Rebinding = false;
                 View.FlushLayout();
                 View.FocusRow(View._focused);
+                checkedRows.ForEach(i => Rows[i].Selected = true);
                 PerformLayout();
             }
 
@@ -664,6 +676,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 base.OnBindingContextChanged(e);
                 Rebinding = false;
                 View.FocusRow(View._focused);
+            }
+
+            /// <summary>With check box selection a left click on a row turns its check on or off and keeps the other rows' checks.</summary>
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                var hit = HitTest(e.X, e.Y);
+                if (View.CheckBoxSelect && e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell)
+                {
+                    Rows[hit.RowIndex].Selected = !Rows[hit.RowIndex].Selected;
+                    return;
+                }
+                base.OnMouseDown(e);
             }
 
             /// <summary>Lays out again on a size change, so the scroll bars follow the new size.</summary>
