@@ -109,6 +109,7 @@ public partial class Frm_Main : XtraForm
     /// <summary>Settings, API keys, presence display and initial setup.</summary>
     private void AddKonfigurationEntries()
     {
+        AddEntry(konfiguration, "Konfiguration verwalten", () => OpenModal(new CFG_Settings()));
         AddEntry(konfiguration, "Api Keys", () => OpenModal(new CFG_ApiKey()));
         AddEntry(konfiguration, "Anwesenheitsanzeige", () => OpenModal(new CFG_Anwesenheitsanzeige()));
         AddEntry(konfiguration, "Ersteinrichtung", () => OpenModal(new CFG_InitialSetup()));

@@ -405,9 +405,9 @@ namespace ZeiterfassungVerwaltung.Core.Konfigurationsmasken
 
         private void sb_cancel_Click(object sender, EventArgs e)
         {
-            // This resets te_wert, which stops being the value editor once an option has been
-            // selected.
-            te_wert.EditValue = selObject.Wert;
+            // Shows the stored value of the selected option again in the current editor.
+            selObject = null;
+            lbc_optionen_SelectedValueChanged(lbc_optionen, EventArgs.Empty);
             // sb_cancel has DialogResult Cancel and is the form's CancelButton. Resetting the
             // result here keeps the dialog open after discarding an edit.
             this.DialogResult = DialogResult.None;
