@@ -63,6 +63,7 @@ public partial class Frm_Main : XtraForm
     /// <summary>Employees, their import, licences and the own password.</summary>
     private void AddMitarbeiterEntries()
     {
+        AddEntry(konfiguration, "Lizenzverwaltung", () => OpenModal(new CFG_Licences()));
     }
 
     /// <summary>Departments, orders, absence keys and the holiday calendar.</summary>
@@ -112,6 +113,10 @@ public partial class Frm_Main : XtraForm
     /// <summary>Settings, API keys, presence display and initial setup.</summary>
     private void AddKonfigurationEntries()
     {
+        AddEntry(konfiguration, "Konfiguration verwalten", () => OpenModal(new CFG_Settings()));
+        AddEntry(konfiguration, "Api Keys", () => OpenModal(new CFG_ApiKey()));
+        AddEntry(konfiguration, "Anwesenheitsanzeige", () => OpenModal(new CFG_Anwesenheitsanzeige()));
+        AddEntry(konfiguration, "Ersteinrichtung", () => OpenModal(new CFG_InitialSetup()));
     }
 
     private void AddBenutzerEntries()
