@@ -32,6 +32,7 @@ namespace DevExpress.XtraGrid
             {
                 _dataSource = value;
                 (_mainView as ColumnView)?.SetDataSource(value);
+                MasterRowFocused();
             }
         }
 
