@@ -73,6 +73,9 @@ namespace DevExpress.XtraEditors
             var label = new Label { Text = text ?? string.Empty, Location = new Point(16, 16), AutoSize = true, MaximumSize = new Size(520, 0) };
             Controls.Add(label);
             var textSize = label.GetPreferredSize(new Size(520, 0));
+            // Mono's auto size drops the lines after a line break in wrapped text; the preferred size keeps them.
+            label.AutoSize = false;
+            label.Size = textSize;
             var buttons = answers.Select(a => new SimpleButton { Text = CaptionOf(a), DialogResult = a, Size = new Size(90, 26) }).ToList();
             var buttonsWidth = buttons.Count * 96 - 6;
             ClientSize = new Size(Math.Max(textSize.Width, buttonsWidth) + 32, textSize.Height + 16 + 16 + 26 + 16);
