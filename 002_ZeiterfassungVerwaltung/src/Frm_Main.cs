@@ -88,6 +88,7 @@ public partial class Frm_Main : XtraForm
     /// <summary>Day results.</summary>
     private void AddTagesergebnisEntries()
     {
+        AddEntry(auswertung, "Tagesdaten", () => OpenChild<Frm_Auswertung_Tagesergebnis>());
     }
 
     /// <summary>Month results.</summary>

@@ -60,7 +60,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
                             // there is no day result to act on.
                             if(gv_tagesergebnis.FocusedRowHandle >= 0)
                             {
-                                bbi_fehlzeit_add.Enabled = true;
+                                bbi_root_add_fehlzeit.Enabled = true;
                                 bbi_root_tagesdaten_mehrarbeitfreigabe.Enabled = true;
                                 VerwaltungTagesergebnisDTO tagesergebnis = gv_tagesergebnis.GetFocusedRow() as VerwaltungTagesergebnisDTO;
                                 // This caption is also the state that the overtime-approval
@@ -78,7 +78,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
                                 // Without a focused data row, the day-specific items are disabled
                                 // or hidden again, so state left over from an earlier row is
                                 // cleared.
-                                bbi_fehlzeit_add.Enabled = false;
+                                bbi_root_add_fehlzeit.Enabled = false;
                                 bbi_root_tagesdaten_mehrarbeitfreigabe.Enabled = false;
                                 bbi_root_tagesdaten_reset.Visibility = BarItemVisibility.Never;
                             }
@@ -516,21 +516,6 @@ namespace ZeiterfassungVerwaltung.Core.Views
             {
                 // Fehler beim Sortieren werden still ignoriert, um Anwendungsabstürze zu vermeiden
             }
-        }
-
-        /// <summary>
-        /// Gibt die verwendeten Ressourcen frei
-        /// </summary>
-        /// <param name="disposing">true, wenn verwaltete Ressourcen freigegeben werden sollen</param>
-        protected override void Dispose(bool disposing)
-        {
-            // Frees only the designer-created components. The base call then releases the form
-            // itself.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
     }

@@ -10,7 +10,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
 {
     public partial class Frm_Auswertung_Tagesergebnis : Form
     {
-        private async void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        private async void bbi_root_tagesdaten_reset_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (((GridView)gc_main.FocusedView).Name == "gv_tagesergebnis")
             {

@@ -26,7 +26,6 @@ public partial class Frm_Auswertung_Tagesergebnis : Form
     /// </summary>
     private CancellationTokenSource _refreshCts;
 
-    private System.ComponentModel.IContainer components;
     private DevExpress.XtraLayout.LayoutControl lc_main;
     private DevExpress.XtraLayout.LayoutControlGroup Root;
     private DevExpress.XtraGrid.GridControl gc_main;
@@ -223,7 +222,7 @@ public partial class Frm_Auswertung_Tagesergebnis : Form
         ZeitformatHelper.SetZeitformat(colNormalzeit, "Normalzeit", false, null, true, false);
         // Urlaubskonto is the only column configured with the last flag set to true; every other
         // column passes false.
-        ZeitformatHelper.SetZeitformat(colUrlaubskonto, "Urlaub", false, null, true, true);
+        ZeitformatHelper.SetZeitformat(colUrlaubskonto, "Urlaubskonto", false, null, true, true);
         ZeitformatHelper.SetZeitformat(colFehlzeitenZeit, "Fehlzeitenzeit", false, null, true, false);
 
         // The Normalzeit column appears only when the client configuration turns on
@@ -234,6 +233,10 @@ public partial class Frm_Auswertung_Tagesergebnis : Form
         // is explicitly true.
         colFehlzeitenZeit.Visible = AuthenticationHelper.JWTToken?.ClientConfiguration?.DatevFehlzeiten ?? false;
         
+        // The footer sums follow the same time format as the columns.
+        Action summen = Properties.Settings.Default.Zeitformat switch { 1 => ApplyConfigurationMinute, 2 => ApplyConfigurationIndustrieminute, _ => ApplyConfigurationStandard };
+        summen();
+
         // Makes the grid re-lay itself out, so the format and visibility changes just made are
         // applied to the view.
         gv_tagesergebnis.LayoutChanged();
@@ -392,8 +395,7 @@ public partial class Frm_Auswertung_Tagesergebnis : Form
 
         // Builds the minute-format totals. Each one sums the raw field the column is bound to, so
         // the footer shows a plain number of minutes. For example, rows of 450 and 450 give 900.
-        // The field names match the ones passed to SetZeitformat in ApplyConfiguration, except
-        // Urlaubskonto, which ApplyConfiguration binds to "Urlaub".
+        // The field names match the ones passed to SetZeitformat in ApplyConfiguration.
         var summaryIstzeit = new DevExpress.XtraGrid.GridColumnSummaryItem()
         {
             SummaryType = DevExpress.Data.SummaryItemType.Sum,
