@@ -68,6 +68,8 @@ public partial class Frm_Main : XtraForm
     /// <summary>Departments, orders, absence keys and the holiday calendar.</summary>
     private void AddStammdatenEntries()
     {
+        AddEntry(allgemein, "Abteilungen", () => OpenChild<SDM_Abteilung>());
+        AddEntry(allgemein, "Aufträge", () => OpenChild<SDM_Auftrag>());
     }
 
     /// <summary>Day plans, parameter groups, break groups and week plans.</summary>
