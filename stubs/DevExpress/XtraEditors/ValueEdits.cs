@@ -240,7 +240,8 @@ namespace DevExpress.XtraEditors
             value = base.NormalizeValue(value);
             if (Properties.StoreColorAsInteger && value is Color color)
             {
-                return color.ToArgb();
+                // Color.Empty is no colour, not transparent black.
+                return color.IsEmpty ? null : (object)color.ToArgb();
             }
             return !Properties.StoreColorAsInteger && value is int argb ? Color.FromArgb(argb) : value;
         }
