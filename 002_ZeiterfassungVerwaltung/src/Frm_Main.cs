@@ -70,6 +70,8 @@ public partial class Frm_Main : XtraForm
     {
         AddEntry(allgemein, "Abteilungen", () => OpenChild<SDM_Abteilung>());
         AddEntry(allgemein, "Aufträge", () => OpenChild<SDM_Auftrag>());
+        AddEntry(allgemein, "Fehlzeitenschlüssel", () => OpenChild<SDM_FehlzeitenSchluessel>());
+        AddEntry(allgemein, "Kalender", () => OpenChild<SDM_Kalender>());
     }
 
     /// <summary>Day plans, parameter groups, break groups and week plans.</summary>

@@ -1,3 +1,4 @@
+using DevExpress.XtraGrid.Views.Grid;
 using MitaLio.Domain.Interfaces;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using System;
