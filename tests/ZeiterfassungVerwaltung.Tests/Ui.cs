@@ -30,8 +30,10 @@ public static class Ui
     public static void Run(Func<Task> step)
     {
         var done = new TaskCompletionSource<bool>();
+        Form[] before = [];
         Context.Post(async _ =>
         {
+            before = Application.OpenForms.Cast<Form>().ToArray();
             try
             {
                 await step();
@@ -42,9 +44,24 @@ public static class Ui
                 done.SetException(ex);
             }
         }, null);
-        if (!done.Task.Wait(TimeSpan.FromMinutes(2)))
+        if (!done.Task.Wait(TimeSpan.FromMinutes(2)) || done.Task.IsFaulted)
         {
-            throw new TimeoutException("Der Testschritt ist nicht fertig geworden.");
+            // A failed step closes the windows it left open, so later tests start clean.
+            Context.Post(_ =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Except(before).Reverse().ToList())
+                {
+                    if (form.Modal)
+                    {
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                    form.Close();
+                }
+            }, null);
+            if (!done.Task.IsCompleted)
+            {
+                throw new TimeoutException("Der Testschritt ist nicht fertig geworden.");
+            }
         }
         done.Task.GetAwaiter().GetResult();
     }
