@@ -224,7 +224,7 @@ namespace DevExpress.XtraEditors
         protected override void ShowCaption() => Box.Text = IsChecked ? "An" : "Aus";
     }
 
-    /// <summary>A colour shown as the box's background; the button opens a colour dialog. With StoreColorAsInteger the value is the ARGB int.</summary>
+    /// <summary>A colour shown as the box's background; the button opens a colour dialog. With StoreColorAsInteger the value is the ARGB int (Color.Empty: no colour).</summary>
     public class ColorEdit : PopupBaseEdit
     {
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
@@ -238,7 +238,7 @@ namespace DevExpress.XtraEditors
         protected override object NormalizeValue(object value)
         {
             value = base.NormalizeValue(value);
-            if (Properties.StoreColorAsInteger && value is Color color)
+            if (Properties.StoreColorAsInteger && value is Color color && !color.IsEmpty)
             {
                 return color.ToArgb();
             }
