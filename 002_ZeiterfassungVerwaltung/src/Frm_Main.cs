@@ -73,6 +73,10 @@ public partial class Frm_Main : XtraForm
     /// <summary>Day plans, parameter groups, break groups and week plans.</summary>
     private void AddPlanEntries()
     {
+        AddEntry(plaene, "Tagespläne", () => OpenChild<SDM_Tagesplan>());
+        AddEntry(plaene, "Parametergruppen", () => OpenChild<SDM_TagesplanParameterGruppe>());
+        AddEntry(plaene, "Wochenpläne", () => OpenChild<SDM_Wochenplan>());
+        AddEntry(plaene, "Pausengruppen", () => OpenChild<SDM_PausenGruppe>());
     }
 
     /// <summary>Wage types, DATEV profiles, rebooking keys, terminals, absence rules and their export.</summary>
