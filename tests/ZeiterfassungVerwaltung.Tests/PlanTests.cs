@@ -190,9 +190,10 @@ public class PlanTests
     [InlineData(2, null, "7,75")]
     public void The_day_plan_mask_shows_and_reads_durations_in_the_chosen_time_format(int zeitformat, string? shown, string typed)
     {
+        // The limit of 1000 hours reads back in every format as well.
         var plan = TagesplanRepository.Instance.Create(new Tagesplan
         {
-            Name = Unique("Format"), Beschreibung = "Zeitformat", Sollzeit = 450, SollzeitWarnungsLimit = 570, MaxArbeitszeit = 600,
+            Name = Unique("Format"), Beschreibung = "Zeitformat", Sollzeit = 450, SollzeitWarnungsLimit = 570, MaxArbeitszeit = 60000,
             StartMin = Uhr(5), StartNormal = Uhr(6), EndeNormal = Uhr(14), EndeMax = Uhr(16),
         }).GetAwaiter().GetResult();
         shown ??= 7.5m.ToString("N2");
@@ -219,7 +220,7 @@ public class PlanTests
 
         Assert.Equal(shown, sollzeitShown);
         var stored = TagesplanRepository.Instance.GetSingle(plan.Id).GetAwaiter().GetResult();
-        Assert.Equal((465, 570, 600), (stored.Sollzeit, stored.SollzeitWarnungsLimit, stored.MaxArbeitszeit));
+        Assert.Equal((465, 570, 60000), (stored.Sollzeit, stored.SollzeitWarnungsLimit, stored.MaxArbeitszeit));
     }
 
     [Fact]

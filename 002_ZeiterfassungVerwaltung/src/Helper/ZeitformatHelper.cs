@@ -40,8 +40,8 @@ namespace ZeiterfassungVerwaltung.Helper
         }
 
         /// <summary>
-        /// Minutes (times the factor) as text of the time format; gives back the text, the minutes and
-        /// the industrial minutes.
+        /// Minutes (times the factor) as text of the time format, without group separators so that it
+        /// reads back; gives back the text, the minutes and the industrial minutes.
         /// </summary>
         public static (string FormattedValue, int? IntValue, decimal? Industrie) CalcDauer(int? minuten, decimal faktor = 1, bool urlaub = false)
         {
@@ -53,7 +53,7 @@ namespace ZeiterfassungVerwaltung.Helper
             var text = urlaub ? wert.ToString("N2") : Zeitformat switch
             {
                 1 => Math.Round(wert).ToString(CultureInfo.CurrentCulture),
-                2 => (wert / 60m).ToString("N2"),
+                2 => (wert / 60m).ToString("0.00"),
                 _ => FormatInfo.Hours(TimeSpan.FromMinutes((double)wert)),
             };
             return (text, minuten, Math.Round(minuten.Value / 60m, 2));
