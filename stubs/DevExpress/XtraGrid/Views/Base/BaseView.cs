@@ -112,9 +112,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        /// <summary>Creates one visible column per property of the row type, or per key of an ExpandoObject row.</summary>
+        /// <summary>Replaces the columns by one visible column per property of the row type, or per key of an ExpandoObject row.</summary>
         public void PopulateColumns()
         {
+            Columns.Clear();
             var names = _list.Count > 0 && _list[0] is IDictionary<string, object> row
                 ? row.Keys.ToList()
                 : ListBindingHelper.GetListItemProperties(_source ?? _list).Cast<PropertyDescriptor>().Select(p => p.Name).ToList();
@@ -180,6 +181,19 @@ namespace DevExpress.XtraGrid.Views.Base
                 row = row == null ? null : TypeDescriptor.GetProperties(row)[part]?.GetValue(row);
             }
             return row;
+        }
+
+        /// <summary>Writes a field of a row: an ExpandoObject key, or a property.</summary>
+        internal static void SetFieldValue(object row, string fieldName, object value)
+        {
+            if (row is IDictionary<string, object> dictionary)
+            {
+                dictionary[fieldName] = value;
+            }
+            else
+            {
+                TypeDescriptor.GetProperties(row)[fieldName]?.SetValue(row, value);
+            }
         }
 
         /// <summary>The values of a field over all rows, for summaries.</summary>

@@ -1,8 +1,9 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: shows the rows of a ColumnView in a
 // virtual-mode DataGridView (display texts on demand), with a footer strip for column summaries.
 // It keeps the focused row, passes selection to and from the DataGridView, sorts on header
-// clicks, raises the style and custom-draw events while painting, answers hit tests and scroll
-// positions, asks the grid's ToolTipController for cell tips and exports to .xlsx (MiniExcel).
+// clicks, shows bool cells as check boxes that a click in an editable column ticks, raises the
+// style and custom-draw events while painting, answers hit tests and scroll positions, asks the
+// grid's ToolTipController for cell tips and exports to .xlsx (MiniExcel).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -57,6 +58,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             };
             Table.ColumnHeaderMouseClick += OnHeaderClick;
+            Table.CellMouseClick += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                {
+                    ClickCell(e.RowIndex, ColumnAt(e.ColumnIndex));
+                }
+            };
             Table.MouseDown += OnTableMouseDown;
             Table.MouseUp += (s, e) =>
             {
@@ -446,6 +454,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             column.SortOrder = order;
         }
 
+        /// <summary>
+        /// What a left click on a cell does: a bool cell of an editable column is ticked or
+        /// cleared in its row, as the grid's check editor does.
+        /// </summary>
+        public void ClickCell(int rowHandle, GridColumn column)
+        {
+            if (OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly
+                && GetRowCellValue(rowHandle, column) is bool value)
+            {
+                SetFieldValue(GetRow(rowHandle), column.FieldName, !value);
+                Table.Invalidate();
+            }
+        }
+
         private void OnTableMouseDown(object sender, MouseEventArgs e)
         {
             GridControl?.ViewActivated(this);
@@ -515,9 +537,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return;
                 }
             }
-            var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
-            TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
-                TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
+            if (value is bool check)
+            {
+                var state = check ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal;
+                var glyph = CheckBoxRenderer.GetGlyphSize(e.Graphics, state);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.CellBounds.X + (e.CellBounds.Width - glyph.Width) / 2, e.CellBounds.Y + (e.CellBounds.Height - glyph.Height) / 2), state);
+            }
+            else
+            {
+                var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
+                TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
+            }
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.Right - 1, e.CellBounds.Y, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.X, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
         }
