@@ -95,15 +95,16 @@ public static class Crud
     }
 
     /// <summary>
-    /// The stored entity types by route name: every class of the shared kernel's entity namespace
-    /// and LohnartDatev under their names, and each SDK repository's entity under the
-    /// repository's name. A type is writable unless its repository creates it from something
+    /// The stored entity types by route name: every class of the shared kernel's entity namespace,
+    /// LohnartDatev and the server's own tables (such as the terminal log, which the terminals
+    /// report) under their names, and each SDK repository's entity under the repository's name. A type is writable unless its repository creates it from something
     /// other than the entity itself.
     /// </summary>
     private static Dictionary<string, Entity> Entities()
     {
         var assembly = typeof(Mitarbeiter).Assembly;
-        var types = assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && t.Namespace == typeof(Mitarbeiter).Namespace).Append(typeof(LohnartDatev)).ToList();
+        var types = assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && t.Namespace == typeof(Mitarbeiter).Namespace).Append(typeof(LohnartDatev))
+            .Concat(typeof(Store).Assembly.GetTypes().Where(t => typeof(BaseEntity).IsAssignableFrom(t))).ToList();
         var repositories = assembly.GetTypes()
             .Where(t => !t.IsAbstract && t.Namespace == typeof(AbteilungRepository).Namespace && t.Name.EndsWith("Repository"))
             .Select(t => (Name: t.Name[..^"Repository".Length], Base: Bases(t).FirstOrDefault(b => b.IsGenericType && b.GetGenericTypeDefinition() == typeof(EntityRepository<,>)), Crud: Bases(t).FirstOrDefault(b => b.IsGenericType && b.GetGenericTypeDefinition() == typeof(CrudRepository<,,>))))
