@@ -78,6 +78,13 @@ public partial class Frm_Main : XtraForm
     /// <summary>Wage types, DATEV profiles, rebooking keys, terminals, absence rules and their export.</summary>
     private void AddLohnEntries()
     {
+        AddEntry(lohnarten, "Datev (LuG)", () => OpenChild<SDM_Lohnart_Datev_LuG>());
+        AddEntry(lohnarten, "DATEV-Profile", () => OpenChild<SDM_DatevProfil>());
+        AddEntry(lohnarten, "Umbuchungsschlüssel", () => OpenChild<SDM_UmbuchungSchluessel>());
+        AddEntry(allgemein, "Fehlzeitenregeln", () => OpenChild<SDM_FehlzeitenRegel>());
+        AddEntry(allgemein, "Terminals", () => OpenChild<SDM_Terminal>());
+        AddEntry(logs, "Terminals", () => OpenChild<LM_Terminals>());
+        AddEntry(AddSubmenu(konfiguration, "Export"), "Datev LuG", () => OpenModal(new CFG_Export_Datev()));
     }
 
     /// <summary>Attendance times, order times and faulty times.</summary>

@@ -117,7 +117,7 @@ public partial class CFG_Export_Datev : XtraForm
         {
             // A cell starts ticked only if a stored entry for this department and wage type has
             // Export set.
-            var tmp = k.FirstOrDefault(x => x.AbteilungID == a.Id && x.Id == lohnart.Id && x.Export);
+            var tmp = k.FirstOrDefault(x => x.AbteilungID == a.Id && x.LohnartID == lohnart.Id && x.Export);
             // The wage type's Bezeichnung becomes the column name. Two wage types with the same
             // Bezeichnung make this Add throw.
             o.Add(lohnart.Bezeichnung, tmp != null);

@@ -122,13 +122,13 @@ namespace ZeiterfassungVerwaltung.Core.Stammdatenmasken
             // colBearbeitetAm
             // 
             colBearbeitetAm.Caption = "Bearbeitet am";
-            colBearbeitetAm.FieldName = "colBearbeitetAm";
+            colBearbeitetAm.FieldName = "BearbeitetAm";
             colBearbeitetAm.Name = "colBearbeitetAm";
             // 
             // colBearbeitetVon
             // 
             colBearbeitetVon.Caption = "Bearbeitet von";
-            colBearbeitetVon.FieldName = "colBearbeitetVon";
+            colBearbeitetVon.FieldName = "BearbeitetVon";
             colBearbeitetVon.Name = "colBearbeitetVon";
             // 
             // pup_main
