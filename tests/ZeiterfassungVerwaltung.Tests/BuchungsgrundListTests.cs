@@ -34,19 +34,9 @@ public class BuchungsgrundListTests
 
         Ui.Run(async () =>
         {
-            Ui.WhenShown<Frm_Login>(login =>
-            {
-                Ui.Find<TextEdit>(login, "te_benutzer").EditValue = "admin";
-                Ui.Find<TextEdit>(login, "te_passwort").EditValue = "admin";
-                Ui.Find<SimpleButton>(login, "sb_login").PerformClick();
-            });
-            main = new Frm_Main();
-            main.Show();
-            await Ui.Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
+            main = await Ui.Anmelden();
 
-            var stammdaten = main.MainMenuStrip!.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Stammdaten");
-            var personalzeiten = stammdaten.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Personalzeiten");
-            personalzeiten.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Buchungsgründe").PerformClick();
+            Ui.Menu(main, "Stammdaten", "Personalzeiten", "Buchungsgründe");
             list = main.MdiChildren.OfType<SDM_Buchungsgrund>().Single();
             view = Ui.Field<GridView>(list, "gv_main");
             bezeichnung = Ui.Field<GridColumn>(list, "colBezeichnung");

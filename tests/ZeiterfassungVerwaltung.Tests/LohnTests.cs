@@ -66,15 +66,7 @@ public class LohnTests
     {
         Ui.Run(async () =>
         {
-            Ui.WhenShown<Frm_Login>(login =>
-            {
-                Ui.Find<TextEdit>(login, "te_benutzer").EditValue = "admin";
-                Ui.Find<TextEdit>(login, "te_passwort").EditValue = "admin";
-                Ui.Find<SimpleButton>(login, "sb_login").PerformClick();
-            });
-            var main = new Frm_Main();
-            main.Show();
-            await Ui.Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
+            var main = await Ui.Anmelden();
             try
             {
                 await schritt(main);
@@ -84,19 +76,6 @@ public class LohnTests
                 main.Close();
             }
         });
-    }
-
-    /// <summary>Clicks the menu entry at the end of the path.</summary>
-    private static void Klicken(Frm_Main main, params string[] pfad)
-    {
-        var items = main.MainMenuStrip!.Items;
-        ToolStripMenuItem item = null!;
-        foreach (var text in pfad)
-        {
-            item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == text);
-            items = item.DropDownItems;
-        }
-        item.PerformClick();
     }
 
     /// <summary>The handle of the first row that matches, -1 for none.</summary>
@@ -122,7 +101,7 @@ public class LohnTests
         var lohnart = NeueLohnart("Reisezeit");
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Stammdaten", "Lohnarten", "Datev (LuG)");
+            Ui.Menu(main, "Stammdaten", "Lohnarten", "Datev (LuG)");
             var liste = main.MdiChildren.OfType<SDM_Lohnart_Datev_LuG>().Single();
             Ui.WhenShown<EGM_Lohnart_Datev_LuG>(async maske =>
             {
@@ -148,7 +127,7 @@ public class LohnTests
         var name = Eindeutig("Profil");
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
+            Ui.Menu(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
             var liste = main.MdiChildren.OfType<SDM_DatevProfil>().Single();
             Ui.WhenShown<EGM_DatevProfile>(profil =>
             {
@@ -192,7 +171,7 @@ public class LohnTests
 
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
+            Ui.Menu(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
             var liste = main.MdiChildren.OfType<SDM_DatevProfil>().Single();
             var view = Ui.Field<GridView>(liste, "gv_main");
             await Ui.Until(() => Zeile<DatevProfil>(view, p => p.Bezeichnung == name) >= 0);
@@ -263,7 +242,7 @@ public class LohnTests
         string? ziel = null;
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Stammdaten", "Lohnarten", "Umbuchungsschlüssel");
+            Ui.Menu(main, "Stammdaten", "Lohnarten", "Umbuchungsschlüssel");
             var liste = main.MdiChildren.OfType<SDM_UmbuchungSchluessel>().Single();
             Ui.WhenShown<EGM_UmbuchungSchluessel>(async maske =>
             {
@@ -328,7 +307,7 @@ public class LohnTests
         var gespeichert = false;
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Stammdaten", "Allgemein", "Terminals");
+            Ui.Menu(main, "Stammdaten", "Allgemein", "Terminals");
             var liste = main.MdiChildren.OfType<SDM_Terminal>().Single();
             var view = Ui.Field<GridView>(liste, "gv_main");
             Ui.WhenShown<EGM_Terminal>(maske =>
@@ -364,7 +343,7 @@ public class LohnTests
         var gestern = new List<string>();
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Logs", "Terminals");
+            Ui.Menu(main, "Logs", "Terminals");
             var log = main.MdiChildren.OfType<LM_Terminals>().Single();
             var view = Ui.Field<GridView>(log, "gv_main");
             List<string> Ausweise() => Enumerable.Range(0, view.RowCount).Select(h => (VerwaltungLogTerminalDTO)view.GetRow(h))
@@ -388,7 +367,7 @@ public class LohnTests
         var name = Eindeutig("Berufsschule");
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
+            Ui.Menu(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
             var liste = main.MdiChildren.OfType<SDM_FehlzeitenRegel>().Single();
             Ui.WhenShown<EGM_FehlzeitenRegel>(async maske =>
             {
@@ -457,7 +436,7 @@ public class LohnTests
 
         ImHauptfenster(async main =>
         {
-            Klicken(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
+            Ui.Menu(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
             var liste = main.MdiChildren.OfType<SDM_FehlzeitenRegel>().Single();
             var regeln = Ui.Field<GridView>(liste, "gv_main");
             await Ui.Until(() => Zeile<FehlzeitenRegel>(regeln, r => r.Name == name) >= 0);
@@ -547,7 +526,7 @@ public class LohnTests
                 view.ClickCell(Abteilung(), view.Columns[neu.Bezeichnung]);
                 Ui.Find<SimpleButton>(konfiguration, "sb_save").PerformClick();
             });
-            Klicken(main, "Konfiguration", "Export", "Datev LuG");
+            Ui.Menu(main, "Konfiguration", "Export", "Datev LuG");
             return Task.CompletedTask;
         });
 

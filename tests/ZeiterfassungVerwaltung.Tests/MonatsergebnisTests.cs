@@ -356,17 +356,8 @@ public class MonatsergebnisTests
     /// <summary>Logs in, opens Auswertung › Monatsdaten from the menu and shows the month.</summary>
     private static async Task<Frm_Auswertung_Monatsergebnis> Oeffnen(DateTime monat)
     {
-        Ui.WhenShown<Frm_Login>(login =>
-        {
-            Ui.Find<TextEdit>(login, "te_benutzer").EditValue = "admin";
-            Ui.Find<TextEdit>(login, "te_passwort").EditValue = "admin";
-            Ui.Find<SimpleButton>(login, "sb_login").PerformClick();
-        });
-        var main = new Frm_Main();
-        main.Show();
-        await Ui.Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
-        var auswertung = main.MainMenuStrip!.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Auswertung");
-        auswertung.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Monatsdaten").PerformClick();
+        var main = await Ui.Anmelden();
+        Ui.Menu(main, "Auswertung", "Monatsdaten");
         var form = main.MdiChildren.OfType<Frm_Auswertung_Monatsergebnis>().Single();
         await Ui.Until(() => Ui.Field<GridControl>(form, "gc_main").DataSource != null);
         await Monat(form, monat);

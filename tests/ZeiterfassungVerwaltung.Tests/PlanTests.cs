@@ -25,18 +25,8 @@ public class PlanTests
     /// <summary>Logs in, opens Stammdaten › Pläne › entry and returns the list it opened.</summary>
     private static async Task<T> OpenFromMenu<T>(string entry) where T : Form
     {
-        Ui.WhenShown<Frm_Login>(login =>
-        {
-            Ui.Find<TextEdit>(login, "te_benutzer").EditValue = "admin";
-            Ui.Find<TextEdit>(login, "te_passwort").EditValue = "admin";
-            Ui.Find<SimpleButton>(login, "sb_login").PerformClick();
-        });
-        var main = new Frm_Main();
-        main.Show();
-        await Ui.Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
-        var stammdaten = main.MainMenuStrip!.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Stammdaten");
-        var plaene = stammdaten.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Pläne");
-        plaene.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == entry).PerformClick();
+        var main = await Ui.Anmelden();
+        Ui.Menu(main, "Stammdaten", "Pläne", entry);
         return main.MdiChildren.OfType<T>().Single();
     }
 

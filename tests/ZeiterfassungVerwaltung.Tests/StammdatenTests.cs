@@ -26,18 +26,8 @@ public class StammdatenTests
     /// <summary>Logs in on a new Frm_Main and opens the list from Stammdaten › Allgemein.</summary>
     private static async Task<(Frm_Main Main, T List)> OpenFromMenu<T>(string entry) where T : Form
     {
-        Ui.WhenShown<Frm_Login>(login =>
-        {
-            Ui.Find<TextEdit>(login, "te_benutzer").EditValue = "admin";
-            Ui.Find<TextEdit>(login, "te_passwort").EditValue = "admin";
-            Ui.Find<SimpleButton>(login, "sb_login").PerformClick();
-        });
-        var main = new Frm_Main();
-        main.Show();
-        await Ui.Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
-        var stammdaten = main.MainMenuStrip!.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Stammdaten");
-        var allgemein = stammdaten.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Allgemein");
-        allgemein.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == entry).PerformClick();
+        var main = await Ui.Anmelden();
+        Ui.Menu(main, "Stammdaten", "Allgemein", entry);
         return (main, main.MdiChildren.OfType<T>().Single());
     }
 

@@ -212,17 +212,8 @@ public class TagesergebnisTests
     /// </summary>
     private static async Task<(Frm_Main, Frm_Auswertung_Tagesergebnis)> Oeffnen(Mitarbeiter? m)
     {
-        Ui.WhenShown<Frm_Login>(login =>
-        {
-            Ui.Find<TextEdit>(login, "te_benutzer").EditValue = "admin";
-            Ui.Find<TextEdit>(login, "te_passwort").EditValue = "admin";
-            Ui.Find<SimpleButton>(login, "sb_login").PerformClick();
-        });
-        var main = new Frm_Main();
-        main.Show();
-        await Ui.Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
-        var auswertung = main.MainMenuStrip!.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Auswertung");
-        auswertung.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Tagesdaten").PerformClick();
+        var main = await Ui.Anmelden();
+        Ui.Menu(main, "Auswertung", "Tagesdaten");
         var form = main.MdiChildren.OfType<Frm_Auswertung_Tagesergebnis>().Single();
         var monat = Ui.Field<DateEdit>(form, "de_filter");
         await Ui.Until(() => monat.EditValue != null);

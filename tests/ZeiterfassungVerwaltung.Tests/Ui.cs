@@ -97,6 +97,34 @@ public static class Ui
         timer.Start();
     }
 
+    /// <summary>Starts Frm_Main as Program does and logs in as admin through its login dialog.</summary>
+    public static async Task<Frm_Main> Anmelden()
+    {
+        WhenShown<Frm_Login>(login =>
+        {
+            Find<DevExpress.XtraEditors.TextEdit>(login, "te_benutzer").EditValue = "admin";
+            Find<DevExpress.XtraEditors.TextEdit>(login, "te_passwort").EditValue = "admin";
+            Find<DevExpress.XtraEditors.SimpleButton>(login, "sb_login").PerformClick();
+        });
+        var main = new Frm_Main();
+        main.Show();
+        await Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
+        return main;
+    }
+
+    /// <summary>Clicks the entry at the end of the menu path, as the user would.</summary>
+    public static void Menu(Frm_Main main, params string[] path)
+    {
+        var items = main.MainMenuStrip!.Items;
+        ToolStripMenuItem item = null!;
+        foreach (var text in path)
+        {
+            item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == text);
+            items = item.DropDownItems;
+        }
+        item.PerformClick();
+    }
+
     /// <summary>The control of that name on the form.</summary>
     public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 

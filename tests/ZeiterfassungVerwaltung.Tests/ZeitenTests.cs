@@ -45,17 +45,8 @@ public class ZeitenTests
     /// <summary>Logs in through Frm_Main and opens the entry of the Zeiten menu.</summary>
     private static async Task<(Frm_Main Main, T Child)> Oeffnen<T>(string eintrag) where T : Form
     {
-        Ui.WhenShown<Frm_Login>(login =>
-        {
-            Ui.Find<TextEdit>(login, "te_benutzer").EditValue = "admin";
-            Ui.Find<TextEdit>(login, "te_passwort").EditValue = "admin";
-            Ui.Find<SimpleButton>(login, "sb_login").PerformClick();
-        });
-        var main = new Frm_Main();
-        main.Show();
-        await Ui.Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
-        var zeiten = main.MainMenuStrip!.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Zeiten");
-        zeiten.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == eintrag).PerformClick();
+        var main = await Ui.Anmelden();
+        Ui.Menu(main, "Zeiten", eintrag);
         return (main, main.MdiChildren.OfType<T>().Single());
     }
 
