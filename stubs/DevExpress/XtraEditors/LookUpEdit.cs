@@ -54,6 +54,9 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        /// <summary>The data source row of the value, null for none.</summary>
+        public object GetSelectedDataRow() => Properties.FindRow(EditValue);
+
         /// <summary>True when the popup has a search box.</summary>
         protected virtual bool SearchBox => false;
 
