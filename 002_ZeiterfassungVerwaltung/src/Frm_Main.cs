@@ -109,6 +109,31 @@ public partial class Frm_Main : XtraForm
     /// <summary>Utilisation, order evaluation, order and shift planning.</summary>
     private void AddPlanungEntries()
     {
+        AddEntry(auswertung, "Auslastung", () => OpenChild<Frm_Auswertung_Auslastung>());
+        AddEntry(auswertung, "Aufträge", () => OpenChild<Frm_Auswertung_Auftraege>());
+        AddEntry(planung, "Auftragsplanung", () => OpenChild<Frm_Planung_Auftragsplanung>());
+        AddEntry(planung, "Schichtplanung", () => OpenChild<Frm_Planung_Schichtplanung>());
+        Frm_Auswertung_Auslastung.AuswertungSelected += Auslastung_AuswertungSelected;
+        FormClosed += (s, e) => Frm_Auswertung_Auslastung.AuswertungSelected -= Auslastung_AuswertungSelected;
+    }
+
+    /// <summary>
+    /// Opens the attendance or order times for the employee or month chosen in the utilisation
+    /// and, once the form has loaded, hands the choice on to it.
+    /// </summary>
+    private void Auslastung_AuswertungSelected(object sender, Classes.AuswertungSelectedEventArgs args)
+    {
+        if (args.Type == Classes.AuswertungSelectedEventArgs.EventType.Personalzeit)
+        {
+            Frm_Zeiten_PZE.BlockInitialLoad = true;
+            OpenChild<Frm_Zeiten_PZE>();
+        }
+        else
+        {
+            Frm_Zeiten_AZE.BlockInitialLoad = true;
+            OpenChild<Frm_Zeiten_AZE>();
+        }
+        AuswertungSelectedAndLoaded?.Invoke(sender, args);
     }
 
     /// <summary>Settings, API keys, presence display and initial setup.</summary>

@@ -136,7 +136,7 @@ namespace ZeiterfassungVerwaltung.Helper
 			return retVal;
 		}
 
-		public static List<ExpandoObject>? GenerateSchichtplanungView(List<SchichtplanDTO> DTOs, List<DateTime> dates)
+		public static List<ExpandoObject>? GenerateSchichtplanungView(this List<SchichtplanDTO> DTOs, List<DateTime> dates)
 		{
 			if (DTOs == null) return null;
 			

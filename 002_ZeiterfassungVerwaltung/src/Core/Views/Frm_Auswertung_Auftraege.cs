@@ -87,7 +87,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         {
             if (slue_auftrag.EditValue != null)
             {
-                var selAuftrag = slue_auftrag.EditValue as Auftrag;
+                var selAuftrag = slue_auftrag.GetSelectedDataRow() as Auftrag;
                 gv_main.ShowLoadingPanel();
                 // With no month set, every booking of the order is loaded.
                 if (de_month.EditValue != null)
@@ -296,7 +296,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         {
             if (slue_auftrag.EditValue != null)
             {
-                var auftrag = slue_auftrag.EditValue as Auftrag;
+                var auftrag = slue_auftrag.GetSelectedDataRow() as Auftrag;
                 var assignments = new Models.AuswertungAuftragDruck()
                 {
                     Auftrag = auftrag,
@@ -320,7 +320,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            var auftrag = slue_auftrag.EditValue as Auftrag;
+            var auftrag = slue_auftrag.GetSelectedDataRow() as Auftrag;
             if (auftrag == null)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Bitte Auftrag wählen.", "Fehler");

@@ -35,6 +35,7 @@ public partial class Frm_Zeiten_AZE : Form
 		LoadFilterParentData();
 
 		Frm_Main.AuswertungSelectedAndLoaded += Frm_Main_AuswertungSelectedAndLoaded;
+		FormClosed += (s, e) => Frm_Main.AuswertungSelectedAndLoaded -= Frm_Main_AuswertungSelectedAndLoaded;
 	}
 
 	#endregion
@@ -144,10 +145,14 @@ public partial class Frm_Zeiten_AZE : Form
 		slue_filter.Properties.DataSource = ds;
 
 		// While BlockInitialLoad is set, no first item is preselected, so a selection requested
-		// through the main form is not overwritten.
+		// through the main form is not overwritten; the month it requested is selected.
 		if(BlockInitialLoad is false)
 		{
 			slue_filter.EditValue = ds.FirstOrDefault();
+		}
+		else
+		{
+			slue_filter.EditValue = ds.FirstOrDefault(x => x.Date.Year == Args?.Date?.Year && x.Date.Month == Args.Date?.Month);
 		}
 	}
 

@@ -97,6 +97,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             // Frm_Main raises this event as a static event. The handler ignores events for other
             // evaluation types.
             Frm_Main.AuswertungSelectedAndLoaded += Frm_Main_AuswertungSelectedAndLoaded;
+            FormClosed += (s, e) => Frm_Main.AuswertungSelectedAndLoaded -= Frm_Main_AuswertungSelectedAndLoaded;
         }
 
         /// <summary>
@@ -242,6 +243,12 @@ namespace ZeiterfassungVerwaltung.Core.Views
             if (BlockInitialLoad == false)
             {
                 slue_filter.EditValue = monate.FirstOrDefault();
+            }
+            else
+            {
+                // The month of the evaluation chosen through the main form, as the employee
+                // loader does for the employee.
+                slue_filter.EditValue = monate.FirstOrDefault(x => x.Date.Year == Args?.Date?.Year && x.Date.Month == Args.Date?.Month);
             }
         }
 
