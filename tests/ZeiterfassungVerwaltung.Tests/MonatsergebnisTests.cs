@@ -205,7 +205,7 @@ public class MonatsergebnisTests
             });
             Ui.Field<BarButtonItem>(form, "bbi_mitarbeiter_umbuchung").PerformClick();
             await Ui.Until(() => meldungen.Count == 1);
-
+    
             Fokus(form, m);
             Ui.WhenShown<Frm_Umbuchung>(dialog =>
             {

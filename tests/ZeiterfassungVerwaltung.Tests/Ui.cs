@@ -10,6 +10,8 @@ public static class Ui
 
     private static SynchronizationContext StartThread()
     {
+        ZeiterfassungSDK.Core.Classes.RestClient.RequestAdded += () => Interlocked.Increment(ref _offen);
+        ZeiterfassungSDK.Core.Classes.RestClient.RequestFinished += () => Interlocked.Decrement(ref _offen);
         SynchronizationContext? context = null;
         using var ready = new ManualResetEventSlim();
         var thread = new Thread(() =>
@@ -44,18 +46,25 @@ public static class Ui
                 done.SetException(ex);
             }
         }, null);
-        if (!done.Task.Wait(TimeSpan.FromMinutes(2)) || done.Task.IsFaulted)
+        if (Task.WhenAny(done.Task, Task.Delay(TimeSpan.FromMinutes(2))).Result != done.Task || done.Task.IsFaulted)
         {
             // A failed step closes the windows it left open, so later tests start clean.
             Context.Post(_ =>
             {
                 foreach (var form in Application.OpenForms.Cast<Form>().Except(before).Reverse().ToList())
                 {
-                    if (form.Modal)
+                    try
                     {
-                        form.DialogResult = DialogResult.Cancel;
+                        if (form.Modal)
+                        {
+                            form.DialogResult = DialogResult.Cancel;
+                        }
+                        form.Close();
                     }
-                    form.Close();
+                    catch (Exception)
+                    {
+                        // A window that cannot close any more is left to the next test's start.
+                    }
                 }
             }, null);
             if (!done.Task.IsCompleted)
@@ -66,11 +75,14 @@ public static class Ui
         done.Task.GetAwaiter().GetResult();
     }
 
-    /// <summary>Waits on the UI thread until the condition holds, letting the form work meanwhile.</summary>
+    /// <summary>
+    /// Waits on the UI thread until the condition holds and no request to the server is open any
+    /// more, letting the form work meanwhile, so the next step finds the form at rest.
+    /// </summary>
     public static async Task Until(Func<bool> condition, int seconds = 30)
     {
         var deadline = DateTime.Now.AddSeconds(seconds);
-        while (!condition())
+        for (var ruhe = 0; !condition() || (ruhe = Volatile.Read(ref _offen) == 0 ? ruhe + 1 : 0) < 4;)
         {
             if (DateTime.Now > deadline)
             {
@@ -79,6 +91,8 @@ public static class Ui
             await Task.Delay(50);
         }
     }
+
+    private static int _offen;
 
     /// <summary>Once a form of type T (and the filter) is open, runs the answer on it.</summary>
     public static void WhenShown<T>(Action<T> answer, Func<T, bool>? filter = null) where T : Form
