@@ -50,6 +50,18 @@ namespace DevExpress.XtraEditors
             base.OnDrawItem(e);
         }
 
+        /// <summary>
+        /// Shows the items the bound list holds now, as the DevExpress list does when refreshed.
+        /// </summary>
+        public override void Refresh()
+        {
+            if (DataSource != null && BindingContext?[DataSource] is CurrencyManager manager)
+            {
+                manager.Refresh();
+            }
+            base.Refresh();
+        }
+
         public void BeginInit()
         {
         }

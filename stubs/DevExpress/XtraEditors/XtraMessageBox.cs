@@ -70,9 +70,10 @@ namespace DevExpress.XtraEditors
             MaximizeBox = false;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
-            var label = new Label { Text = text ?? string.Empty, Location = new Point(16, 16), AutoSize = true, MaximumSize = new Size(520, 0) };
+            var label = new Label { Text = text ?? string.Empty, Location = new Point(16, 16) };
+            var textSize = TextRenderer.MeasureText(label.Text, label.Font, new Size(520, 0), TextFormatFlags.WordBreak);
+            label.Size = textSize;
             Controls.Add(label);
-            var textSize = label.GetPreferredSize(new Size(520, 0));
             var buttons = answers.Select(a => new SimpleButton { Text = CaptionOf(a), DialogResult = a, Size = new Size(90, 26) }).ToList();
             var buttonsWidth = buttons.Count * 96 - 6;
             ClientSize = new Size(Math.Max(textSize.Width, buttonsWidth) + 32, textSize.Height + 16 + 16 + 26 + 16);
