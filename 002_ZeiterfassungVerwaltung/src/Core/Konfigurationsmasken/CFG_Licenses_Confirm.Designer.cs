@@ -54,6 +54,7 @@ namespace ZeiterfassungVerwaltung.Core.Konfigurationsmasken
             colBezeichnung.Name = "colBezeichnung";
             colBezeichnung.Visible = true;
             colBezeichnung.VisibleIndex = 0;
+            colBezeichnung.Width = 180;
             colAnzahlVorher.Caption = "Anzahl bisher";
             colAnzahlVorher.FieldName = "AnzahlVorher";
             colAnzahlVorher.Name = "colAnzahlVorher";
