@@ -63,7 +63,10 @@ public partial class Frm_Main : XtraForm
     /// <summary>Employees, their import, licences and the own password.</summary>
     private void AddMitarbeiterEntries()
     {
+        AddEntry(allgemein, "Mitarbeiter", () => OpenChild<SDM_Mitarbeiter>());
+        AddEntry(allgemein, "Mitarbeiter*innen importieren", () => OpenModal(new EGM_Mitarbeiter_Import()));
         AddEntry(konfiguration, "Lizenzverwaltung", () => OpenModal(new CFG_Licences()));
+        AddEntry(benutzer, "Passwort ändern", () => OpenModal(new Frm_ChangePassword()));
     }
 
     /// <summary>Departments, orders, absence keys and the holiday calendar.</summary>

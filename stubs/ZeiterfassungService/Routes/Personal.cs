@@ -1,4 +1,5 @@
 // Part of the stand-in server: employees with their roles, badges, departments and passwords.
+// Badges are the tenant's: one no employee holds (MitarbeiterID 0) can be given to another.
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
 using ZenraRo.Zeiterfassung.SharedKernel.Models.Mitarbeiter;
@@ -42,7 +43,8 @@ public static class Personal
     {
         Zeilen.MapSpeichern<MitarbeiterRequest>(app, "api/Mitarbeiter", (id, request, context) => Speichern(store, context, id, request));
 
-        // Deletes the employee with every row that belongs to him alone, and his password.
+        // Deletes the employee with every row that belongs to him alone, and his password; his
+        // badges stay the tenant's, free.
         app.MapDelete("api/Mitarbeiter/{id:int}", (int id, HttpContext context) =>
         {
             lock (store.Sync)
@@ -53,6 +55,7 @@ public static class Personal
                     return Results.NotFound();
                 }
                 store.All<Mitarbeiter>().Remove(mitarbeiter);
+                store.All<Ausweis>().Where(a => a.MitarbeiterID == id).ToList().ForEach(a => a.MitarbeiterID = 0);
                 foreach (var type in typeof(Mitarbeiter).Assembly.GetTypes().Concat(typeof(Store).Assembly.GetTypes()).Where(t => typeof(BaseEntity).IsAssignableFrom(t) && Store.EntityType(t.Name) == t && t.GetProperty("MitarbeiterID")?.PropertyType == typeof(int)))
                 {
                     var list = store.List(type);
@@ -142,6 +145,10 @@ public static class Personal
         app.MapGet("api/Ausweis/GetAllByMitarbeiter", (int mitarbeiterId, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
             Zeilen.Aufgeloest(store, Zeilen.Von<Ausweis>(store, mandant).Where(a => a.MitarbeiterID == mitarbeiterId))));
 
+        // The tenant's badges no employee holds.
+        app.MapGet("api/Ausweis/GetAllUnassigned", (HttpContext context) => Zeilen.Lesen(store, context, mandant =>
+            Zeilen.Aufgeloest(store, Zeilen.Von<Ausweis>(store, mandant).Where(a => a.MitarbeiterID == 0))));
+
         Zeilen.MapSpeichern<AbteilungRequest>(app, "api/Abteilung", (id, request, context) => Zeilen.Speichern(store, context, id, request.Abteilung, (abteilung, benutzer) =>
         {
             // Its members and deputies become those of the request; a member leaves the department
@@ -202,7 +209,12 @@ public static class Personal
                         Zeilen.Anlegen(store, benutzer, new MitarbeiterRolle { MitarbeiterID = mitarbeiter.Id, RolleID = rolle.Id });
                     }
                 }
-                Zeilen.Abgleichen(store, benutzer, Zeilen.Von<Ausweis>(store, benutzer.MandantID).Where(a => a.MitarbeiterID == mitarbeiter.Id).ToList(), request.Ausweises, a => a.MitarbeiterID = mitarbeiter.Id);
+                // A badge he no longer has stays the tenant's, free (MitarbeiterID 0); a free one
+                // given becomes his.
+                var ausweise = Zeilen.Von<Ausweis>(store, benutzer.MandantID).Where(a => a.MitarbeiterID == mitarbeiter.Id || a.MitarbeiterID == 0).ToList();
+                var gegeben = ausweise.Where(a => request.Ausweises?.Any(x => x?.Id == a.Id) ?? true).ToList();
+                ausweise.Except(gegeben).Where(a => a.MitarbeiterID == mitarbeiter.Id).ToList().ForEach(a => a.MitarbeiterID = 0);
+                Zeilen.Abgleichen(store, benutzer, gegeben, request.Ausweises, a => a.MitarbeiterID = mitarbeiter.Id);
 
                 var mitglied = store.All<AbteilungMitglied>().FirstOrDefault(a => a.MitarbeiterID == mitarbeiter.Id && !a.IsShadowMember);
                 if (mitglied != null && mitglied.AbteilungID != request.AbteilungID)
