@@ -72,31 +72,51 @@ public partial class Frm_Main : XtraForm
     /// <summary>Departments, orders, absence keys and the holiday calendar.</summary>
     private void AddStammdatenEntries()
     {
+        AddEntry(allgemein, "Abteilungen", () => OpenChild<SDM_Abteilung>());
+        AddEntry(allgemein, "Aufträge", () => OpenChild<SDM_Auftrag>());
+        AddEntry(allgemein, "Fehlzeitenschlüssel", () => OpenChild<SDM_FehlzeitenSchluessel>());
+        AddEntry(allgemein, "Kalender", () => OpenChild<SDM_Kalender>());
     }
 
     /// <summary>Day plans, parameter groups, break groups and week plans.</summary>
     private void AddPlanEntries()
     {
+        AddEntry(plaene, "Tagespläne", () => OpenChild<SDM_Tagesplan>());
+        AddEntry(plaene, "Parametergruppen", () => OpenChild<SDM_TagesplanParameterGruppe>());
+        AddEntry(plaene, "Wochenpläne", () => OpenChild<SDM_Wochenplan>());
+        AddEntry(plaene, "Pausengruppen", () => OpenChild<SDM_PausenGruppe>());
     }
 
     /// <summary>Wage types, DATEV profiles, rebooking keys, terminals, absence rules and their export.</summary>
     private void AddLohnEntries()
     {
+        AddEntry(lohnarten, "Datev (LuG)", () => OpenChild<SDM_Lohnart_Datev_LuG>());
+        AddEntry(lohnarten, "DATEV-Profile", () => OpenChild<SDM_DatevProfil>());
+        AddEntry(lohnarten, "Umbuchungsschlüssel", () => OpenChild<SDM_UmbuchungSchluessel>());
+        AddEntry(allgemein, "Fehlzeitenregeln", () => OpenChild<SDM_FehlzeitenRegel>());
+        AddEntry(allgemein, "Terminals", () => OpenChild<SDM_Terminal>());
+        AddEntry(logs, "Terminals", () => OpenChild<LM_Terminals>());
+        AddEntry(AddSubmenu(konfiguration, "Export"), "Datev LuG", () => OpenModal(new CFG_Export_Datev()));
     }
 
     /// <summary>Attendance times, order times and faulty times.</summary>
     private void AddZeitenEntries()
     {
+        AddEntry(zeiten, "Personalzeiten", () => OpenChild<Frm_Zeiten_PZE>());
+        AddEntry(zeiten, "Auftragszeiten", () => OpenChild<Frm_Zeiten_AZE>());
+        AddEntry(zeiten, "Fehlerhafte Zeiten", () => OpenChild<Frm_Auswertung_Fehlerhafte_Zeiten>());
     }
 
     /// <summary>Day results.</summary>
     private void AddTagesergebnisEntries()
     {
+        AddEntry(auswertung, "Tagesdaten", () => OpenChild<Frm_Auswertung_Tagesergebnis>());
     }
 
     /// <summary>Month results.</summary>
     private void AddMonatsergebnisEntries()
     {
+        AddEntry(auswertung, "Monatsdaten", () => OpenChild<Frm_Auswertung_Monatsergebnis>());
     }
 
     /// <summary>Absence calendar, vacation requests and their notifications.</summary>
@@ -112,6 +132,10 @@ public partial class Frm_Main : XtraForm
     /// <summary>Settings, API keys, presence display and initial setup.</summary>
     private void AddKonfigurationEntries()
     {
+        AddEntry(konfiguration, "Konfiguration verwalten", () => OpenModal(new CFG_Settings()));
+        AddEntry(konfiguration, "Api Keys", () => OpenModal(new CFG_ApiKey()));
+        AddEntry(konfiguration, "Anwesenheitsanzeige", () => OpenModal(new CFG_Anwesenheitsanzeige()));
+        AddEntry(konfiguration, "Ersteinrichtung", () => OpenModal(new CFG_InitialSetup()));
     }
 
     private void AddBenutzerEntries()

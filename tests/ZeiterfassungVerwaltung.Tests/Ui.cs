@@ -30,8 +30,10 @@ public static class Ui
     public static void Run(Func<Task> step)
     {
         var done = new TaskCompletionSource<bool>();
+        Form[] before = [];
         Context.Post(async _ =>
         {
+            before = Application.OpenForms.Cast<Form>().ToArray();
             try
             {
                 await step();
@@ -42,9 +44,24 @@ public static class Ui
                 done.SetException(ex);
             }
         }, null);
-        if (!done.Task.Wait(TimeSpan.FromMinutes(2)))
+        if (!done.Task.Wait(TimeSpan.FromMinutes(2)) || done.Task.IsFaulted)
         {
-            throw new TimeoutException("Der Testschritt ist nicht fertig geworden.");
+            // A failed step closes the windows it left open, so later tests start clean.
+            Context.Post(_ =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Except(before).Reverse().ToList())
+                {
+                    if (form.Modal)
+                    {
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                    form.Close();
+                }
+            }, null);
+            if (!done.Task.IsCompleted)
+            {
+                throw new TimeoutException("Der Testschritt ist nicht fertig geworden.");
+            }
         }
         done.Task.GetAwaiter().GetResult();
     }
@@ -78,6 +95,34 @@ public static class Ui
             }
         };
         timer.Start();
+    }
+
+    /// <summary>Starts Frm_Main as Program does and logs in as admin through its login dialog.</summary>
+    public static async Task<Frm_Main> Anmelden()
+    {
+        WhenShown<Frm_Login>(login =>
+        {
+            Find<DevExpress.XtraEditors.TextEdit>(login, "te_benutzer").EditValue = "admin";
+            Find<DevExpress.XtraEditors.TextEdit>(login, "te_passwort").EditValue = "admin";
+            Find<DevExpress.XtraEditors.SimpleButton>(login, "sb_login").PerformClick();
+        });
+        var main = new Frm_Main();
+        main.Show();
+        await Until(() => !Application.OpenForms.OfType<Frm_Login>().Any());
+        return main;
+    }
+
+    /// <summary>Clicks the entry at the end of the menu path, as the user would.</summary>
+    public static void Menu(Frm_Main main, params string[] path)
+    {
+        var items = main.MainMenuStrip!.Items;
+        ToolStripMenuItem item = null!;
+        foreach (var text in path)
+        {
+            item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == text);
+            items = item.DropDownItems;
+        }
+        item.PerformClick();
     }
 
     /// <summary>The control of that name on the form.</summary>

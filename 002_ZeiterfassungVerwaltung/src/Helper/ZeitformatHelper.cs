@@ -1,8 +1,11 @@
 using System.Globalization;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using ZeiterfassungVerwaltung.Properties;
 
 namespace ZeiterfassungVerwaltung.Helper
@@ -21,15 +24,39 @@ namespace ZeiterfassungVerwaltung.Helper
             te.Properties.NullText = Zeitformat switch { 1 => "Minuten", 2 => "Industrieminuten", _ => "hh:mm" };
         }
 
+        /// <summary>The fields and values of the conditions of columns whose matching rows hold days.</summary>
+        private static readonly ConditionalWeakTable<GridColumn, Tuple<string, List<Match>>> Tageszeilen = new();
+
         /// <summary>
         /// Binds the column to the minutes field or its companion of the time format. urlaub marks a
-        /// value in days, which keeps its field and shows two decimals.
+        /// value in days, which keeps the column's field and shows two decimals. With bedingt, the
+        /// rows meeting bedingung ("[Feld] = 'Wert'" terms joined by Or) hold days in fieldName and
+        /// show them so.
         /// </summary>
         public static void SetZeitformat(this GridColumn column, string fieldName, bool bedingt = false, string? bedingung = null, bool? einheit = true, bool urlaub = false)
         {
-            column.FieldName = FieldName(fieldName, urlaub);
+            if (!urlaub)
+            {
+                column.FieldName = FieldName(fieldName, urlaub);
+            }
             column.DisplayFormat.FormatType = FormatType.Numeric;
             column.DisplayFormat.FormatString = Format(urlaub, einheit);
+            if (bedingt && bedingung != null && column.View != null)
+            {
+                Tageszeilen.Remove(column);
+                Tageszeilen.Add(column, Tuple.Create(fieldName, Regex.Matches(bedingung, @"\[(\w+)\]\s*=\s*'([^']*)'").Cast<Match>().ToList()));
+                column.View.CustomColumnDisplayText -= TageAnzeigen;
+                column.View.CustomColumnDisplayText += TageAnzeigen;
+            }
+        }
+
+        private static void TageAnzeigen(object sender, CustomColumnDisplayTextEventArgs e)
+        {
+            var view = (ColumnView)sender;
+            if (Tageszeilen.TryGetValue(e.Column, out var bedingung) && bedingung.Item2.Any(m => view.GetListSourceRowCellValue(e.ListSourceRowIndex, m.Groups[1].Value) as string == m.Groups[2].Value))
+            {
+                e.DisplayText = string.Format(Format(true, null), view.GetListSourceRowCellValue(e.ListSourceRowIndex, bedingung.Item1));
+            }
         }
 
         /// <summary>The group summary sums the field of the time format and shows it after the prefix.</summary>
@@ -40,8 +67,8 @@ namespace ZeiterfassungVerwaltung.Helper
         }
 
         /// <summary>
-        /// Minutes (times the factor) as text of the time format; gives back the text, the minutes and
-        /// the industrial minutes.
+        /// Minutes (times the factor) as text of the time format, without group separators so that it
+        /// reads back; gives back the text, the minutes and the industrial minutes.
         /// </summary>
         public static (string FormattedValue, int? IntValue, decimal? Industrie) CalcDauer(int? minuten, decimal faktor = 1, bool urlaub = false)
         {
@@ -53,7 +80,7 @@ namespace ZeiterfassungVerwaltung.Helper
             var text = urlaub ? wert.ToString("N2") : Zeitformat switch
             {
                 1 => Math.Round(wert).ToString(CultureInfo.CurrentCulture),
-                2 => (wert / 60m).ToString("N2"),
+                2 => (wert / 60m).ToString("0.00"),
                 _ => FormatInfo.Hours(TimeSpan.FromMinutes((double)wert)),
             };
             return (text, minuten, Math.Round(minuten.Value / 60m, 2));

@@ -224,7 +224,7 @@ namespace DevExpress.XtraEditors
         protected override void ShowCaption() => Box.Text = IsChecked ? "An" : "Aus";
     }
 
-    /// <summary>A colour shown as the box's background; the button opens a colour dialog. With StoreColorAsInteger the value is the ARGB int.</summary>
+    /// <summary>A colour shown as the box's background; the button opens a colour dialog. With StoreColorAsInteger the value is the ARGB int (Color.Empty: no colour).</summary>
     public class ColorEdit : PopupBaseEdit
     {
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
@@ -238,9 +238,10 @@ namespace DevExpress.XtraEditors
         protected override object NormalizeValue(object value)
         {
             value = base.NormalizeValue(value);
-            if (Properties.StoreColorAsInteger && value is Color color)
+            if (Properties.StoreColorAsInteger && value is Color color && !color.IsEmpty)
             {
-                return color.ToArgb();
+                // Color.Empty is no colour, not transparent black.
+                return color.IsEmpty ? null : (object)color.ToArgb();
             }
             return !Properties.StoreColorAsInteger && value is int argb ? Color.FromArgb(argb) : value;
         }

@@ -79,6 +79,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public abstract int FocusedRowHandle { get; set; }
 
         public event CustomColumnSortEventHandler CustomColumnSort;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         internal List<GridColumn> VisibleColumns => Columns.Where(c => c.RawVisibleIndex >= 0)
@@ -112,9 +113,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        /// <summary>Creates one visible column per property of the row type, or per key of an ExpandoObject row.</summary>
+        /// <summary>Replaces the columns by one visible column per property of the row type, or per key of an ExpandoObject row.</summary>
         public void PopulateColumns()
         {
+            Columns.Clear();
             var names = _list.Count > 0 && _list[0] is IDictionary<string, object> row
                 ? row.Keys.ToList()
                 : ListBindingHelper.GetListItemProperties(_source ?? _list).Cast<PropertyDescriptor>().Select(p => p.Name).ToList();
@@ -149,19 +151,20 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) =>
             listSourceRowIndex >= 0 && listSourceRowIndex < _list.Count ? GetFieldValue(_list[listSourceRowIndex], fieldName) : null;
 
-        /// <summary>The text a cell shows: through the column's editor, else its DisplayFormat.</summary>
+        /// <summary>The text a cell shows: through the column's editor, else its DisplayFormat; then as CustomColumnDisplayText sets it.</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             var value = GetRowCellValue(rowHandle, column);
-            if (column.ColumnEdit != null)
+            var text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value)
+                : value is DateTime date && string.IsNullOrEmpty(column.DisplayFormat.FormatString) ? date.ToString("d")
+                : column.DisplayFormat.GetDisplayText(value);
+            if (CustomColumnDisplayText == null)
             {
-                return column.ColumnEdit.GetDisplayText(value);
+                return text;
             }
-            if (value is DateTime && string.IsNullOrEmpty(column.DisplayFormat.FormatString))
-            {
-                return ((DateTime)value).ToString("d");
-            }
-            return column.DisplayFormat.GetDisplayText(value);
+            var args = new CustomColumnDisplayTextEventArgs(column, value, text, GetDataSourceRowIndex(rowHandle));
+            CustomColumnDisplayText(this, args);
+            return args.DisplayText;
         }
 
         /// <summary>Reads a field of a row: an ExpandoObject key, or a property path with dots.</summary>
@@ -180,6 +183,19 @@ namespace DevExpress.XtraGrid.Views.Base
                 row = row == null ? null : TypeDescriptor.GetProperties(row)[part]?.GetValue(row);
             }
             return row;
+        }
+
+        /// <summary>Writes a field of a row: an ExpandoObject key, or a property.</summary>
+        internal static void SetFieldValue(object row, string fieldName, object value)
+        {
+            if (row is IDictionary<string, object> dictionary)
+            {
+                dictionary[fieldName] = value;
+            }
+            else
+            {
+                TypeDescriptor.GetProperties(row)[fieldName]?.SetValue(row, value);
+            }
         }
 
         /// <summary>The values of a field over all rows, for summaries.</summary>

@@ -1,8 +1,9 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: shows the rows of a ColumnView in a
 // virtual-mode DataGridView (display texts on demand), with a footer strip for column summaries.
 // It keeps the focused row, passes selection to and from the DataGridView, sorts on header
-// clicks, raises the style and custom-draw events while painting, answers hit tests and scroll
-// positions, asks the grid's ToolTipController for cell tips and exports to .xlsx (MiniExcel).
+// clicks, shows bool cells as check boxes that a click in an editable column ticks, raises the
+// style and custom-draw events while painting, answers hit tests and scroll positions, asks the
+// grid's ToolTipController for cell tips and exports to .xlsx (MiniExcel).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -57,6 +58,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             };
             Table.ColumnHeaderMouseClick += OnHeaderClick;
+            Table.CellMouseClick += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                {
+                    ClickCell(e.RowIndex, ColumnAt(e.ColumnIndex));
+                }
+            };
             Table.MouseDown += OnTableMouseDown;
             Table.MouseUp += (s, e) =>
             {
@@ -231,6 +239,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Table.RowCount = Table.ColumnCount > 0 ? RowCount : 0;
             _syncing = false;
             FocusRow(focusedHandle);
+            if (GridControl?.MainView == this)
+            {
+                // The row at the focused handle may be another one now.
+                GridControl.MasterRowFocused();
+            }
             Invalidate();
         }
 
@@ -274,6 +287,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
         }
+
+        /// <summary>Rows are chosen by a check box in the first column; a click turns one row's check on or off.</summary>
+        internal bool CheckBoxSelect => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
 
         /// <summary>The selected rows; without multi-select the focused row.</summary>
         public int[] GetSelectedRows()
@@ -344,7 +360,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var info = CreateHitInfo();
             if (point.Y >= Table.Bottom)
             {
-                info.HitTest = _footer.Visible ? GridHitTest.Footer : GridHitTest.None;
+                info.HitTest = _footer.Visible && point.Y < _footer.Bottom ? GridHitTest.Footer : GridHitTest.None;
                 return info;
             }
             var hit = Table.HitTest(point.X, point.Y);
@@ -446,6 +462,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             column.SortOrder = order;
         }
 
+        /// <summary>
+        /// What a left click on a cell does: a bool cell of an editable column is ticked or
+        /// cleared in its row, as the grid's check editor does.
+        /// </summary>
+        public void ClickCell(int rowHandle, GridColumn column)
+        {
+            if (OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly
+                && GetRowCellValue(rowHandle, column) is bool value)
+            {
+                SetFieldValue(GetRow(rowHandle), column.FieldName, !value);
+                Table.Invalidate();
+            }
+        }
+
         private void OnTableMouseDown(object sender, MouseEventArgs e)
         {
             GridControl?.ViewActivated(this);
@@ -515,9 +545,24 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return;
                 }
             }
-            var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
-            TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 5, e.CellBounds.Height - 1), appearance.ForeColor,
-                TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
+            var text = e.CellBounds;
+            if (CheckBoxSelect && e.ColumnIndex == 0)
+            {
+                ControlPaint.DrawCheckBox(e.Graphics, text.X + 3, text.Y + (text.Height - 13) / 2, 13, 13, (e.State & DataGridViewElementStates.Selected) != 0 ? ButtonState.Checked : ButtonState.Normal);
+                text = new Rectangle(text.X + 18, text.Y, text.Width - 18, text.Height);
+            }
+            if (value is bool check)
+            {
+                var state = check ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal;
+                var glyph = CheckBoxRenderer.GetGlyphSize(e.Graphics, state);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(text.X + (text.Width - glyph.Width) / 2, text.Y + (text.Height - glyph.Height) / 2), state);
+            }
+            else
+            {
+                var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
+                TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(text.X + 2, text.Y, text.Width - 5, text.Height - 1), appearance.ForeColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
+            }
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.Right - 1, e.CellBounds.Y, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.X, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
         }
@@ -648,13 +693,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             /// <summary>While the DataGridView moves its current cell by itself (on handle creation and rebinding).</summary>
             public bool Rebinding { get; private set; }
 
+            /// <summary>Check box selection made before the table is shown (SelectAll on a hidden page) is kept.</summary>
             protected override void OnHandleCreated(EventArgs e)
             {
+                var checkedRows = View.CheckBoxSelect ? SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList() : new List<int>();
                 Rebinding = true;
                 base.OnHandleCreated(e);
                 Rebinding = false;
                 View.FlushLayout();
                 View.FocusRow(View._focused);
+                checkedRows.ForEach(i => Rows[i].Selected = true);
                 PerformLayout();
             }
 
@@ -664,6 +712,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 base.OnBindingContextChanged(e);
                 Rebinding = false;
                 View.FocusRow(View._focused);
+            }
+
+            /// <summary>With check box selection a left click on a row turns its check on or off and keeps the other rows' checks.</summary>
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                var hit = HitTest(e.X, e.Y);
+                if (View.CheckBoxSelect && e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell)
+                {
+                    Rows[hit.RowIndex].Selected = !Rows[hit.RowIndex].Selected;
+                    return;
+                }
+                base.OnMouseDown(e);
             }
 
             /// <summary>Lays out again on a size change, so the scroll bars follow the new size.</summary>
