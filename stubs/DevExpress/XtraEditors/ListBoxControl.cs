@@ -51,11 +51,12 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
-        /// Shows the items the bound list holds now, as the DevExpress list does when refreshed.
+        /// Shows the items the bound list holds now when rows were added or removed, as the
+        /// DevExpress list does when refreshed.
         /// </summary>
         public override void Refresh()
         {
-            if (DataSource != null && BindingContext?[DataSource] is CurrencyManager manager)
+            if (DataSource is System.Collections.IList list && list.Count != Items.Count && BindingContext?[DataSource] is CurrencyManager manager)
             {
                 manager.Refresh();
             }
