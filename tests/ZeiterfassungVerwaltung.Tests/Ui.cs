@@ -128,7 +128,15 @@ public static class Ui
     /// <summary>The control of that name on the form.</summary>
     public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
-    /// <summary>A private field of the form, such as a designer component.</summary>
-    public static T Field<T>(object owner, string name) =>
-        (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)!.GetValue(owner)!;
+    /// <summary>A private field of the form or of its base classes, such as a designer component.</summary>
+    public static T Field<T>(object owner, string name)
+    {
+        for (var type = owner.GetType(); ; type = type.BaseType!)
+        {
+            if (type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) is { } field)
+            {
+                return (T)field.GetValue(owner)!;
+            }
+        }
+    }
 }
