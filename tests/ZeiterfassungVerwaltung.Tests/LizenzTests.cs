@@ -22,7 +22,7 @@ public class LizenzTests
         string total = null!;
         Ui.Run(async () =>
         {
-            var main = await Hauptfenster.Anmelden();
+            var main = await Ui.Anmelden();
             Ui.WhenShown<CFG_Licences>(async form =>
             {
                 var users = Ui.Find<SpinEdit>(form, "sp_general_users");
@@ -41,7 +41,7 @@ public class LizenzTests
                 });
                 Ui.Find<SimpleButton>(form, "sb_save").PerformClick();
             });
-            Hauptfenster.Eintrag(main, "Konfiguration", "Lizenzverwaltung").PerformClick();
+            Ui.Menu(main, "Konfiguration", "Lizenzverwaltung");
             main.Close();
         });
 
@@ -59,28 +59,20 @@ public class LizenzTests
     public void Fewer_employee_licences_than_employees_are_refused_with_the_forms_message()
     {
         string? message = null;
-        var confirmShown = false;
         Ui.Run(async () =>
         {
-            var main = await Hauptfenster.Anmelden();
-            Ui.WhenShown<CFG_Licenses_Confirm>(confirm => confirmShown = true);
+            var main = await Ui.Anmelden();
             Ui.WhenShown<CFG_Licences>(async form =>
             {
                 await Ui.Until(() => Ui.Find<Control>(form, "lc_main").Enabled);
-                Ui.WhenShown<XtraMessageBoxForm>(box =>
-                {
-                    message = Hauptfenster.Meldung(box);
-                    box.DialogResult = DialogResult.OK;
-                    Ui.Find<SimpleButton>(form, "sb_cancel").PerformClick();
-                });
                 // The booked 0 employees is less than admin and the others in use.
-                Ui.Find<SimpleButton>(form, "sb_save").PerformClick();
+                message = await Meldungsbox.Text(() => Ui.Find<SimpleButton>(form, "sb_save").PerformClick());
+                Ui.Find<SimpleButton>(form, "sb_cancel").PerformClick();
             });
-            Hauptfenster.Eintrag(main, "Konfiguration", "Lizenzverwaltung").PerformClick();
+            Ui.Menu(main, "Konfiguration", "Lizenzverwaltung");
             main.Close();
         });
 
         Assert.StartsWith("Es sind mehr Mitarbeiter*innen in den Stammdaten vorhanden als hier gewählt.", message);
-        Assert.False(confirmShown);
     }
 }

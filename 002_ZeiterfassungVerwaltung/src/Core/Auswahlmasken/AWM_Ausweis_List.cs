@@ -6,29 +6,15 @@ namespace ZeiterfassungVerwaltung.Core.Auswahlmasken
     /// <summary>
     /// Selects one of the tenant's badges that no employee holds.
     /// </summary>
-    public partial class AWM_Ausweis_List : DevExpress.XtraEditors.XtraForm
+    public partial class AWM_Ausweis_List : AWM_Liste<Ausweis>
     {
-        public Ausweis NewAusweis { get; private set; }
+        public Ausweis NewAusweis => Gewaehlt;
 
         public AWM_Ausweis_List()
         {
             InitializeComponent();
         }
 
-        private async void AWM_Ausweis_List_Load(object sender, EventArgs e)
-        {
-            gc_main.DataSource = await AusweisRepository.Instance.GetAllUnassigned() ?? new List<Ausweis>();
-        }
-
-        private void sb_ok_Click(object sender, EventArgs e)
-        {
-            NewAusweis = (Ausweis)gv_main.GetFocusedRow();
-            if (NewAusweis == null)
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Bitte einen Ausweis auswählen.", "Auswahl");
-                return;
-            }
-            DialogResult = DialogResult.OK;
-        }
+        protected override async Task<List<Ausweis>> Laden() => await AusweisRepository.Instance.GetAllUnassigned() ?? new List<Ausweis>();
     }
 }
