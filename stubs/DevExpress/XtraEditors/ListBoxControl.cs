@@ -50,6 +50,19 @@ namespace DevExpress.XtraEditors
             base.OnDrawItem(e);
         }
 
+        /// <summary>
+        /// Shows the items the bound list holds now when rows were added or removed, as the
+        /// DevExpress list does when refreshed.
+        /// </summary>
+        public override void Refresh()
+        {
+            if (DataSource is System.Collections.IList list && list.Count != Items.Count && BindingContext?[DataSource] is CurrencyManager manager)
+            {
+                manager.Refresh();
+            }
+            base.Refresh();
+        }
+
         public void BeginInit()
         {
         }
