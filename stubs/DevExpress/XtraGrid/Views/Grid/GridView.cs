@@ -683,7 +683,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 View.FocusRow(View._focused);
             }
 
-            /// <summary>With check box selection a left click on a row turns its check on or off and keeps the other rows' checks.</summary>
+            /// <summary>
+            /// With check box selection a left click on a row turns its check on or off and keeps the
+            /// other rows' checks. A right click on a selected cell keeps the selection, as the
+            /// DataGridView would select that cell alone.
+            /// </summary>
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 var hit = HitTest(e.X, e.Y);
@@ -692,7 +696,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Rows[hit.RowIndex].Selected = !Rows[hit.RowIndex].Selected;
                     return;
                 }
+                var selected = e.Button == MouseButtons.Right && hit.Type == DataGridViewHitTestType.Cell && this[hit.ColumnIndex, hit.RowIndex].Selected ? SelectedCells.Cast<DataGridViewCell>().ToList() : null;
                 base.OnMouseDown(e);
+                selected?.ForEach(c => c.Selected = true);
             }
 
             /// <summary>Lays out again on a size change, so the scroll bars follow the new size.</summary>
