@@ -104,6 +104,47 @@ public partial class Frm_Main : XtraForm
     /// <summary>Absence calendar, vacation requests and their notifications.</summary>
     private void AddFehlzeitenEntries()
     {
+        AddEntry(auswertung, "Fehlzeiten", () => OpenChild<Frm_Auswertung_Fehlzeiten>());
+        AddEntry(antraege, "Urlaubsanträge", () => OpenChild<Frm_Urlaubsantrag>());
+
+        UrlaubsantragDetailsEventHandler details = (sender, args) =>
+        {
+            // A new calendar first loads the current month; the jump then waits for the end of
+            // that load, which raises the notification refresh.
+            var neu = !MdiChildren.OfType<Frm_Auswertung_Fehlzeiten>().Any();
+            RefreshNotificationsEventHandler? springen = null;
+            springen = _ =>
+            {
+                RefreshNotifications -= springen;
+                UrlaubsantragDetails?.Invoke(sender, args);
+            };
+            RefreshNotifications += springen;
+            OpenChild<Frm_Auswertung_Fehlzeiten>();
+            if (!neu)
+            {
+                springen(this);
+            }
+        };
+        var offeneAntraege = new ToolStripStatusLabel();
+        ss_main.Items.Add(offeneAntraege);
+        RefreshNotificationsEventHandler refresh = _ => BeginInvokeIfCreated(async () => offeneAntraege.Text = $"Offene Urlaubsanträge: {await OffeneUrlaubsantraege()}");
+        Frm_Urlaubsantrag.UrlaubsantragDetails += details;
+        RefreshNotifications += refresh;
+        Shown += (s, e) => InvokeRefreshNotifications();
+        FormClosed += (s, e) =>
+        {
+            Frm_Urlaubsantrag.UrlaubsantragDetails -= details;
+            RefreshNotifications -= refresh;
+        };
+    }
+
+    /// <summary>The number of requested vacation requests touching this or the next year.</summary>
+    private static async Task<int> OffeneUrlaubsantraege()
+    {
+        var jahr = new DateTime(DateTime.Now.Year, 1, 1);
+        var repository = ZeiterfassungSDK.Repositories.UrlaubsantragRepository.Instance;
+        var antraege = await Task.WhenAll(repository.GetAllByYearAndStatus(jahr, 0), repository.GetAllByYearAndStatus(jahr.AddYears(1), 0));
+        return antraege.Where(a => a != null).SelectMany(a => a).Select(a => a.UrlaubsantragID).Distinct().Count();
     }
 
     /// <summary>Utilisation, order evaluation, order and shift planning.</summary>

@@ -53,6 +53,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
 
             // Subscribe to Urlaubsantrag event.
             Frm_Main.UrlaubsantragDetails += Frm_Main_UrlaubsantragDetails;
+            FormClosed += (s, e) => Frm_Main.UrlaubsantragDetails -= Frm_Main_UrlaubsantragDetails;
         }
 
         private void Frm_Main_UrlaubsantragDetails(object sender, Classes.UrlaubsantragDetailsEventArgs args)
@@ -71,8 +72,9 @@ namespace ZeiterfassungVerwaltung.Core.Views
                 }
             }
             // Setting a different month fires de_date_EditValueChanged, which calls RefreshData.
-            // That is why only the same-month case above refreshes explicitly.
-            de_date.EditValue = args.Monat;
+            // That is why only the same-month case above refreshes explicitly. The month is set
+            // as its first day, which the closed-month check compares.
+            de_date.EditValue = new DateTime(args.Monat.Year, args.Monat.Month, 1);
         }
 
         /// <summary>
@@ -670,10 +672,9 @@ namespace ZeiterfassungVerwaltung.Core.Views
 
         private void UpdateRecentlyUsedList(FehlzeitenSchluessel fehlzeitenSchluessel)
         {
-            if (RecentlyUsedFehlzeitenSchluessels.Contains(fehlzeitenSchluessel))
+            if (RecentlyUsedFehlzeitenSchluessels.Any(x => x.Id == fehlzeitenSchluessel.Id))
             {
-                int index = RecentlyUsedFehlzeitenSchluessels.IndexOf(fehlzeitenSchluessel);
-                RecentlyUsedFehlzeitenSchluessels.Move(index, 0);
+                UpdateRecentlyUsedList(fehlzeitenSchluessel.Id);
                 return;
             }
 
