@@ -432,7 +432,7 @@ public class PlanungTests
             await Merken();
         });
 
-        Assert.Equal(new[] { "Bitte einen Tagesplan auswählen." }, meldungen);
+        Assert.Equal(new[] { "Bitte einen Eintrag auswählen." }, meldungen);
         Assert.Equal(fruehschicht.Name, gezeigt);
         Assert.Equal(new int?[] { null, fruehschicht.Id, fruehschicht.Id, null }, plaene);
         Assert.Equal(new[] { 0, 390, 390, 0 }, sollzeiten);

@@ -6,29 +6,15 @@ namespace ZeiterfassungVerwaltung.Core.Auswahlmasken
     /// <summary>
     /// Selects one day plan.
     /// </summary>
-    public partial class AWM_Tagesplan : DevExpress.XtraEditors.XtraForm
+    public partial class AWM_Tagesplan : AWM_Liste<Tagesplan>
     {
-        public Tagesplan SelectedTagesplan { get; private set; }
+        public Tagesplan SelectedTagesplan => Gewaehlt;
 
         public AWM_Tagesplan()
         {
             InitializeComponent();
         }
 
-        private async void AWM_Tagesplan_Load(object sender, EventArgs e)
-        {
-            gc_main.DataSource = await TagesplanRepository.Instance.GetAll();
-        }
-
-        private void sb_ok_Click(object sender, EventArgs e)
-        {
-            SelectedTagesplan = gv_main.GetFocusedRow() as Tagesplan;
-            if (SelectedTagesplan == null)
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Bitte einen Tagesplan auswählen.", "Auswahl");
-                return;
-            }
-            DialogResult = DialogResult.OK;
-        }
+        protected override async Task<List<Tagesplan>> Laden() => await TagesplanRepository.Instance.GetAll();
     }
 }
