@@ -5,6 +5,7 @@ using ZeiterfassungVerwaltung.Core.Konfigurationsmasken;
 using ZeiterfassungVerwaltung.Core.Logs;
 using ZeiterfassungVerwaltung.Core.Stammdatenmasken;
 using ZeiterfassungVerwaltung.Core.Views;
+using ZeiterfassungVerwaltung.Helper;
 using ZeiterfassungVerwaltung.Properties;
 
 namespace ZeiterfassungVerwaltung;
@@ -127,9 +128,14 @@ public partial class Frm_Main : XtraForm
 
         UrlaubsantragDetailsEventHandler details = (sender, args) =>
         {
+            if (MdiChildren.OfType<Frm_Auswertung_Fehlzeiten>().Any())
+            {
+                OpenChild<Frm_Auswertung_Fehlzeiten>();
+                UrlaubsantragDetails?.Invoke(sender, args);
+                return;
+            }
             // A new calendar first loads the current month; the jump then waits for the end of
             // that load, which raises the notification refresh.
-            var neu = !MdiChildren.OfType<Frm_Auswertung_Fehlzeiten>().Any();
             RefreshNotificationsEventHandler? springen = null;
             springen = _ =>
             {
@@ -138,10 +144,6 @@ public partial class Frm_Main : XtraForm
             };
             RefreshNotifications += springen;
             OpenChild<Frm_Auswertung_Fehlzeiten>();
-            if (!neu)
-            {
-                springen(this);
-            }
         };
         var offeneAntraege = new ToolStripStatusLabel();
         ss_main.Items.Add(offeneAntraege);
@@ -207,7 +209,7 @@ public partial class Frm_Main : XtraForm
     private void AddBenutzerEntries()
     {
         var zeitformat = AddSubmenu(benutzer, "Zeitformat");
-        string[] formate = ["hh:mm", "Minuten", "Industrieminuten"];
+        var formate = ZeitformatHelper.Namen;
         for (var i = 0; i < formate.Length; i++)
         {
             var format = i;

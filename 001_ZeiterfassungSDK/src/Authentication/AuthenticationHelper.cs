@@ -14,7 +14,6 @@ namespace ZeiterfassungSDK.Authentication
         public static async Task<bool> Login(string serverUrl, string userName, string password)
         {
             RestClient.Configure(serverUrl);
-            RestClient.SetToken(null);
             JWTToken = null;
             var token = await RestClient.Post<string>("api/auth/login", new { UserName = userName, Passwort = password });
             if (string.IsNullOrEmpty(token))

@@ -11,8 +11,8 @@ namespace ZeiterfassungSDK.Models
         PreviousPasswordWrong,
         ServerError,
         Other,
-        Success,
         ChangeFailed,
-        InvalidOldPasswort
+        Success = Successful,
+        InvalidOldPasswort = PreviousPasswordWrong
     }
 }

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.ValueObjects;
 using ZeiterfassungVerwaltung.Properties;
 
 namespace ZeiterfassungVerwaltung.Helper
@@ -18,10 +19,13 @@ namespace ZeiterfassungVerwaltung.Helper
     {
         private static int Zeitformat => Settings.Default.Zeitformat;
 
+        /// <summary>The names of the time formats, by their number.</summary>
+        public static readonly string[] Namen = ["hh:mm", "Minuten", "Industrieminuten"];
+
         /// <summary>Prompts the duration editor with the format it expects.</summary>
         public static void SetZeitformat(this TextEdit te)
         {
-            te.Properties.NullText = Zeitformat switch { 1 => "Minuten", 2 => "Industrieminuten", _ => "hh:mm" };
+            te.Properties.NullText = Namen.ElementAtOrDefault(Zeitformat) ?? Namen[0];
         }
 
         /// <summary>The fields and values of the conditions of columns whose matching rows hold days.</summary>
@@ -83,7 +87,7 @@ namespace ZeiterfassungVerwaltung.Helper
                 2 => (wert / 60m).ToString("0.00"),
                 _ => FormatInfo.Hours(TimeSpan.FromMinutes((double)wert)),
             };
-            return (text, minuten, Math.Round(minuten.Value / 60m, 2));
+            return (text, minuten, Industrie.Von(minuten)?.IndustrieMinute);
         }
 
         /// <summary>Reads a duration typed in the time format; text that is no duration gives no minutes.</summary>

@@ -19,8 +19,6 @@ namespace ZeiterfassungSDK.Core.Classes
         public static event RequestFinishedEventHandler? RequestFinished;
         public static event RestExceptionEventHandler? RestException;
 
-        public static string? BaseAddress => _client.BaseAddress?.ToString();
-
         public static void Configure(string baseAddress)
         {
             _client = new HttpClient { BaseAddress = new Uri(baseAddress.EndsWith("/") ? baseAddress : baseAddress + "/"), Timeout = TimeSpan.FromMinutes(5) };
@@ -33,7 +31,7 @@ namespace ZeiterfassungSDK.Core.Classes
 
         public static Task<T?> Get<T>(string route, CancellationToken token = default) => Send<T>(HttpMethod.Get, route, null, token);
 
-        public static Task<T?> Post<T>(string route, object? body, CancellationToken token = default) => Send<T>(HttpMethod.Post, route, body, token);
+        public static Task<T?> Post<T>(string route, object? body) => Send<T>(HttpMethod.Post, route, body, default);
 
         public static Task<T?> Put<T>(string route, object? body) => Send<T>(HttpMethod.Put, route, body, default);
 

@@ -234,8 +234,12 @@ public partial class Frm_Auswertung_Tagesergebnis : Form
         colFehlzeitenZeit.Visible = AuthenticationHelper.JWTToken?.ClientConfiguration?.DatevFehlzeiten ?? false;
         
         // The footer sums follow the same time format as the columns.
-        Action summen = Properties.Settings.Default.Zeitformat switch { 1 => ApplyConfigurationMinute, 2 => ApplyConfigurationIndustrieminute, _ => ApplyConfigurationStandard };
-        summen();
+        switch (Properties.Settings.Default.Zeitformat)
+        {
+            case 1: ApplyConfigurationMinute(); break;
+            case 2: ApplyConfigurationIndustrieminute(); break;
+            default: ApplyConfigurationStandard(); break;
+        }
 
         // Makes the grid re-lay itself out, so the format and visibility changes just made are
         // applied to the view.

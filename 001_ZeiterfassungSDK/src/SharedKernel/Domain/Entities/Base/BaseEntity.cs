@@ -1,4 +1,5 @@
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
+using ZeiterfassungSDK.Interfaces;
 
 namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base
 {
@@ -6,7 +7,7 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base
     /// Key, tenant, status and the four audit fields every stored entity carries; the server sets
     /// Id, MandantID and the audit fields.
     /// </summary>
-    public abstract class BaseEntity
+    public abstract class BaseEntity : IAuthorizable, IDataInfo
     {
         public int Id { get; set; }
         public int MandantID { get; set; }
