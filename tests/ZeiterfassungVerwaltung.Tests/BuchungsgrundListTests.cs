@@ -36,8 +36,7 @@ public class BuchungsgrundListTests
         {
             main = await Ui.Anmelden();
 
-            Ui.Menu(main, "Stammdaten", "Personalzeiten", "Buchungsgründe");
-            list = main.MdiChildren.OfType<SDM_Buchungsgrund>().Single();
+            list = Ui.Menu<SDM_Buchungsgrund>(main, "Stammdaten", "Personalzeiten", "Buchungsgründe");
             view = Ui.Field<GridView>(list, "gv_main");
             bezeichnung = Ui.Field<GridColumn>(list, "colBezeichnung");
             await Ui.Until(() => created.All(c => Shown().Contains(c.Bezeichnung)));

@@ -9,7 +9,6 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Models;
 using ZeiterfassungSDK.Repositories;
-using ZeiterfassungSDK.RequestObjects;
 using ZeiterfassungSDK.ViewModels;
 using ZeiterfassungVerwaltung.Core.Auswahlmasken;
 using ZeiterfassungVerwaltung.Core.Views;
@@ -42,7 +41,7 @@ public class FehlzeitenTests
         {
             var (main, form) = await Kalender(Monat);
             Rechtsklick(form, m, 3, 4);
-            Waehlen(k);
+            Ui.Waehlen<AWM_FehlzeitenSchluessel, FehlzeitenSchluessel>(x => x.Id == k.Id);
             await Neu(form, "bbi_pup_add");
             zellen = new[] { Zelle(form, m, 2), Zelle(form, m, 3), Zelle(form, m, 4) };
             main.Close();
@@ -70,7 +69,7 @@ public class FehlzeitenTests
             foreach (var s in new[] { a, b, c, b })
             {
                 Rechtsklick(form, m, tag);
-                Waehlen(s);
+                Ui.Waehlen<AWM_FehlzeitenSchluessel, FehlzeitenSchluessel>(x => x.Id == s.Id);
                 await Neu(form, "bbi_pup_add");
                 tag++;
             }
@@ -102,8 +101,8 @@ public class FehlzeitenTests
         {
             var view = Ui.Field<GridView>(awm, "gv_main");
             await Ui.Until(() => view.RowCount > 0);
-            angeboten.Add(Enumerable.Range(0, view.RowCount).Select(h => ((FehlzeitenSchluessel)view.GetRow(h)).Id).ToList());
-            Waehlen(awm, schluessel);
+            angeboten.Add(Ui.Zeilen<FehlzeitenSchluessel>(view).Select(s => s.Id).ToList());
+            await Ui.Waehlen<FehlzeitenSchluessel>(awm, s => s.Id == schluessel.Id);
         });
 
         Ui.Run(async () =>
@@ -141,17 +140,11 @@ public class FehlzeitenTests
         {
             var (main, form) = await Antraege(geschlossen);
             var view = Ui.Field<GridView>(form, "gv_main");
-            view.FocusedRowHandle = Zeilen<NotificationUrlaubsantrag>(view).FindIndex(a => a.UrlaubsantragID == antrag.Id);
+            view.FocusedRowHandle = Ui.Zeilen<NotificationUrlaubsantrag>(view).FindIndex(a => a.UrlaubsantragID == antrag.Id);
             await Laden(() => Ui.Field<BarButtonItem>(form, "bbi_details").PerformClick(), 2);
             var kalender = main.MdiChildren.OfType<Frm_Auswertung_Fehlzeiten>().Single();
             abgeschlossen = Ui.Field<DevExpress.XtraLayout.LayoutControlItem>(kalender, "lci_lb_monatsabschluss").ContentVisible;
-            Ui.WhenShown<XtraMessageBoxForm>(box =>
-            {
-                meldung = box.Controls.OfType<Label>().Single().Text;
-                box.DialogResult = DialogResult.OK;
-            });
-            Rechtsklick(kalender, m, 12);
-            await Ui.Until(() => meldung != null);
+            meldung = await Ui.Meldung(() => Rechtsklick(kalender, m, 12));
             main.Close();
         });
 
@@ -178,8 +171,8 @@ public class FehlzeitenTests
             Ui.WhenShown<Frm_Auswertung_Fehlzeiten_Uebersicht>(async uebersicht =>
             {
                 var view = Ui.Field<GridView>(uebersicht, "gv_main");
-                await Ui.Until(() => Zeilen<IDictionary<string, object>>(view).Any(z => Equals(z["Personalnummer"], m.Personalnummer)));
-                zeile = Zeilen<IDictionary<string, object>>(view).Single(z => Equals(z["Personalnummer"], m.Personalnummer));
+                await Ui.Until(() => Ui.Zeilen<IDictionary<string, object>>(view).Any(z => Equals(z["Personalnummer"], m.Personalnummer)));
+                zeile = Ui.Zeilen<IDictionary<string, object>>(view).Single(z => Equals(z["Personalnummer"], m.Personalnummer));
                 titel = uebersicht.Text;
                 uebersicht.Close();
             });
@@ -203,10 +196,10 @@ public class FehlzeitenTests
         {
             var (main, form) = await Antraege(Monat);
             var view = Ui.Field<GridView>(form, "gv_main");
-            beantragt = Zeilen<NotificationUrlaubsantrag>(view);
+            beantragt = Ui.Zeilen<NotificationUrlaubsantrag>(view);
             view.FocusedRowHandle = beantragt.FindIndex(a => a.UrlaubsantragID == antrag.Id);
             Ui.Field<BarButtonItem>(form, "bbi_confirm").PerformClick();
-            await Ui.Until(() => !Zeilen<NotificationUrlaubsantrag>(view).Any(a => a.UrlaubsantragID == antrag.Id));
+            await Ui.Until(() => !Ui.Zeilen<NotificationUrlaubsantrag>(view).Any(a => a.UrlaubsantragID == antrag.Id));
             main.Close();
         });
 
@@ -231,7 +224,7 @@ public class FehlzeitenTests
             var view = Ui.Field<GridView>(form, "gv_main");
             foreach (var antrag in new[] { erster, zweiter })
             {
-                view.FocusedRowHandle = Zeilen<NotificationUrlaubsantrag>(view).FindIndex(a => a.UrlaubsantragID == antrag.Id);
+                view.FocusedRowHandle = Ui.Zeilen<NotificationUrlaubsantrag>(view).FindIndex(a => a.UrlaubsantragID == antrag.Id);
                 // A new calendar loads the current month first, then the request's month.
                 await Laden(() => Ui.Field<BarButtonItem>(form, "bbi_details").PerformClick(), antrag == erster ? 2 : 1);
                 var kalender = main.MdiChildren.OfType<Frm_Auswertung_Fehlzeiten>().Single();
@@ -290,13 +283,13 @@ public class FehlzeitenTests
             anzeigen.Add(anzeige!.Text);
             antrag = Antrag(m, naechstesJahr.AddDays(10), naechstesJahr.AddDays(12));
             Frm_Urlaubsantrag form = null!;
-            await Laden(() => { Ui.Menu(main, "Anträge", "Urlaubsanträge"); form = main.MdiChildren.OfType<Frm_Urlaubsantrag>().Single(); }, 2);
+            await Laden(() => form = Ui.Menu<Frm_Urlaubsantrag>(main, "Anträge", "Urlaubsanträge"), 2);
             await Ui.Until(() => anzeige.Text != anzeigen[0]);
             anzeigen.Add(anzeige.Text);
 
             var view = Ui.Field<GridView>(form, "gv_main");
             await Laden(() => Ui.Field<DateEdit>(form, "de_year").EditValue = naechstesJahr);
-            view.FocusedRowHandle = Zeilen<NotificationUrlaubsantrag>(view).FindIndex(a => a.UrlaubsantragID == antrag.Id);
+            view.FocusedRowHandle = Ui.Zeilen<NotificationUrlaubsantrag>(view).FindIndex(a => a.UrlaubsantragID == antrag.Id);
             Ui.Field<BarButtonItem>(form, "bbi_decline").PerformClick();
             await Ui.Until(() => anzeige.Text == anzeigen[0]);
             main.Close();
@@ -308,15 +301,8 @@ public class FehlzeitenTests
         Assert.All(Fehlzeiten(m), f => Assert.Equal(FehlzeitStatus.Storniert, f.Fehlzeitstatus));
     }
 
-    private static Mitarbeiter Mitarbeiter()
-    {
-        var nummer = Guid.NewGuid().ToString("N").Substring(0, 8);
-        return MitarbeiterRepository.Instance.Create(new MitarbeiterRequest
-        {
-            Mitarbeiter = new Mitarbeiter { UserName = "f" + nummer, Vorname = "Fehl", Nachname = nummer, Personalnummer = nummer, Urlaubstage = 30 },
-            Passwort = "geheim",
-        }).GetAwaiter().GetResult();
-    }
+    /// <summary>A new employee with 30 days of vacation a year.</summary>
+    private static Mitarbeiter Mitarbeiter() => Ui.NeuerMitarbeiter(m => m.Urlaubstage = 30);
 
     /// <summary>A new absence key of the tenant; a vacation key books on the vacation account, in category Urlaub.</summary>
     private static FehlzeitenSchluessel Schluessel(string name, bool urlaub = false) =>
@@ -340,8 +326,6 @@ public class FehlzeitenTests
     /// <summary>The employee's absences on the server, by day and id.</summary>
     private static List<Fehlzeit> Fehlzeiten(Mitarbeiter m) =>
         FehlzeitRepository.Instance.GetAll().GetAwaiter().GetResult().Where(f => f.MitarbeiterID == m.Id).OrderBy(f => f.Datum).ThenBy(f => f.Id).ToList();
-
-    private static List<T> Zeilen<T>(GridView view) => Enumerable.Range(0, view.RowCount).Select(h => (T)view.GetRow(h)).ToList();
 
     /// <summary>
     /// Runs the action and waits until the views have loaded that often; each load of the calendar
@@ -368,7 +352,7 @@ public class FehlzeitenTests
     {
         var main = await Ui.Anmelden();
         Frm_Auswertung_Fehlzeiten form = null!;
-        await Laden(() => { Ui.Menu(main, "Auswertung", "Fehlzeiten"); form = main.MdiChildren.OfType<Frm_Auswertung_Fehlzeiten>().Single(); });
+        await Laden(() => form = Ui.Menu<Frm_Auswertung_Fehlzeiten>(main, "Auswertung", "Fehlzeiten"));
         await Laden(() => Ui.Field<DateEdit>(form, "de_date").EditValue = monat);
         return (main, form);
     }
@@ -378,13 +362,13 @@ public class FehlzeitenTests
     {
         var main = await Ui.Anmelden();
         Frm_Urlaubsantrag form = null!;
-        await Laden(() => { Ui.Menu(main, "Anträge", "Urlaubsanträge"); form = main.MdiChildren.OfType<Frm_Urlaubsantrag>().Single(); }, 2);
+        await Laden(() => form = Ui.Menu<Frm_Urlaubsantrag>(main, "Anträge", "Urlaubsanträge"), 2);
         await Laden(() => Ui.Field<DateEdit>(form, "de_year").EditValue = new DateTime(jahr.Year, 1, 1));
         return (main, form);
     }
 
     private static MitarbeiterFehlzeitenVM? Zeile(Frm_Auswertung_Fehlzeiten form, Mitarbeiter m) =>
-        Zeilen<MitarbeiterFehlzeitenVM>(Ui.Field<GridView>(form, "gv_main")).SingleOrDefault(z => z.MitarbeiterID == m.Id);
+        Ui.Zeilen<MitarbeiterFehlzeitenVM>(Ui.Field<GridView>(form, "gv_main")).SingleOrDefault(z => z.MitarbeiterID == m.Id);
 
     private static FehlzeitTagVM? Zelle(Frm_Auswertung_Fehlzeiten form, Mitarbeiter m, int tag)
     {
@@ -400,8 +384,8 @@ public class FehlzeitenTests
     private static void Rechtsklick(Frm_Auswertung_Fehlzeiten form, Mitarbeiter m, params int[] tage)
     {
         var view = Ui.Field<GridView>(form, "gv_main");
-        var tabelle = Steuerelemente(Ui.Field<GridControl>(form, "gc_main")).OfType<DataGridView>().Single();
-        var zeile = Zeilen<MitarbeiterFehlzeitenVM>(view).FindIndex(z => z.MitarbeiterID == m.Id);
+        var tabelle = Ui.Nachfahren(Ui.Field<GridControl>(form, "gc_main")).OfType<DataGridView>().Single();
+        var zeile = Ui.Zeilen<MitarbeiterFehlzeitenVM>(view).FindIndex(z => z.MitarbeiterID == m.Id);
         tabelle.ClearSelection();
         var zelle = Rectangle.Empty;
         foreach (var tag in tage)
@@ -412,18 +396,5 @@ public class FehlzeitenTests
         }
         typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)!
             .Invoke(tabelle, new object[] { new MouseEventArgs(MouseButtons.Right, 1, zelle.X + 2, zelle.Y + 2, 0) });
-    }
-
-    private static IEnumerable<Control> Steuerelemente(Control control) => control.Controls.Cast<Control>().SelectMany(c => Steuerelemente(c).Prepend(c));
-
-    /// <summary>Answers the next key dialog with the key.</summary>
-    private static void Waehlen(FehlzeitenSchluessel schluessel) => Ui.WhenShown<AWM_FehlzeitenSchluessel>(awm => Waehlen(awm, schluessel));
-
-    private static async void Waehlen(AWM_FehlzeitenSchluessel awm, FehlzeitenSchluessel schluessel)
-    {
-        var view = Ui.Field<GridView>(awm, "gv_main");
-        await Ui.Until(() => Zeilen<FehlzeitenSchluessel>(view).Any(s => s.Id == schluessel.Id));
-        view.FocusedRowHandle = Zeilen<FehlzeitenSchluessel>(view).FindIndex(s => s.Id == schluessel.Id);
-        Ui.Find<SimpleButton>(awm, "sb_ok").PerformClick();
     }
 }

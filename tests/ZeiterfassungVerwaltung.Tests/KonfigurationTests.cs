@@ -9,7 +9,6 @@ using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Enums;
 using ZeiterfassungSDK.Models;
 using ZeiterfassungSDK.Repositories;
-using ZeiterfassungSDK.RequestObjects;
 using ZeiterfassungVerwaltung.Core.Auswahlmasken;
 using ZeiterfassungVerwaltung.Core.Konfigurationsmasken;
 using ZeiterfassungVerwaltung.Core.Views;
@@ -131,7 +130,7 @@ public class KonfigurationTests
             var form = new CFG_ApiKey();
             var closed = form.ShowDialogAsync();
             var view = Ui.Field<GridView>(form, "gv_main");
-            List<ApiKey> Rows() => Enumerable.Range(0, view.RowCount).Select(h => (ApiKey)view.GetRow(h)).ToList();
+            List<ApiKey> Rows() => Ui.Zeilen<ApiKey>(view);
             List<ApiKey> New() => Rows().Where(k => !before.Contains(k.Id)).ToList();
             await Ui.Until(() => view.DataSource != null);
 
@@ -170,38 +169,13 @@ public class KonfigurationTests
         Assert.DoesNotContain(stored, k => k.Id == deletedKey.Id);
     }
 
-    private static async Task<Mitarbeiter> NewMitarbeiter(string nachname)
-    {
-        var nummer = Guid.NewGuid().ToString("N").Substring(0, 8);
-        return await MitarbeiterRepository.Instance.Create(new MitarbeiterRequest
-        {
-            Mitarbeiter = new Mitarbeiter { Nachname = nachname, Vorname = nummer, UserName = nummer, Personalnummer = nummer },
-            Passwort = "geheim",
-        });
-    }
-
-    /// <summary>Answers the employee picker with the one employee, once the list shows him.</summary>
-    private static void PickInAwm(Mitarbeiter mitarbeiter)
-    {
-        int Handle(AWM_Mitarbeiters awm)
-        {
-            var view = Ui.Field<GridView>(awm, "gv_main");
-            return Enumerable.Range(0, view.RowCount).Where(h => ((Mitarbeiter)view.GetRow(h)).Id == mitarbeiter.Id).DefaultIfEmpty(-1).First();
-        }
-        Ui.WhenShown<AWM_Mitarbeiters>(awm =>
-        {
-            Ui.Field<GridView>(awm, "gv_main").FocusedRowHandle = Handle(awm);
-            Ui.Find<SimpleButton>(awm, "sb_ok").PerformClick();
-        }, awm => Handle(awm) >= 0);
-    }
-
     private static List<Mitarbeiter> Shown(CFG_Anwesenheitsanzeige form, string grid) => (List<Mitarbeiter>)Ui.Find<GridControl>(form, grid).DataSource;
 
     [Fact]
     public async Task The_presence_display_stores_the_chosen_employees_and_flags()
     {
-        var status = await NewMitarbeiter("Status");
-        var details = await NewMitarbeiter("Details");
+        var status = Ui.NeuerMitarbeiter(m => m.Nachname = "Status");
+        var details = Ui.NeuerMitarbeiter(m => m.Nachname = "Details");
         var result = DialogResult.None;
         Ui.Run(async () =>
         {
@@ -210,9 +184,9 @@ public class KonfigurationTests
             var closed = form.ShowDialogAsync();
             await Ui.Until(() => Ui.Find<GridControl>(form, "gc_status").DataSource != empty);
 
-            PickInAwm(status);
+            Ui.Waehlen<AWM_Mitarbeiters, Mitarbeiter>(m => m.Id == status.Id);
             Ui.Find<SimpleButton>(form, "sb_status_add").PerformClick();
-            PickInAwm(details);
+            Ui.Waehlen<AWM_Mitarbeiters, Mitarbeiter>(m => m.Id == details.Id);
             Ui.Find<SimpleButton>(form, "sb_details_all_add").PerformClick();
             Ui.Find<CheckEdit>(form, "ch_status_all").EditValue = true;
             Ui.Find<CheckEdit>(form, "ch_details_leitung").EditValue = true;
@@ -232,7 +206,7 @@ public class KonfigurationTests
     [Fact]
     public async Task The_presence_display_shows_the_stored_lists_a_removed_employee_loses_access_and_the_status_options_exclude_each_other()
     {
-        var removed = await NewMitarbeiter("Entfernt");
+        var removed = Ui.NeuerMitarbeiter(m => m.Nachname = "Entfernt");
         await AnwesenheitsanzeigeRepository.Instance.SetConfig(new AnwesenheitsanzeigeSettings
         {
             StatusAll = true,
@@ -271,14 +245,11 @@ public class KonfigurationTests
     /// <summary>Clicks the row's check box, as the user takes a row out of the selection.</summary>
     private static void ClickRow(GridView view, int handle)
     {
-        var table = Tables(view.GridControl).Single();
+        var table = Ui.Nachfahren(view.GridControl).OfType<DataGridView>().Single();
         var cell = table.GetCellDisplayRectangle(0, handle, false);
         typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)!
             .Invoke(table, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 8, cell.Y + cell.Height / 2, 0) });
     }
-
-    private static IEnumerable<DataGridView> Tables(Control control) =>
-        control.Controls.Cast<Control>().SelectMany(c => c is DataGridView table ? new[] { table } : Tables(c));
 
     private static void Deselect<T>(CFG_InitialSetup form, string view, Func<T, bool> row)
     {

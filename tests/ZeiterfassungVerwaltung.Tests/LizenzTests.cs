@@ -66,7 +66,7 @@ public class LizenzTests
             {
                 await Ui.Until(() => Ui.Find<Control>(form, "lc_main").Enabled);
                 // The booked 0 employees is less than admin and the others in use.
-                message = await Meldungsbox.Text(() => Ui.Find<SimpleButton>(form, "sb_save").PerformClick());
+                message = await Ui.Meldung(() => Ui.Find<SimpleButton>(form, "sb_save").PerformClick());
                 Ui.Find<SimpleButton>(form, "sb_cancel").PerformClick();
             });
             Ui.Menu(main, "Konfiguration", "Lizenzverwaltung");

@@ -80,14 +80,7 @@ public class LohnTests
 
     /// <summary>The handle of the first row that matches, -1 for none.</summary>
     private static int Zeile<T>(GridView view, Func<T, bool> passt) =>
-        Enumerable.Range(0, view.RowCount).Where(h => view.GetRow(h) is T row && passt(row)).DefaultIfEmpty(-1).First();
-
-    /// <summary>A popup entry of a list on SDM_Liste, whose designer fields are the base's.</summary>
-    private static BarButtonItem Eintrag(Form liste, string name) =>
-        (BarButtonItem)liste.GetType().BaseType!.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!.GetValue(liste);
-
-    /// <summary>The texts of a form's controls, nested ones included.</summary>
-    private static IEnumerable<string> Texte(Control control) => control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texte(c)));
+        Ui.Zeilen<object>(view).FindIndex(r => r is T row && passt(row));
 
     private static async Task Waehlen(LookUpEdit lookup, object wert)
     {
@@ -101,8 +94,7 @@ public class LohnTests
         var lohnart = NeueLohnart("Reisezeit");
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Stammdaten", "Lohnarten", "Datev (LuG)");
-            var liste = main.MdiChildren.OfType<SDM_Lohnart_Datev_LuG>().Single();
+            var liste = Ui.Menu<SDM_Lohnart_Datev_LuG>(main, "Stammdaten", "Lohnarten", "Datev (LuG)");
             Ui.WhenShown<EGM_Lohnart_Datev_LuG>(async maske =>
             {
                 await Waehlen(Ui.Find<LookUpEdit>(maske, "lue_lohnart"), lohnart.Id);
@@ -127,8 +119,7 @@ public class LohnTests
         var name = Eindeutig("Profil");
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
-            var liste = main.MdiChildren.OfType<SDM_DatevProfil>().Single();
+            var liste = Ui.Menu<SDM_DatevProfil>(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
             Ui.WhenShown<EGM_DatevProfile>(profil =>
             {
                 Ui.Find<TextEdit>(profil, "te_name").EditValue = name;
@@ -142,7 +133,7 @@ public class LohnTests
                 Ui.Find<SimpleButton>(profil, "sb_lohnart_add").PerformClick();
                 Ui.Find<SimpleButton>(profil, "sb_save").PerformClick();
             });
-            Eintrag(liste, "bbi_add").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_add").PerformClick();
             var view = Ui.Field<GridView>(liste, "gv_main");
             await Ui.Until(() => Zeile<DatevProfil>(view, p => p.Bezeichnung == name) >= 0);
         });
@@ -171,8 +162,7 @@ public class LohnTests
 
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
-            var liste = main.MdiChildren.OfType<SDM_DatevProfil>().Single();
+            var liste = Ui.Menu<SDM_DatevProfil>(main, "Stammdaten", "Lohnarten", "DATEV-Profile");
             var view = Ui.Field<GridView>(liste, "gv_main");
             await Ui.Until(() => Zeile<DatevProfil>(view, p => p.Bezeichnung == name) >= 0);
             view.FocusedRowHandle = Zeile<DatevProfil>(view, p => p.Bezeichnung == name);
@@ -193,7 +183,7 @@ public class LohnTests
                 Ui.Find<SimpleButton>(profil, "sb_lohnart_remove").PerformClick();
                 Ui.Find<SimpleButton>(profil, "sb_save").PerformClick();
             });
-            Eintrag(liste, "bbi_edit").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_edit").PerformClick();
         });
 
         var gespeichert = Assert.Single(DatevProfilRepository.Instance.GetAll().GetAwaiter().GetResult().Single(p => p.Bezeichnung == name).DatevProfilLohnartens);
@@ -216,7 +206,7 @@ public class LohnTests
                     await Waehlen(Ui.Find<LookUpEdit>(zeile, "lue_lohnart"), lohnart.Id);
                     Ui.WhenShown<XtraMessageBoxForm>(box =>
                     {
-                        meldung = Texte(box).FirstOrDefault(t => t.Contains("'Datev Lohnart' darf nicht leer sein"));
+                        meldung = Ui.Meldung(box);
                         box.DialogResult = DialogResult.OK;
                         Ui.Find<SimpleButton>(zeile, "sb_cancel").PerformClick();
                     });
@@ -230,7 +220,7 @@ public class LohnTests
             return Task.CompletedTask;
         });
 
-        Assert.NotNull(meldung);
+        Assert.Contains("'Datev Lohnart' darf nicht leer sein", meldung);
         Assert.Equal(0, zeilen);
     }
 
@@ -242,8 +232,7 @@ public class LohnTests
         string? ziel = null;
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Stammdaten", "Lohnarten", "Umbuchungsschlüssel");
-            var liste = main.MdiChildren.OfType<SDM_UmbuchungSchluessel>().Single();
+            var liste = Ui.Menu<SDM_UmbuchungSchluessel>(main, "Stammdaten", "Lohnarten", "Umbuchungsschlüssel");
             Ui.WhenShown<EGM_UmbuchungSchluessel>(async maske =>
             {
                 var lueZiel = Ui.Find<LookUpEdit>(maske, "lue_ziel");
@@ -254,7 +243,7 @@ public class LohnTests
                 Ui.Find<SpinEdit>(maske, "sp_faktor").EditValue = 1.5m;
                 Ui.Find<SimpleButton>(maske, "sb_save").PerformClick();
             });
-            Eintrag(liste, "bbi_add").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_add").PerformClick();
             var view = Ui.Field<GridView>(liste, "gv_main");
             await Ui.Until(() => Zeile<UmbuchungSchluessel>(view, u => u.Bezeichnung == name) >= 0);
             ziel = view.GetRowCellDisplayText(Zeile<UmbuchungSchluessel>(view, u => u.Bezeichnung == name), view.Columns["ZielMatchCode"]);
@@ -307,8 +296,7 @@ public class LohnTests
         var gespeichert = false;
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Stammdaten", "Allgemein", "Terminals");
-            var liste = main.MdiChildren.OfType<SDM_Terminal>().Single();
+            var liste = Ui.Menu<SDM_Terminal>(main, "Stammdaten", "Allgemein", "Terminals");
             var view = Ui.Field<GridView>(liste, "gv_main");
             Ui.WhenShown<EGM_Terminal>(maske =>
             {
@@ -316,13 +304,13 @@ public class LohnTests
                 Ui.Find<TextEdit>(maske, "te_bezeichnung").EditValue = "Halle 2";
                 Ui.Find<SimpleButton>(maske, "sb_accept").PerformClick();
             });
-            Eintrag(liste, "bbi_add").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_add").PerformClick();
             await Ui.Until(() => Zeile<Terminal>(view, t => t.Seriennummer == seriennummer) >= 0);
             gespeichert = TerminalRepository.Instance.GetAll().GetAwaiter().GetResult().Any(t => t.Seriennummer == seriennummer && t.Bezeichnung == "Halle 2");
 
             view.FocusedRowHandle = Zeile<Terminal>(view, t => t.Seriennummer == seriennummer);
             Ui.WhenShown<XtraMessageBoxForm>(frage => frage.DialogResult = DialogResult.Yes);
-            Eintrag(liste, "bbi_delete").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_delete").PerformClick();
             await Ui.Until(() => Zeile<Terminal>(view, t => t.Seriennummer == seriennummer) < 0);
         });
 
@@ -343,10 +331,9 @@ public class LohnTests
         var gestern = new List<string>();
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Logs", "Terminals");
-            var log = main.MdiChildren.OfType<LM_Terminals>().Single();
+            var log = Ui.Menu<LM_Terminals>(main, "Logs", "Terminals");
             var view = Ui.Field<GridView>(log, "gv_main");
-            List<string> Ausweise() => Enumerable.Range(0, view.RowCount).Select(h => (VerwaltungLogTerminalDTO)view.GetRow(h))
+            List<string> Ausweise() => Ui.Zeilen<VerwaltungLogTerminalDTO>(view)
                 .Where(d => d.TerminalSeriennummer == terminal.Seriennummer).Select(d => d.Ausweisnummer).ToList();
             await Ui.Until(() => Ausweise().Count == 2);
             heute = Ausweise();
@@ -367,8 +354,7 @@ public class LohnTests
         var name = Eindeutig("Berufsschule");
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
-            var liste = main.MdiChildren.OfType<SDM_FehlzeitenRegel>().Single();
+            var liste = Ui.Menu<SDM_FehlzeitenRegel>(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
             Ui.WhenShown<EGM_FehlzeitenRegel>(async maske =>
             {
                 await Waehlen(Ui.Find<LookUpEdit>(maske, "lue_wochentag"), 3);
@@ -386,7 +372,7 @@ public class LohnTests
                 Ui.Find<SimpleButton>(maske, "sb_mitarbeiter_add").PerformClick();
                 Ui.Find<SimpleButton>(maske, "sb_save").PerformClick();
             });
-            Eintrag(liste, "bbi_add").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_add").PerformClick();
             var regeln = Ui.Field<GridView>(liste, "gv_main");
             await Ui.Until(() => Zeile<FehlzeitenRegel>(regeln, r => r.Name == name && r.FehlzeitenSchluessel?.Name == schluessel.Name) >= 0);
         });
@@ -436,8 +422,7 @@ public class LohnTests
 
         ImHauptfenster(async main =>
         {
-            Ui.Menu(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
-            var liste = main.MdiChildren.OfType<SDM_FehlzeitenRegel>().Single();
+            var liste = Ui.Menu<SDM_FehlzeitenRegel>(main, "Stammdaten", "Allgemein", "Fehlzeitenregeln");
             var regeln = Ui.Field<GridView>(liste, "gv_main");
             await Ui.Until(() => Zeile<FehlzeitenRegel>(regeln, r => r.Name == name) >= 0);
             regeln.FocusedRowHandle = Zeile<FehlzeitenRegel>(regeln, r => r.Name == name);
@@ -449,11 +434,11 @@ public class LohnTests
                 Ui.Find<SimpleButton>(maske, "sb_mitarbeiter_remove").PerformClick();
                 Ui.Find<SimpleButton>(maske, "sb_save").PerformClick();
             });
-            Eintrag(liste, "bbi_edit").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_edit").PerformClick();
             nachBearbeiten = (Generiert(bleibt, schluessel), Generiert(geht, schluessel));
 
             Ui.WhenShown<XtraMessageBoxForm>(frage => frage.DialogResult = DialogResult.Yes);
-            Eintrag(liste, "bbi_delete").PerformClick();
+            Ui.Field<BarButtonItem>(liste, "bbi_delete").PerformClick();
             await Ui.Until(() => Zeile<FehlzeitenRegel>(regeln, r => r.Name == name) < 0);
         });
 
@@ -480,7 +465,7 @@ public class LohnTests
                 Ui.Find<SpinEdit>(maske, "sp_wiederholung_1").EditValue = 14m;
                 Ui.WhenShown<XtraMessageBoxForm>(box =>
                 {
-                    meldung = Texte(box).FirstOrDefault(t => t.Contains("darf nicht leer sein"));
+                    meldung = Ui.Meldung(box);
                     box.DialogResult = DialogResult.OK;
                     Ui.Find<SimpleButton>(maske, "sb_cancel").PerformClick();
                 });

@@ -41,15 +41,6 @@ public class MitarbeiterTests
         Ui.Find<TextEdit>(mask, "te_password").EditValue = passwort;
     }
 
-    /// <summary>Answers the selection dialog T by taking the row the condition picks.</summary>
-    private static void Waehlen<T, TRow>(Func<TRow, bool> zeile) where T : Form => Ui.WhenShown<T>(async dialog =>
-    {
-        var view = Ui.Field<GridView>(dialog, "gv_main");
-        await Ui.Until(() => Enumerable.Range(0, view.RowCount).Any(h => zeile((TRow)view.GetRow(h))));
-        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => zeile((TRow)view.GetRow(h)));
-        Ui.Find<SimpleButton>(dialog, "sb_ok").PerformClick();
-    });
-
     [Fact]
     public async Task A_new_employee_saved_from_the_list_has_his_role_and_badge_and_logs_in_with_his_password()
     {
@@ -57,14 +48,13 @@ public class MitarbeiterTests
         Ui.Run(async () =>
         {
             var main = await Ui.Anmelden();
-            Ui.Menu(main, "Stammdaten", "Allgemein", "Mitarbeiter");
-            var list = main.MdiChildren.OfType<SDM_Mitarbeiter>().Single();
+            var list = Ui.Menu<SDM_Mitarbeiter>(main, "Stammdaten", "Allgemein", "Mitarbeiter");
             var view = Ui.Field<GridView>(list, "gv_main");
             Ui.WhenShown<EGM_Mitarbeiter>(async mask =>
             {
                 await Geladen(mask);
                 Ausfuellen(mask, name, "Start-1");
-                Waehlen<AWM_Rolle, Rolle>(r => r.Name == "Administrator");
+                Ui.Waehlen<AWM_Rolle, Rolle>(r => r.Name == "Administrator");
                 Ui.Find<SimpleButton>(mask, "sb_rolle_add").PerformClick();
                 Ui.WhenShown<AWM_Ausweis>(dialog =>
                 {
@@ -104,7 +94,7 @@ public class MitarbeiterTests
             Ui.WhenShown<EGM_Mitarbeiter>(async mask =>
             {
                 await Geladen(mask);
-                Waehlen<AWM_Rolle, Rolle>(r => r.Name == "Mobil");
+                Ui.Waehlen<AWM_Rolle, Rolle>(r => r.Name == "Mobil");
                 Ui.WhenShown<Frm_InsufficientLicenses>(frm =>
                 {
                     aktion = Ui.Find<Label>(frm, "lb_value").Text;
@@ -163,7 +153,7 @@ public class MitarbeiterTests
                 {
                     var view = Ui.Field<GridView>(dialog, "gv_main");
                     await Ui.Until(() => view.DataSource != null);
-                    angeboten = Enumerable.Range(0, view.RowCount).Select(h => ((Ausweis)view.GetRow(h)).Ausweisnummer).ToList();
+                    angeboten = Ui.Zeilen<Ausweis>(view).Select(a => a.Ausweisnummer).ToList();
                     view.FocusedRowHandle = angeboten.IndexOf(nummer);
                     Ui.Find<SimpleButton>(dialog, "sb_ok").PerformClick();
                 });
@@ -198,7 +188,7 @@ public class MitarbeiterTests
                 {
                     await Geladen(mask);
                     Ausfuellen(mask, Eindeutig("ohne"), null);
-                    meldung = await Meldungsbox.Text(() => Ui.Find<SimpleButton>(mask, "sb_save").PerformClick());
+                    meldung = await Ui.Meldung(() => Ui.Find<SimpleButton>(mask, "sb_save").PerformClick());
                     Ausfuellen(mask, "admin", "x");
                     Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
                     await Ui.Until(() => antwort != null);
@@ -240,9 +230,9 @@ public class MitarbeiterTests
                 Ui.Find<TextEdit>(wizard, "te_pfad").EditValue = datei;
                 weiter.PerformClick();
                 var view = Ui.Field<GridView>(wizard, "gv_mitarbeiters");
-                gelesen = Enumerable.Range(0, view.RowCount).Select(h => ((Mitarbeiter)view.GetRow(h)).UserName).ToList();
+                gelesen = Ui.Zeilen<Mitarbeiter>(view).Select(m => m.UserName).ToList();
                 Ui.Find<TextEdit>(wizard, "te_password").EditValue = "Import-1";
-                meldung = await Meldungsbox.Text(() => weiter.PerformClick());
+                meldung = await Ui.Meldung(() => weiter.PerformClick());
                 seite = Ui.Field<WizardControl>(wizard, "wc_main").SelectedPage.Text;
                 Ui.Find<SimpleButton>(wizard, "wizard_cancel").PerformClick();
             });
@@ -272,9 +262,9 @@ public class MitarbeiterTests
                 var weiter = Ui.Find<SimpleButton>(wizard, "wizard_next");
                 weiter.PerformClick();
                 Ui.Find<TextEdit>(wizard, "te_pfad").EditValue = datei;
-                meldungen.Add(await Meldungsbox.Text(() => weiter.PerformClick()));
+                meldungen.Add(await Ui.Meldung(() => weiter.PerformClick()));
                 Ui.Find<TextEdit>(wizard, "te_pfad").EditValue = datei + ".fehlt";
-                meldungen.Add(await Meldungsbox.Text(() => weiter.PerformClick()));
+                meldungen.Add(await Ui.Meldung(() => weiter.PerformClick()));
                 seite = Ui.Field<WizardControl>(wizard, "wc_main").SelectedPage.Text;
                 Ui.Find<SimpleButton>(wizard, "wizard_cancel").PerformClick();
             });
@@ -305,7 +295,7 @@ public class MitarbeiterTests
                     Ui.Find<TextEdit>(form, "te_password_old").EditValue = "admin";
                     Ui.Find<TextEdit>(form, "te_password_new").EditValue = "Neu-2";
                     Ui.Find<TextEdit>(form, "te_password_new_repeat").EditValue = "Neu-2";
-                    meldung = await Meldungsbox.Text(() => Ui.Find<SimpleButton>(form, "sb_save").PerformClick());
+                    meldung = await Ui.Meldung(() => Ui.Find<SimpleButton>(form, "sb_save").PerformClick());
                 });
                 Ui.Menu(main, "Benutzer", "Passwort ändern");
                 await Ui.Until(() => meldung != null);
@@ -339,7 +329,7 @@ public class MitarbeiterTests
                     Ui.Find<TextEdit>(form, "te_password_old").EditValue = alt;
                     Ui.Find<TextEdit>(form, "te_password_new").EditValue = neu;
                     Ui.Find<TextEdit>(form, "te_password_new_repeat").EditValue = wiederholt;
-                    meldungen.Add(await Meldungsbox.Text(() => Ui.Find<SimpleButton>(form, "sb_save").PerformClick()));
+                    meldungen.Add(await Ui.Meldung(() => Ui.Find<SimpleButton>(form, "sb_save").PerformClick()));
                 }
                 await Versuch(null, "a", "a");
                 await Versuch("admin", "admin", "admin");
@@ -359,25 +349,5 @@ public class MitarbeiterTests
             "Das alte Passwort ist falsch.",
         }, meldungen);
         Assert.True(await AuthenticationHelper.Login(_server.Url, "admin", "admin"));
-    }
-}
-
-/// <summary>The answers of message boxes.</summary>
-internal static class Meldungsbox
-{
-    /// <summary>The text of the message box the click shows, answered with OK; returns once it is closed.</summary>
-    public static async Task<string> Text(Action click)
-    {
-        XtraMessageBoxForm? box = null;
-        string? text = null;
-        Ui.WhenShown<XtraMessageBoxForm>(shown =>
-        {
-            box = shown;
-            text = shown.Controls.OfType<Label>().Single().Text;
-            shown.DialogResult = DialogResult.OK;
-        });
-        click();
-        await Ui.Until(() => box != null && box.IsDisposed);
-        return text!;
     }
 }

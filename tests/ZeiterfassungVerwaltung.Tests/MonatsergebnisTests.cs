@@ -110,9 +110,7 @@ public class MonatsergebnisTests
             await Ui.Until(() => Ui.Field<LayoutControlItem>(form, "lci_lb_monatsabschluss").ContentVisible && Zeile(form, m) >= 0);
             Assert.False(Ui.Find<SimpleButton>(form, "sb_monatsabschluss").Enabled);
 
-            Ui.WhenShown<XtraMessageBoxForm>(box => { meldungen.Add(Meldung(box)); box.DialogResult = DialogResult.OK; });
-            Ui.Find<SimpleButton>(form, "sb_berechnen").PerformClick();
-            await Ui.Until(() => meldungen.Count == 1);
+            meldungen.Add(await Ui.Meldung(() => Ui.Find<SimpleButton>(form, "sb_berechnen").PerformClick()));
 
             Fokus(form, m);
             Ui.WhenShown<EGM_Monatsdaten>(async mask =>
@@ -128,9 +126,7 @@ public class MonatsergebnisTests
             // Only the last closed month takes a Nachkorrektur.
             await Monat(form, juni.AddMonths(-1));
             Fokus(form, m);
-            Ui.WhenShown<XtraMessageBoxForm>(box => { meldungen.Add(Meldung(box)); box.DialogResult = DialogResult.OK; });
-            Ui.Field<BarButtonItem>(form, "bbi_monatsabschluss_nachkorrektur").PerformClick();
-            await Ui.Until(() => meldungen.Count == 2);
+            meldungen.Add(await Ui.Meldung(() => Ui.Field<BarButtonItem>(form, "bbi_monatsabschluss_nachkorrektur").PerformClick()));
             form.MdiParent.Close();
         });
 
@@ -196,7 +192,7 @@ public class MonatsergebnisTests
             {
                 Ui.WhenShown<XtraMessageBoxForm>(box =>
                 {
-                    meldungen.Add(Meldung(box));
+                    meldungen.Add(Ui.Meldung(box));
                     box.DialogResult = DialogResult.OK;
                     Ui.Find<SimpleButton>(dialog, "sb_cancel").PerformClick();
                 });
@@ -221,7 +217,7 @@ public class MonatsergebnisTests
                 var urlaub = Ui.Find<SpinEdit>(dialog, "sp_urlaubskonto");
                 Ui.WhenShown<XtraMessageBoxForm>(box =>
                 {
-                    meldungen.Add(Meldung(box));
+                    meldungen.Add(Ui.Meldung(box));
                     box.DialogResult = DialogResult.OK;
                     urlaub.EditValue = 32m;
                     Ui.Find<SimpleButton>(dialog, "sb_save").PerformClick();
@@ -261,9 +257,7 @@ public class MonatsergebnisTests
             var form = await Oeffnen(monat);
             Fokus(form, m);
             Detail(form).FocusedRowHandle = 0;
-            Ui.WhenShown<XtraMessageBoxForm>(box => { meldung = Meldung(box); box.DialogResult = DialogResult.OK; });
-            Ui.Field<BarButtonItem>(form, "bbi_monatsumbuchung_loeschen").PerformClick();
-            await Ui.Until(() => meldung != null);
+            meldung = await Ui.Meldung(() => Ui.Field<BarButtonItem>(form, "bbi_monatsumbuchung_loeschen").PerformClick());
             form.MdiParent.Close();
         });
 
@@ -357,8 +351,7 @@ public class MonatsergebnisTests
     private static async Task<Frm_Auswertung_Monatsergebnis> Oeffnen(DateTime monat)
     {
         var main = await Ui.Anmelden();
-        Ui.Menu(main, "Auswertung", "Monatsdaten");
-        var form = main.MdiChildren.OfType<Frm_Auswertung_Monatsergebnis>().Single();
+        var form = Ui.Menu<Frm_Auswertung_Monatsergebnis>(main, "Auswertung", "Monatsdaten");
         await Ui.Until(() => Ui.Field<GridControl>(form, "gc_main").DataSource != null);
         await Monat(form, monat);
         return form;
@@ -369,16 +362,14 @@ public class MonatsergebnisTests
     {
         var grid = Ui.Field<GridControl>(form, "gc_main");
         var vorher = grid.DataSource;
-        form.Controls.Find("de_month", true).OfType<DateEdit>().Single().EditValue = monat;
+        Ui.Find<DateEdit>(form, "de_month").EditValue = monat;
         await Ui.Until(() => grid.DataSource != vorher);
     }
-
-    private static string Meldung(XtraMessageBoxForm box) => box.Controls.OfType<Label>().Single().Text;
 
     private static int Zeile(Frm_Auswertung_Monatsergebnis form, Mitarbeiter m)
     {
         var view = Ui.Field<GridView>(form, "gv_main");
-        return Enumerable.Range(0, view.RowCount).Where(h => ((VerwaltungMonatsergebnisDTO)view.GetRow(h)).MitarbeiterID == m.Id).DefaultIfEmpty(-1).First();
+        return Ui.Zeilen<VerwaltungMonatsergebnisDTO>(view).FindIndex(z => z.MitarbeiterID == m.Id);
     }
 
     private static string? Text(Frm_Auswertung_Monatsergebnis form, Mitarbeiter m, string spalte)

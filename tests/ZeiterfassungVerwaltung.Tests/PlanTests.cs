@@ -26,8 +26,7 @@ public class PlanTests
     private static async Task<T> OpenFromMenu<T>(string entry) where T : Form
     {
         var main = await Ui.Anmelden();
-        Ui.Menu(main, "Stammdaten", "Pläne", entry);
-        return main.MdiChildren.OfType<T>().Single();
+        return Ui.Menu<T>(main, "Stammdaten", "Pläne", entry);
     }
 
     private static bool Shows(Form list, string view, string column, string text)
@@ -232,7 +231,7 @@ public class PlanTests
                     {
                         Ui.WhenShown<XtraMessageBoxForm>(box =>
                         {
-                            refusals.Add(box.Controls.OfType<Label>().Single().Text);
+                            refusals.Add(Ui.Meldung(box));
                             box.DialogResult = DialogResult.OK;
                             mask.BeginInvoke(new Action(Next));
                         });

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
@@ -10,7 +9,6 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Models;
 using ZeiterfassungSDK.Repositories;
-using ZeiterfassungSDK.RequestObjects;
 using ZeiterfassungSDK.ViewModels;
 using ZeiterfassungVerwaltung.Core.Auswahlmasken;
 using ZeiterfassungVerwaltung.Core.Eingabemasken;
@@ -36,14 +34,6 @@ public class PlanungTests
 
     private static string Name() => "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-    private static Mitarbeiter NeuerMitarbeiter(Action<Mitarbeiter>? setzen = null)
-    {
-        var name = Name();
-        var m = new Mitarbeiter { UserName = name, Vorname = "Plan", Nachname = name, Personalnummer = name };
-        setzen?.Invoke(m);
-        return MitarbeiterRepository.Instance.Create(new MitarbeiterRequest { Mitarbeiter = m, Passwort = "geheim" }).GetAwaiter().GetResult();
-    }
-
     private static Auftrag NeuerAuftrag(DateTime? start = null, DateTime? ende = null) =>
         AuftragRepository.Instance.Create(new Auftrag { Auftragsnummer = Name(), Bezeichnung = "Auftrag " + Name(), Bezeichnung2 = "", Start = start, Ende = ende }).GetAwaiter().GetResult();
 
@@ -59,29 +49,18 @@ public class PlanungTests
         }
     }
 
-    private static List<T> Zeilen<T>(ColumnView view) => Enumerable.Range(0, view.RowCount).Select(h => (T)view.GetRow(h)).ToList();
-
     /// <summary>Logs in through Frm_Main and opens the entry of the menu.</summary>
     private static async Task<(Frm_Main Main, T Child)> Oeffnen<T>(string menu, string eintrag) where T : Form
     {
         var main = await Ui.Anmelden();
-        return (main, Oeffnen<T>(main, menu, eintrag));
+        return (main, Ui.Menu<T>(main, menu, eintrag));
     }
-
-    private static T Oeffnen<T>(Frm_Main main, string menu, string eintrag) where T : Form
-    {
-        Ui.Menu(main, menu, eintrag);
-        return main.MdiChildren.OfType<T>().Single();
-    }
-
-    private static IEnumerable<Control> Nachfahren(Control control) =>
-        control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Nachfahren(c)));
 
     /// <summary>Selects just these cells of the grid's view, as a user does with the mouse and Ctrl.</summary>
     private static void Markieren(GridControl grid, int handle, params string[] felder)
     {
         var view = (GridView)grid.MainView;
-        var table = Nachfahren(grid).OfType<DataGridView>().First();
+        var table = Ui.Nachfahren(grid).OfType<DataGridView>().First();
         table.ClearSelection();
         foreach (var feld in felder)
         {
@@ -93,21 +72,6 @@ public class PlanungTests
         Enumerable.Range(0, view.RowCount).Single(h => trifft((IDictionary<string, object>)view.GetRow(h)));
 
     private static string Spalte(DateTime tag) => tag.ToShortDateString();
-
-    /// <summary>Picks the employees in AWM_Mitarbeiters once it lists them.</summary>
-    private static void Waehlen(params Mitarbeiter[] gewaehlt) => Ui.WhenShown<AWM_Mitarbeiters>(async awm =>
-    {
-        var view = Ui.Field<GridView>(awm, "gv_main");
-        await Ui.Until(() => view.RowCount > 0);
-        var zeilen = Zeilen<Mitarbeiter>(view);
-        var table = Nachfahren(Ui.Field<Control>(awm, "gc_main")).OfType<DataGridView>().First();
-        table.ClearSelection();
-        foreach (var m in gewaehlt)
-        {
-            table.Rows[zeilen.FindIndex(z => z.Id == m.Id)].Cells[0].Selected = true;
-        }
-        Ui.Find<SimpleButton>(awm, "sb_ok").PerformClick();
-    });
 
     [Fact]
     public void Utilisation_of_a_day_shows_order_against_attendance_time_and_Personalzeiten_anzeigen_opens_PZE_on_the_employee_though_a_closed_PZE_listed_other_employees()
@@ -121,7 +85,7 @@ public class PlanungTests
             await Ui.Until(() => Ui.Field<SearchLookUpEdit>(alt, "slue_filter").EditValue is Mitarbeiter);
             alt.Close();
         });
-        var m = NeuerMitarbeiter(x => x.MinimumVerteilen = 60);
+        var m = Ui.NeuerMitarbeiter(x => x.MinimumVerteilen = 60);
         Buchen(m, null, tag.AddHours(7), 8 * 60);
         Buchen(m, NeuerAuftrag(), tag.AddHours(7), 4 * 60);
         VerwaltungAuswertungDTO zeile = null!;
@@ -130,11 +94,11 @@ public class PlanungTests
 
         Ui.Run(async () =>
         {
-            var form = Oeffnen<Frm_Auswertung_Auslastung>(main, "Auswertung", "Auslastung");
+            var form = Ui.Menu<Frm_Auswertung_Auslastung>(main, "Auswertung", "Auslastung");
             var view = Ui.Field<GridView>(form, "gv_main");
             Ui.Field<DateEdit>(form, "de_date").EditValue = tag;
-            await Ui.Until(() => Zeilen<VerwaltungAuswertungDTO>(view).Any(z => z.MitarbeiterID == m.Id));
-            view.FocusedRowHandle = Zeilen<VerwaltungAuswertungDTO>(view).FindIndex(z => z.MitarbeiterID == m.Id);
+            await Ui.Until(() => Ui.Zeilen<VerwaltungAuswertungDTO>(view).Any(z => z.MitarbeiterID == m.Id));
+            view.FocusedRowHandle = Ui.Zeilen<VerwaltungAuswertungDTO>(view).FindIndex(z => z.MitarbeiterID == m.Id);
             zeile = (VerwaltungAuswertungDTO)view.GetFocusedRow();
 
             Ui.Field<BarButtonItem>(form, "bbi_show_pze_mitarbeiter").PerformClick();
@@ -143,7 +107,7 @@ public class PlanungTests
             var pzeView = Ui.Field<GridView>(pze, "gv_daten");
             await Ui.Until(() => filter.EditValue is Mitarbeiter && pzeView.RowCount > 0);
             gefiltert = (Mitarbeiter)filter.EditValue;
-            personalzeiten = Zeilen<VerwaltungPersonalzeitVM>(pzeView);
+            personalzeiten = Ui.Zeilen<VerwaltungPersonalzeitVM>(pzeView);
         });
 
         Assert.Equal((480, 240, 50m, 60m, false), (zeile.GesamtPersonalzeit, zeile.GesamtAuftragszeit, zeile.AuslastungIst, zeile.AuslastungSoll, zeile.IstAusreichend));
@@ -156,7 +120,7 @@ public class PlanungTests
     public void Per_employee_the_utilisation_lists_his_days_and_the_month_items_open_PZE_and_AZE_on_the_row_s_month()
     {
         var tag = Monat.AddMonths(-2).AddDays(3);
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var auftrag = NeuerAuftrag();
         Buchen(m, null, tag.AddHours(8), 6 * 60);
         Buchen(m, auftrag, tag.AddHours(8), 6 * 60);
@@ -173,8 +137,8 @@ public class PlanungTests
             var mitarbeiter = Ui.Field<SearchLookUpEdit>(form, "slue_mitarbeiter");
             await Ui.Until(() => mitarbeiter.Properties.DataSource is List<Mitarbeiter> liste && liste.Any(x => x.Id == m.Id));
             mitarbeiter.EditValue = ((List<Mitarbeiter>)mitarbeiter.Properties.DataSource).Single(x => x.Id == m.Id);
-            await Ui.Until(() => view.RowCount == 2 && Zeilen<VerwaltungAuswertungDTO>(view).All(z => z.MitarbeiterID == m.Id));
-            tage = Zeilen<VerwaltungAuswertungDTO>(view);
+            await Ui.Until(() => view.RowCount == 2 && Ui.Zeilen<VerwaltungAuswertungDTO>(view).All(z => z.MitarbeiterID == m.Id));
+            tage = Ui.Zeilen<VerwaltungAuswertungDTO>(view);
 
             foreach (var (item, art) in new[] { ("bbi_show_pze_monat", "gv_daten"), ("bbi_view_pze_monat", "gv_data") })
             {
@@ -200,7 +164,7 @@ public class PlanungTests
     [Fact]
     public void Order_evaluation_shows_bookings_in_total_or_per_month_edits_them_in_the_mask_and_reports_durations_in_the_time_format()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var auftrag = NeuerAuftrag();
         Buchen(m, auftrag, Monat.AddMonths(-1).AddDays(4).AddHours(8), 90);
         Buchen(m, auftrag, Monat.AddHours(8), 240);
@@ -219,20 +183,15 @@ public class PlanungTests
                 (main, var form) = await Oeffnen<Frm_Auswertung_Auftraege>("Auswertung", "Aufträge");
                 var view = Ui.Field<GridView>(form, "gv_main");
                 var auswahl = Ui.Field<SearchLookUpEdit>(form, "slue_auftrag");
-                Ui.WhenShown<XtraMessageBoxForm>(box =>
-                {
-                    meldungen.Add(box.Controls.OfType<Label>().Single().Text);
-                    box.DialogResult = DialogResult.OK;
-                });
-                Ui.Field<SimpleButton>(form, "sb_report").PerformClick();
+                meldungen.Add(await Ui.Meldung(() => Ui.Field<SimpleButton>(form, "sb_report").PerformClick()));
 
                 await Ui.Until(() => auswahl.Properties.DataSource is List<Auftrag> liste && liste.Any(a => a.Id == auftrag.Id));
                 auswahl.EditValue = auftrag.Id;
                 await Ui.Until(() => view.RowCount == 2);
-                gesamt = Zeilen<AuswertungAuftragDTO>(view).Select(z => z.Dauer).ToList();
+                gesamt = Ui.Zeilen<AuswertungAuftragDTO>(view).Select(z => z.Dauer).ToList();
                 Ui.Field<DateEdit>(form, "de_month").EditValue = Monat;
                 await Ui.Until(() => view.RowCount == 1);
-                monat = Zeilen<AuswertungAuftragDTO>(view).Select(z => z.Dauer).ToList();
+                monat = Ui.Zeilen<AuswertungAuftragDTO>(view).Select(z => z.Dauer).ToList();
 
                 view.FocusedRowHandle = 0;
                 Ui.WhenShown<EGM_Auftragszeit>(async mask =>
@@ -250,7 +209,7 @@ public class PlanungTests
                 await Ui.Until(() => view.RowCount == 2);
                 Ui.WhenShown<Frm_ReportView>(report =>
                 {
-                    var rows = (System.Collections.IEnumerable)((XtraReport)Nachfahren(report).OfType<DocumentViewer>().Single().DocumentSource).DataSource;
+                    var rows = (System.Collections.IEnumerable)((XtraReport)Ui.Nachfahren(report).OfType<DocumentViewer>().Single().DocumentSource).DataSource;
                     reportDauer = rows.Cast<object>().Select(r => (string)r.GetType().GetProperty("Dauer")!.GetValue(r)).ToList();
                     report.Close();
                 });
@@ -275,7 +234,7 @@ public class PlanungTests
     {
         var (tag1, tag2, tag3) = (Monat.AddDays(2), Monat.AddDays(3), Monat.AddDays(4));
         var auftrag = NeuerAuftrag(Monat, Monat.AddDays(9));
-        var (a, b) = (NeuerMitarbeiter(), NeuerMitarbeiter());
+        var (a, b) = (Ui.NeuerMitarbeiter(), Ui.NeuerMitarbeiter());
         var schluessel = FehlzeitenSchluesselRepository.Instance.Create(new FehlzeitenSchluessel { Name = Name(), Beschreibung = "Urlaub", Ausgleichen = "S", Verrechnen = "J" }).GetAwaiter().GetResult();
         FehlzeitRepository.Instance.Create(new Fehlzeit { MitarbeiterID = a.Id, Datum = tag3, FehlzeitenSchluesselID = schluessel.Id, Fehlzeitstatus = FehlzeitStatus.Aktiv }).GetAwaiter().GetResult();
         List<(int, DateTime)> gespeichert = null!;
@@ -288,9 +247,9 @@ public class PlanungTests
             (main, var form) = await Oeffnen<Frm_Planung_Auftragsplanung>("Planung", "Auftragsplanung");
             var auftraege = Ui.Field<GridControl>(form, "gc_auftrags");
             var view = (GridView)auftraege.MainView;
-            await Ui.Until(() => view.RowCount > 0 && Enumerable.Range(0, view.RowCount).Any(h => ((MinimalAuftrag)((IDictionary<string, object>)view.GetRow(h))["T"]).AuftragID == auftrag.Id));
+            await Ui.Until(() => view.RowCount > 0 && Ui.Zeilen<IDictionary<string, object>>(view).Any(r => ((MinimalAuftrag)r["T"]).AuftragID == auftrag.Id));
             Markieren(auftraege, Zeile(view, r => ((MinimalAuftrag)r["T"]).AuftragID == auftrag.Id), Spalte(tag1), Spalte(tag2));
-            Waehlen(a, b);
+            Ui.MitarbeiterWaehlen(a, b);
             var vorher = auftraege.DataSource;
             Ui.Field<BarButtonItem>(form, "bbi_mitarbeiter_zuweisen_tagen").PerformClick();
             await Ui.Until(() => auftraege.DataSource != vorher);
@@ -314,7 +273,7 @@ public class PlanungTests
     [Fact]
     public void Order_planning_adds_an_order_through_its_mask_assigns_an_employee_for_the_whole_order_and_removes_him_again()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var nummer = Name();
         var meldungen = new List<string>();
         Auftrag auftrag = null!;
@@ -332,7 +291,7 @@ public class PlanungTests
             {
                 Ui.WhenShown<XtraMessageBoxForm>(box =>
                 {
-                    meldungen.Add(box.Controls.OfType<Label>().Single().Text);
+                    meldungen.Add(Ui.Meldung(box));
                     box.DialogResult = DialogResult.OK;
                     Ui.Find<TextEdit>(mask, "te_bezeichnung").EditValue = "Montage " + nummer;
                     Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
@@ -350,7 +309,7 @@ public class PlanungTests
             async Task Zuordnen(string item)
             {
                 Markieren(auftraege, Zeile(view, r => (string)r["Auftragsnummer"] == nummer), Spalte(Monat.AddDays(6)));
-                Waehlen(m);
+                Ui.MitarbeiterWaehlen(m);
                 var davor = auftraege.DataSource;
                 Ui.Field<BarButtonItem>(form, item).PerformClick();
                 await Ui.Until(() => auftraege.DataSource != davor);
@@ -376,7 +335,7 @@ public class PlanungTests
         var fruehschicht = TagesplanRepository.Instance.Create(new Tagesplan { Name = "Früh " + Name(), Beschreibung = "", Sollzeit = 390, StartMin = tag.AddHours(5), StartNormal = tag.AddHours(6), EndeNormal = tag.AddHours(13), EndeMax = tag.AddHours(14) }).GetAwaiter().GetResult();
         var normal = TagesplanRepository.Instance.Create(new Tagesplan { Name = "Normal " + Name(), Beschreibung = "", Sollzeit = 480, StartMin = tag.AddHours(6), StartNormal = tag.AddHours(8), EndeNormal = tag.AddHours(16), EndeMax = tag.AddHours(20) }).GetAwaiter().GetResult();
         var woche = WochenplanRepository.Instance.Create(new Wochenplan { Name = Name(), Beschreibung = "", MontagTagesplanID = normal.Id, DienstagTagesplanID = normal.Id, MittwochTagesplanID = normal.Id, DonnerstagTagesplanID = normal.Id, FreitagTagesplanID = normal.Id, SamstagTagesplanID = normal.Id, SonntagTagesplanID = normal.Id }).GetAwaiter().GetResult();
-        var m = NeuerMitarbeiter(x => (x.Schichtarbeit, x.WochenplanID) = (true, woche.Id));
+        var m = Ui.NeuerMitarbeiter(x => (x.Schichtarbeit, x.WochenplanID) = (true, woche.Id));
         var meldungen = new List<string>();
         var sollzeiten = new List<int>();
         var plaene = new List<int?>();
@@ -395,7 +354,7 @@ public class PlanungTests
             (main, var form) = await Oeffnen<Frm_Planung_Schichtplanung>("Planung", "Schichtplanung");
             var grid = Ui.Field<GridControl>(form, "gc_main");
             var view = (GridView)grid.MainView;
-            await Ui.Until(() => view.RowCount > 0 && Enumerable.Range(0, view.RowCount).Any(h => (int)((IDictionary<string, object>)view.GetRow(h))["T"] == m.Id));
+            await Ui.Until(() => view.RowCount > 0 && Ui.Zeilen<IDictionary<string, object>>(view).Any(r => (int)r["T"] == m.Id));
             int Zeile() => PlanungTests.Zeile(view, r => (int)r["T"] == m.Id);
 
             Markieren(grid, Zeile(), Spalte(tag));
@@ -405,9 +364,9 @@ public class PlanungTests
                 await Ui.Until(() => awmView.RowCount > 0);
                 Ui.WhenShown<XtraMessageBoxForm>(box =>
                 {
-                    meldungen.Add(box.Controls.OfType<Label>().Single().Text);
+                    meldungen.Add(Ui.Meldung(box));
                     box.DialogResult = DialogResult.OK;
-                    awmView.FocusedRowHandle = Zeilen<Tagesplan>(awmView).FindIndex(t => t.Id == fruehschicht.Id);
+                    awmView.FocusedRowHandle = Ui.Zeilen<Tagesplan>(awmView).FindIndex(t => t.Id == fruehschicht.Id);
                     Ui.Find<SimpleButton>(awm, "sb_ok").PerformClick();
                 });
                 awmView.FocusedRowHandle = -1;

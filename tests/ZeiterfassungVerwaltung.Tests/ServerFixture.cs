@@ -38,7 +38,6 @@ public sealed class ServerFixture : IDisposable
             RedirectStandardOutput = true,
             RedirectStandardError = true,
         })!;
-        _server.OutputDataReceived += (s, e) => { };
         _server.BeginOutputReadLine();
         _server.BeginErrorReadLine();
 

@@ -27,54 +27,11 @@ public class StammdatenTests
     private static async Task<(Frm_Main Main, T List)> OpenFromMenu<T>(string entry) where T : Form
     {
         var main = await Ui.Anmelden();
-        Ui.Menu(main, "Stammdaten", "Allgemein", entry);
-        return (main, main.MdiChildren.OfType<T>().Single());
+        return (main, Ui.Menu<T>(main, "Stammdaten", "Allgemein", entry));
     }
 
     private static List<string> Shown(GridView view, GridColumn column) =>
         Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellDisplayText(h, column)).ToList();
-
-    /// <summary>Answers the next message box with OK and keeps its text.</summary>
-    private static void Refusal(List<string> messages) =>
-        Ui.WhenShown<XtraMessageBoxForm>(box =>
-        {
-            messages.Add(box.Controls.OfType<Label>().First().Text);
-            box.DialogResult = DialogResult.OK;
-        });
-
-    /// <summary>Selects just these rows, as a user does with the mouse and Ctrl.</summary>
-    private static void Select(Control grid, IEnumerable<int> handles)
-    {
-        var table = Descendants(grid).OfType<DataGridView>().First();
-        table.ClearSelection();
-        foreach (var handle in handles)
-        {
-            table.Rows[handle].Cells[0].Selected = true;
-        }
-    }
-
-    private static IEnumerable<Control> Descendants(Control control) =>
-        control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
-
-    /// <summary>
-    /// Clicks the mask's add button and picks the employees in AWM_Mitarbeiters; returns the ids it
-    /// offered.
-    /// </summary>
-    private static List<int> Pick(Form mask, string button, params Mitarbeiter[] chosen)
-    {
-        var offered = new List<int>();
-        Ui.WhenShown<AWM_Mitarbeiters>(async awm =>
-        {
-            var view = Ui.Field<GridView>(awm, "gv_main");
-            await Ui.Until(() => view.RowCount > 0);
-            var rows = Enumerable.Range(0, view.RowCount).Select(h => (Mitarbeiter)view.GetRow(h)).ToList();
-            offered.AddRange(rows.Select(m => m.Id));
-            Select(Ui.Field<Control>(awm, "gc_main"), chosen.Select(c => rows.FindIndex(m => m.Id == c.Id)));
-            Ui.Find<SimpleButton>(awm, "sb_ok").PerformClick();
-        });
-        Ui.Find<SimpleButton>(mask, button).PerformClick();
-        return offered;
-    }
 
     [Fact]
     public void A_department_gets_members_and_a_deputy_and_loses_a_member_again_on_edit()
@@ -93,8 +50,10 @@ public class StammdatenTests
             Ui.WhenShown<EGM_Abteilung>(mask =>
             {
                 Ui.Find<TextEdit>(mask, "te_name").EditValue = name;
-                Pick(mask, "sb_mitarbeiter_add", a, b);
-                offeredForDeputies = Pick(mask, "sb_shadowmember_add", c);
+                Ui.MitarbeiterWaehlen(a, b);
+                Ui.Find<SimpleButton>(mask, "sb_mitarbeiter_add").PerformClick();
+                offeredForDeputies = Ui.MitarbeiterWaehlen(c);
+                Ui.Find<SimpleButton>(mask, "sb_shadowmember_add").PerformClick();
                 Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
             });
             Ui.Field<BarButtonItem>(list, "bbi_add").PerformClick();
@@ -106,7 +65,7 @@ public class StammdatenTests
             {
                 var members = Ui.Field<GridControl>(mask, "gc_mitarbeiters");
                 await Ui.Until(() => members.DataSource is List<MitarbeiterAbteilungCheck> { Count: 2 });
-                Select(members, new[] { ((List<MitarbeiterAbteilungCheck>)members.DataSource).FindIndex(m => m.Mitarbeiter.Id == a.Id) });
+                Ui.Markieren(members, new[] { ((List<MitarbeiterAbteilungCheck>)members.DataSource).FindIndex(m => m.Mitarbeiter.Id == a.Id) });
                 Ui.Find<SimpleButton>(mask, "sb_mitarbeiter_remove").PerformClick();
                 Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
             });
@@ -244,27 +203,24 @@ public class StammdatenTests
         var name = "Leer-" + Unique();
         Ui.Run(() =>
         {
-            Ui.WhenShown<EGM_Abteilung>(mask =>
+            Ui.WhenShown<EGM_Abteilung>(async mask =>
             {
-                Refusal(messages);
-                Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
+                messages.Add(await Ui.Meldung(() => Ui.Find<SimpleButton>(mask, "sb_save").PerformClick()));
                 Ui.Find<SimpleButton>(mask, "sb_cancel").PerformClick();
             });
             new EGM_Abteilung().ShowDialog();
 
-            Ui.WhenShown<EGM_FehlzeitenSchluessel>(mask =>
+            Ui.WhenShown<EGM_FehlzeitenSchluessel>(async mask =>
             {
                 Ui.Find<TextEdit>(mask, "te_name").EditValue = name;
-                Refusal(messages);
-                Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
+                messages.Add(await Ui.Meldung(() => Ui.Find<SimpleButton>(mask, "sb_save").PerformClick()));
                 Ui.Find<SimpleButton>(mask, "sb_cancel").PerformClick();
             });
             new EGM_FehlzeitenSchluessel().ShowDialog();
 
-            Ui.WhenShown<EGM_KalenderGenerieren>(mask =>
+            Ui.WhenShown<EGM_KalenderGenerieren>(async mask =>
             {
-                Refusal(messages);
-                Ui.Find<SimpleButton>(mask, "sb_generieren").PerformClick();
+                messages.Add(await Ui.Meldung(() => Ui.Find<SimpleButton>(mask, "sb_generieren").PerformClick()));
                 Ui.Find<SimpleButton>(mask, "sb_cancel").PerformClick();
             });
             new EGM_KalenderGenerieren().ShowDialog();
@@ -342,19 +298,16 @@ public class StammdatenTests
         var messages = new List<string>();
         Ui.Run(() =>
         {
-            Ui.WhenShown<EGM_Auftrag>(mask =>
+            Ui.WhenShown<EGM_Auftrag>(async mask =>
             {
                 var save = Ui.Find<SimpleButton>(mask, "sb_save");
-                Refusal(messages);
-                save.PerformClick();
+                messages.Add(await Ui.Meldung(() => save.PerformClick()));
                 Ui.Find<TextEdit>(mask, "te_auftragsnummer").EditValue = nummer;
-                Refusal(messages);
-                save.PerformClick();
+                messages.Add(await Ui.Meldung(() => save.PerformClick()));
                 Ui.Find<TextEdit>(mask, "te_bezeichnung").EditValue = "Wartung";
                 Ui.Find<DateEdit>(mask, "de_start").EditValue = new DateTime(2026, 5, 10);
                 Ui.Find<DateEdit>(mask, "de_ende").EditValue = new DateTime(2026, 5, 9);
-                Refusal(messages);
-                save.PerformClick();
+                messages.Add(await Ui.Meldung(() => save.PerformClick()));
                 Ui.Find<SimpleButton>(mask, "sb_cancel").PerformClick();
             });
             new EGM_Auftrag().ShowDialog();

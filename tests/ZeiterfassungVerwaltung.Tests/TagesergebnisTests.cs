@@ -50,7 +50,7 @@ public class TagesergebnisTests
             Assert.Equal(new[] { "08:00", "08:15", "00:15", "00:45", "00:00" }, Spalten(form, 3, "colSollzeit", "colIstzeit", "colGleitzeit", "colPausenzeit", "colPausenzeitabzug"));
             Assert.Equal(new[] { "08:00", "00:00", "-08:00" }, Spalten(form, 4, "colSollzeit", "colIstzeit", "colGleitzeit"));
 
-            Ui.WhenShown<XtraMessageBoxForm>(box => box.DialogResult = DialogResult.Yes, box => Text(box).Contains("Monatsberechnung"));
+            Ui.WhenShown<XtraMessageBoxForm>(box => box.DialogResult = DialogResult.Yes, box => Ui.Meldung(box).Contains("Monatsberechnung"));
             Ui.WhenShown<Frm_ReportView>(viewer =>
             {
                 geladen = viewer.Loaded;
@@ -180,12 +180,12 @@ public class TagesergebnisTests
             var (main, form) = await Oeffnen(null);
             // The lookup starts with an empty text until the month's employees are loaded.
             await Ui.Until(() => Ui.Field<SearchLookUpEdit>(form, "slue_filter").EditValue == null);
-            Ui.WhenShown<XtraMessageBoxForm>(box => { gefragt = true; box.DialogResult = DialogResult.OK; }, box => Text(box) == "Bitte erst Datum und Mitarbeiter*in wählen.");
+            Ui.WhenShown<XtraMessageBoxForm>(box => { gefragt = true; box.DialogResult = DialogResult.OK; }, box => Ui.Meldung(box) == "Bitte erst Datum und Mitarbeiter*in wählen.");
             Ui.Field<SimpleButton>(form, "sb_berechnen").PerformClick();
             Assert.True(gefragt);
 
             await Waehlen(form, m);
-            Ui.WhenShown<XtraMessageBoxForm>(box => box.DialogResult = DialogResult.Yes, box => Text(box).Contains("Monatsberechnung"));
+            Ui.WhenShown<XtraMessageBoxForm>(box => box.DialogResult = DialogResult.Yes, box => Ui.Meldung(box).Contains("Monatsberechnung"));
             RestClient.RequestAdded += Abbrechen;
             try
             {
@@ -213,8 +213,7 @@ public class TagesergebnisTests
     private static async Task<(Frm_Main, Frm_Auswertung_Tagesergebnis)> Oeffnen(Mitarbeiter? m)
     {
         var main = await Ui.Anmelden();
-        Ui.Menu(main, "Auswertung", "Tagesdaten");
-        var form = main.MdiChildren.OfType<Frm_Auswertung_Tagesergebnis>().Single();
+        var form = Ui.Menu<Frm_Auswertung_Tagesergebnis>(main, "Auswertung", "Tagesdaten");
         var monat = Ui.Field<DateEdit>(form, "de_filter");
         await Ui.Until(() => monat.EditValue != null);
         monat.EditValue = Monat.AddMonths(-1);
@@ -236,7 +235,7 @@ public class TagesergebnisTests
     private static int Handle(Frm_Auswertung_Tagesergebnis form, int tag)
     {
         var view = Ui.Field<GridView>(form, "gv_tagesergebnis");
-        return Enumerable.Range(0, view.RowCount).Where(h => (view.GetRow(h) as VerwaltungTagesergebnisDTO)?.Datum == Monat.AddDays(tag - 1)).DefaultIfEmpty(-1).First();
+        return Ui.Zeilen<VerwaltungTagesergebnisDTO>(view).FindIndex(z => z.Datum == Monat.AddDays(tag - 1));
     }
 
     /// <summary>What the grid shows in the column on the day ("" while the day is not listed).</summary>
@@ -247,8 +246,6 @@ public class TagesergebnisTests
     }
 
     private static string[] Spalten(Frm_Auswertung_Tagesergebnis form, int tag, params string[] spalten) => [.. spalten.Select(s => Zeile(form, tag, s))];
-
-    private static string Text(XtraMessageBoxForm box) => string.Join(" ", box.Controls.OfType<Label>().Select(l => l.Text));
 
     /// <summary>
     /// A new employee whose week plan has every day the plan 06:00–20:00 with a target of 8 hours

@@ -1,3 +1,11 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
+using ZeiterfassungSDK.Repositories;
+using ZeiterfassungSDK.RequestObjects;
+using ZeiterfassungVerwaltung.Core.Auswahlmasken;
+
 namespace ZeiterfassungVerwaltung.Tests;
 
 /// <summary>
@@ -139,6 +147,13 @@ public static class Ui
         item.PerformClick();
     }
 
+    /// <summary>Clicks the entry at the end of the menu path and returns the window it opened in Frm_Main.</summary>
+    public static T Menu<T>(Frm_Main main, params string[] path) where T : Form
+    {
+        Menu(main, path);
+        return main.MdiChildren.OfType<T>().Single();
+    }
+
     /// <summary>The control of that name on the form.</summary>
     public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
@@ -152,5 +167,85 @@ public static class Ui
                 return (T)field.GetValue(owner)!;
             }
         }
+    }
+
+    /// <summary>The rows of the view, in the order it shows them.</summary>
+    public static List<T> Zeilen<T>(ColumnView view) => Enumerable.Range(0, view.RowCount).Select(h => (T)view.GetRow(h)).ToList();
+
+    /// <summary>The controls inside the control, nested ones included, each followed by its own.</summary>
+    public static IEnumerable<Control> Nachfahren(Control control) =>
+        control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Nachfahren(c)));
+
+    /// <summary>Selects just these rows of the grid, as a user does with the mouse and Ctrl.</summary>
+    public static void Markieren(Control grid, IEnumerable<int> handles)
+    {
+        var table = Nachfahren(grid).OfType<DataGridView>().First();
+        table.ClearSelection();
+        foreach (var handle in handles)
+        {
+            table.Rows[handle].Cells[0].Selected = true;
+        }
+    }
+
+    /// <summary>The text of the message box.</summary>
+    public static string Meldung(XtraMessageBoxForm box) => box.Controls.OfType<Label>().Single().Text;
+
+    /// <summary>The text of the message box the click shows, answered with OK; returns once it is closed.</summary>
+    public static async Task<string> Meldung(Action click)
+    {
+        XtraMessageBoxForm? box = null;
+        string? text = null;
+        WhenShown<XtraMessageBoxForm>(shown =>
+        {
+            box = shown;
+            text = Meldung(shown);
+            shown.DialogResult = DialogResult.OK;
+        });
+        click();
+        await Until(() => box != null && box.IsDisposed);
+        return text!;
+    }
+
+    /// <summary>Answers the selection dialog T by taking the row the condition picks.</summary>
+    public static void Waehlen<T, TRow>(Func<TRow, bool> zeile) where T : Form => WhenShown<T>(async dialog => await Waehlen(dialog, zeile));
+
+    /// <summary>Once the selection dialog lists a row the condition picks, focuses the first such and clicks OK.</summary>
+    public static async Task Waehlen<TRow>(Form dialog, Func<TRow, bool> zeile)
+    {
+        var view = Field<GridView>(dialog, "gv_main");
+        await Until(() => Zeilen<TRow>(view).Any(zeile));
+        view.FocusedRowHandle = Zeilen<TRow>(view).FindIndex(r => zeile(r));
+        Find<SimpleButton>(dialog, "sb_ok").PerformClick();
+    }
+
+    /// <summary>
+    /// Answers AWM_Mitarbeiters, once it lists employees, by selecting just these and clicking OK;
+    /// returns the ids it offered.
+    /// </summary>
+    public static List<int> MitarbeiterWaehlen(params Mitarbeiter[] gewaehlt)
+    {
+        var angeboten = new List<int>();
+        WhenShown<AWM_Mitarbeiters>(async awm =>
+        {
+            var view = Field<GridView>(awm, "gv_main");
+            await Until(() => view.RowCount > 0);
+            var zeilen = Zeilen<Mitarbeiter>(view);
+            angeboten.AddRange(zeilen.Select(m => m.Id));
+            Markieren(Field<Control>(awm, "gc_main"), gewaehlt.Select(m => zeilen.FindIndex(z => z.Id == m.Id)));
+            Find<SimpleButton>(awm, "sb_ok").PerformClick();
+        });
+        return angeboten;
+    }
+
+    /// <summary>
+    /// A new employee with the password "geheim", made through the repository, whose user name,
+    /// last name and personnel number are one new unique name; setzen sets what the test needs besides.
+    /// </summary>
+    public static Mitarbeiter NeuerMitarbeiter(Action<Mitarbeiter>? setzen = null)
+    {
+        var name = Guid.NewGuid().ToString("N").Substring(0, 8);
+        var m = new Mitarbeiter { UserName = name, Vorname = "Test", Nachname = name, Personalnummer = name };
+        setzen?.Invoke(m);
+        return MitarbeiterRepository.Instance.Create(new MitarbeiterRequest { Mitarbeiter = m, Passwort = "geheim" }).GetAwaiter().GetResult();
     }
 }

@@ -6,7 +6,6 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Repositories;
-using ZeiterfassungSDK.RequestObjects;
 using ZeiterfassungSDK.ViewModels;
 using ZeiterfassungVerwaltung.Core.Eingabemasken;
 using ZeiterfassungVerwaltung.Core.Views;
@@ -27,27 +26,14 @@ public class ZeitenTests
     {
     }
 
-    private static Mitarbeiter NeuerMitarbeiter(int? wochenplanId = null)
-    {
-        var nummer = Guid.NewGuid().ToString("N").Substring(0, 8);
-        return MitarbeiterRepository.Instance.Create(new MitarbeiterRequest
-        {
-            Mitarbeiter = new Mitarbeiter { UserName = "z" + nummer, Vorname = "Zeit", Nachname = nummer, Personalnummer = nummer, WochenplanID = wochenplanId },
-            Passwort = "geheim",
-        }).GetAwaiter().GetResult();
-    }
-
     private static Personalzeit NeuePersonalzeit(int mitarbeiterId, DateTime start, DateTime? ende) =>
         PersonalzeitRepository.Instance.Create(new Personalzeit { MitarbeiterID = mitarbeiterId, Start = start, Ende = ende, Bemerkung = "" }, PersonalzeitVerlaufEintragFunktion.VerwaltungsUI).GetAwaiter().GetResult();
-
-    private static List<T> Zeilen<T>(GridView view) => Enumerable.Range(0, view.RowCount).Select(h => (T)view.GetRow(h)).ToList();
 
     /// <summary>Logs in through Frm_Main and opens the entry of the Zeiten menu.</summary>
     private static async Task<(Frm_Main Main, T Child)> Oeffnen<T>(string eintrag) where T : Form
     {
         var main = await Ui.Anmelden();
-        Ui.Menu(main, "Zeiten", eintrag);
-        return (main, main.MdiChildren.OfType<T>().Single());
+        return (main, Ui.Menu<T>(main, "Zeiten", eintrag));
     }
 
     /// <summary>Runs the action and waits until the view shows a newly loaded list.</summary>
@@ -82,7 +68,7 @@ public class ZeitenTests
     [Fact]
     public void An_attendance_time_added_in_the_list_shows_in_the_grid_and_on_the_server_and_its_history_in_Verlauf()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var start = Tag.AddHours(8);
         Frm_Main main = null!;
         List<VerwaltungPersonalzeitVM> gezeigt = null!;
@@ -94,7 +80,7 @@ public class ZeitenTests
             (main, var pze) = await Oeffnen<Frm_Zeiten_PZE>("Personalzeiten");
             var view = Ui.Field<GridView>(pze, "gv_daten");
             await Filtern<Mitarbeiter>(pze, view, "Mitarbeiter*in", x => x.Id == m.Id);
-            Assert.Empty(Zeilen<VerwaltungPersonalzeitVM>(view));
+            Assert.Empty(Ui.Zeilen<VerwaltungPersonalzeitVM>(view));
 
             Ui.WhenShown<EGM_Personalzeit>(mask =>
             {
@@ -105,14 +91,14 @@ public class ZeitenTests
                 Ui.Find<SimpleButton>(mask, "sp_save").PerformClick();
             });
             await Neu(view, () => Ui.Field<BarButtonItem>(pze, "bbi_pup_add").PerformClick());
-            gezeigt = Zeilen<VerwaltungPersonalzeitVM>(view);
+            gezeigt = Ui.Zeilen<VerwaltungPersonalzeitVM>(view);
 
             view.FocusedRowHandle = 0;
             Ui.WhenShown<Frm_PersonalzeitVerlauf>(async verlaufForm =>
             {
                 var verlaufView = Ui.Field<GridView>(verlaufForm, "gv_main");
                 await Ui.Until(() => verlaufView.RowCount > 0);
-                verlauf = Zeilen<PersonalzeitVerlaufEintragDTO>(verlaufView);
+                verlauf = Ui.Zeilen<PersonalzeitVerlaufEintragDTO>(verlaufView);
                 kopf = Ui.Field<LabelControl>(verlaufForm, "labc_start_val").Text;
                 verlaufForm.Close();
             });
@@ -132,7 +118,7 @@ public class ZeitenTests
     [Fact]
     public void Correcting_an_attendance_time_records_old_and_new_value_and_deleting_removes_it()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var start = Tag.AddHours(7);
         var p = NeuePersonalzeit(m.Id, start, start.AddHours(9));
         Frm_Main main = null!;
@@ -158,7 +144,7 @@ public class ZeitenTests
             view.FocusedRowHandle = 0;
             Ui.WhenShown<XtraMessageBoxForm>(box => box.DialogResult = DialogResult.Yes);
             await Neu(view, () => Ui.Field<BarButtonItem>(pze, "bbi_pup_delete").PerformClick());
-            nachLoeschen = Zeilen<VerwaltungPersonalzeitVM>(view);
+            nachLoeschen = Ui.Zeilen<VerwaltungPersonalzeitVM>(view);
         });
 
         Assert.Contains(verlauf.PersonalzeitVerlaufEintragDTOs, e => e.Typ == "Ende" && e.WertAlt == $"{start.AddHours(9):dd.MM.yyyy HH:mm}" && e.WertNeu == $"{start.AddHours(6):dd.MM.yyyy HH:mm}");
@@ -170,7 +156,7 @@ public class ZeitenTests
     [Fact]
     public void The_filters_select_by_status_fault_and_month_and_the_arrows_step_through_their_entries()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var lang = NeuePersonalzeit(m.Id, Tag.AddHours(7), Tag.AddHours(20));
         var normal = NeuePersonalzeit(m.Id, Tag.AddDays(1).AddHours(8), Tag.AddDays(1).AddHours(16));
         var offen = NeuePersonalzeit(m.Id, Tag.AddHours(5), null);
@@ -185,7 +171,7 @@ public class ZeitenTests
             var filter = Ui.Field<SearchLookUpEdit>(pze, "slue_filter");
             var rechts = Ui.Field<SimpleButton>(pze, "sb_filter_right");
             var links = Ui.Field<SimpleButton>(pze, "sb_filter_left");
-            void Merken(string name) => gezeigt[name] = Zeilen<VerwaltungPersonalzeitVM>(view).Where(z => z.MitarbeiterPersonalnummer == m.Personalnummer).Select(z => z.PersonalzeitID).ToList();
+            void Merken(string name) => gezeigt[name] = Ui.Zeilen<VerwaltungPersonalzeitVM>(view).Where(z => z.MitarbeiterPersonalnummer == m.Personalnummer).Select(z => z.PersonalzeitID).ToList();
 
             await Filtern<PersonalzeitStatus>(pze, view, "Status", s => s.Name == "Offen");
             Merken("Offen");
@@ -220,13 +206,13 @@ public class ZeitenTests
     [Fact]
     public void The_masks_refuse_an_attendance_time_ending_before_its_start_and_an_order_time_without_order()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var meldungen = new List<string>();
         void Ablehnen<T>(Action<T> eingeben) where T : Form => Ui.WhenShown<T>(mask =>
         {
             Ui.WhenShown<XtraMessageBoxForm>(box =>
             {
-                meldungen.Add(box.Controls.OfType<Label>().Single().Text);
+                meldungen.Add(Ui.Meldung(box));
                 box.DialogResult = DialogResult.OK;
                 Ui.Find<SimpleButton>(mask, "sb_cancel").PerformClick();
             });
@@ -256,7 +242,7 @@ public class ZeitenTests
     [Fact]
     public void An_order_time_booked_as_duration_only_shows_in_the_list_of_its_order_and_on_the_server()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var auftrag = AuftragRepository.Instance.Create(new Auftrag { Auftragsnummer = "A-" + m.Personalnummer, Bezeichnung = "Montage " + m.Personalnummer }).GetAwaiter().GetResult();
         Frm_Main main = null!;
         List<VerwaltungAuftragszeitVM> gezeigt = null!;
@@ -277,7 +263,7 @@ public class ZeitenTests
                 Ui.Find<SimpleButton>(mask, "sp_save").PerformClick();
             });
             await Neu(view, () => Ui.Field<BarButtonItem>(aze, "bbi_pup_add").PerformClick());
-            gezeigt = Zeilen<VerwaltungAuftragszeitVM>(view);
+            gezeigt = Ui.Zeilen<VerwaltungAuftragszeitVM>(view);
         });
 
         var zeile = Assert.Single(gezeigt);
@@ -290,7 +276,7 @@ public class ZeitenTests
     [Fact]
     public void A_time_over_twelve_hours_shows_in_Fehlerhafte_Zeiten_and_shortening_it_there_removes_it()
     {
-        var m = NeuerMitarbeiter();
+        var m = Ui.NeuerMitarbeiter();
         var p = NeuePersonalzeit(m.Id, Tag.AddHours(6), Tag.AddHours(19));
         Frm_Main main = null!;
         List<FehlerhafteZeitenDTO> vorher = null!, nachher = null!;
@@ -299,11 +285,11 @@ public class ZeitenTests
         {
             (main, var liste) = await Oeffnen<Frm_Auswertung_Fehlerhafte_Zeiten>("Fehlerhafte Zeiten");
             var view = Ui.Field<GridView>(liste, "gv_daten");
-            List<FehlerhafteZeitenDTO> Unsere() => Zeilen<FehlerhafteZeitenDTO>(view).Where(z => z.MitarbeiterID == m.Id).ToList();
+            List<FehlerhafteZeitenDTO> Unsere() => Ui.Zeilen<FehlerhafteZeitenDTO>(view).Where(z => z.MitarbeiterID == m.Id).ToList();
             await Ui.Until(() => Unsere().Count > 0);
             vorher = Unsere();
 
-            view.FocusedRowHandle = Zeilen<FehlerhafteZeitenDTO>(view).IndexOf(vorher[0]);
+            view.FocusedRowHandle = Ui.Zeilen<FehlerhafteZeitenDTO>(view).IndexOf(vorher[0]);
             var detail = Ui.Field<GridControl>(liste, "gc_daten").Controls.OfType<TabControl>().Single();
             detail.SelectedIndex = 1;
             detail.TabPages[1].Controls[0].Controls.OfType<DataGridView>().Single().Focus();
@@ -334,7 +320,7 @@ public class ZeitenTests
             FreitagTagesplanID = plan.Id, SamstagTagesplanID = plan.Id, SonntagTagesplanID = plan.Id,
         }).GetAwaiter().GetResult();
         var schluessel = FehlzeitenSchluesselRepository.Instance.Create(new FehlzeitenSchluessel { Name = "Dienstreise " + plan.Id, Ausgleichen = "N", Verrechnen = "N" }).GetAwaiter().GetResult();
-        var m = NeuerMitarbeiter(woche.Id);
+        var m = Ui.NeuerMitarbeiter(x => x.WochenplanID = woche.Id);
         NeuePersonalzeit(m.Id, Tag.AddHours(7), Tag.AddHours(18));
         Frm_Main main = null!;
         FehlerhafteZeitenDTO mehrarbeit = null!;
@@ -344,10 +330,10 @@ public class ZeitenTests
         {
             (main, var liste) = await Oeffnen<Frm_Auswertung_Fehlerhafte_Zeiten>("Fehlerhafte Zeiten");
             var view = Ui.Field<GridView>(liste, "gv_daten");
-            await Ui.Until(() => Zeilen<FehlerhafteZeitenDTO>(view).Any(z => z.MitarbeiterID == m.Id));
-            mehrarbeit = Zeilen<FehlerhafteZeitenDTO>(view).Single(z => z.MitarbeiterID == m.Id);
+            await Ui.Until(() => Ui.Zeilen<FehlerhafteZeitenDTO>(view).Any(z => z.MitarbeiterID == m.Id));
+            mehrarbeit = Ui.Zeilen<FehlerhafteZeitenDTO>(view).Single(z => z.MitarbeiterID == m.Id);
 
-            view.FocusedRowHandle = Zeilen<FehlerhafteZeitenDTO>(view).IndexOf(mehrarbeit);
+            view.FocusedRowHandle = Ui.Zeilen<FehlerhafteZeitenDTO>(view).IndexOf(mehrarbeit);
             Ui.WhenShown<EGM_Fehlzeit>(async mask =>
             {
                 var art = Ui.Find<LookUpEdit>(mask, "lue_fehlzeit");
@@ -357,9 +343,9 @@ public class ZeitenTests
             });
             await Neu(view, () => Ui.Field<BarButtonItem>(liste, "bbi_fz_add").PerformClick());
 
-            view.FocusedRowHandle = Zeilen<FehlerhafteZeitenDTO>(view).FindIndex(z => z.MitarbeiterID == m.Id);
+            view.FocusedRowHandle = Ui.Zeilen<FehlerhafteZeitenDTO>(view).FindIndex(z => z.MitarbeiterID == m.Id);
             await Neu(view, () => Ui.Field<BarButtonItem>(liste, "bbi_mehrarbeit").PerformClick());
-            nachher = Zeilen<FehlerhafteZeitenDTO>(view).Where(z => z.MitarbeiterID == m.Id).ToList();
+            nachher = Ui.Zeilen<FehlerhafteZeitenDTO>(view).Where(z => z.MitarbeiterID == m.Id).ToList();
         });
 
         Assert.Equal(("Mehrarbeit", Tag, 60), (mehrarbeit.Klasse, mehrarbeit.Datum, mehrarbeit.Minuten));
