@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.Utils.AppearanceObject and its option bags: colours and fonts that the
 // controls read where they draw, the rest inert.
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
@@ -11,6 +12,15 @@ namespace DevExpress.Utils
         public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+
+        /// <summary>Gives the control the Font if UseFont is set and a font is given.</summary>
+        internal void ApplyFont(Control control)
+        {
+            if (Options.UseFont && Font != null)
+            {
+                control.Font = Font;
+            }
+        }
     }
 
     public class SerializableAppearanceObject : AppearanceObject
@@ -21,9 +31,7 @@ namespace DevExpress.Utils
     {
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
-        public bool UseBackColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
     }
 
     public class TextOptions

@@ -29,7 +29,7 @@ namespace DevExpress.Utils
         /// <summary>Asks the handlers for the tip of the object under the mouse and shows it.</summary>
         public void ShowFor(Control control, ToolTipControlInfo info, Point clientPoint)
         {
-            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(control, info);
+            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(info);
             GetActiveObjectInfo?.Invoke(this, args);
             var tip = args.Info?.SuperTip;
             if (tip == null || (string.IsNullOrEmpty(tip.Title) && string.IsNullOrEmpty(tip.Contents)))
@@ -57,13 +57,8 @@ namespace DevExpress.Utils
 
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
-        public ToolTipControllerGetActiveObjectInfoEventArgs(Control selectedControl, ToolTipControlInfo info)
-        {
-            SelectedControl = selectedControl;
-            Info = info;
-        }
+        public ToolTipControllerGetActiveObjectInfoEventArgs(ToolTipControlInfo info) => Info = info;
 
-        public Control SelectedControl { get; }
         public ToolTipControlInfo Info { get; set; }
     }
 

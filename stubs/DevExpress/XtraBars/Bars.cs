@@ -22,14 +22,9 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
-        {
-            Item = item;
-            Link = link;
-        }
+        public ItemClickEventArgs(BarItem item) => Item = item;
 
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
 
     public class BarShortcut
@@ -116,13 +111,11 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemClick;
 
         /// <summary>Clicks the item as the user does in a menu: raises ItemClick if it is enabled.</summary>
-        public void PerformClick() => PerformClick(_links.FirstOrDefault());
-
-        internal void PerformClick(BarItemLink link)
+        public void PerformClick()
         {
             if (Enabled)
             {
-                ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, link));
+                ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this));
             }
         }
 
@@ -139,10 +132,10 @@ namespace DevExpress.XtraBars
         internal void ForgetLink(BarItemLink link) => _links.Remove(link);
 
         /// <summary>The menu entry of the item, or null when it is not shown in menus.</summary>
-        internal virtual ToolStripItem CreateMenuItem(BarItemLink link)
+        internal virtual ToolStripItem CreateMenuItem()
         {
             var entry = new ToolStripMenuItem(Caption) { Enabled = Enabled, Image = ImageOptions.Image, Name = Name };
-            entry.Click += (s, e) => PerformClick(link);
+            entry.Click += (s, e) => PerformClick();
             return entry;
         }
     }
@@ -172,7 +165,7 @@ namespace DevExpress.XtraBars
     /// <summary>A caption row that heads a group of menu entries.</summary>
     public class BarHeaderItem : BarItem
     {
-        internal override ToolStripItem CreateMenuItem(BarItemLink link) => new ToolStripLabel(Caption)
+        internal override ToolStripItem CreateMenuItem() => new ToolStripLabel(Caption)
         {
             Font = new Font(Control.DefaultFont, FontStyle.Bold),
             BackColor = SystemColors.ControlLight,
@@ -193,7 +186,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
 
-        internal override ToolStripItem CreateMenuItem(BarItemLink link)
+        internal override ToolStripItem CreateMenuItem()
         {
             var entry = new ToolStripMenuItem(Caption) { Enabled = Enabled, Image = ImageOptions.Image, Name = Name };
             entry.DropDownItems.AddRange(ItemLinks.CreateMenuItems());
@@ -234,7 +227,7 @@ namespace DevExpress.XtraBars
 
         internal ToolStripItem[] CreateMenuItems() => this
             .Where(l => l.Item.Visibility != BarItemVisibility.Never)
-            .Select(l => l.Item.CreateMenuItem(l))
+            .Select(l => l.Item.CreateMenuItem())
             .Where(i => i != null)
             .ToArray();
     }

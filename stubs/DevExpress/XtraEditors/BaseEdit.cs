@@ -77,10 +77,7 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (Properties.Appearance.Options.UseFont && Properties.Appearance.Font != null)
-            {
-                Font = Properties.Appearance.Font;
-            }
+            Properties.Appearance.ApplyFont(this);
             ShowValue();
         }
 

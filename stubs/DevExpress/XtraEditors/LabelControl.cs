@@ -32,10 +32,7 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (Appearance.Options.UseFont && Appearance.Font != null)
-            {
-                Font = Appearance.Font;
-            }
+            Appearance.ApplyFont(this);
             if (Appearance.Options.UseForeColor && !Appearance.ForeColor.IsEmpty)
             {
                 ForeColor = Appearance.ForeColor;

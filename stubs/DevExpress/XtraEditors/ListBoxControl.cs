@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.TableLayout;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraEditors
 {
@@ -36,7 +37,7 @@ namespace DevExpress.XtraEditors
                     var left = e.Bounds.Left + widths.Take(column).Sum() + element.TextLocation.X;
                     var width = column == widths.Length - 1 ? e.Bounds.Right - left : widths.Length == 0 ? e.Bounds.Width : widths[column];
                     var bounds = new Rectangle(left, e.Bounds.Top, width, e.Bounds.Height);
-                    var text = Convert.ToString(element.FieldName == null ? item : MemberValue.Get(item, element.FieldName));
+                    var text = Convert.ToString(element.FieldName == null ? item : ColumnView.GetFieldValue(item, element.FieldName));
                     var font = element.Appearance.Normal.Options.UseFont && element.Appearance.Normal.Font != null ? element.Appearance.Normal.Font : e.Font;
                     var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis
                         | (element.TextAlignment == TileItemContentAlignment.MiddleRight ? TextFormatFlags.Right : element.TextAlignment == TileItemContentAlignment.MiddleCenter ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraEditors
 {
@@ -60,10 +61,15 @@ namespace DevExpress.XtraEditors
         /// <summary>True when the popup has a search box.</summary>
         protected virtual bool SearchBox => false;
 
-        /// <summary>The popup list's columns as (field, caption); a null field shows the row's display text.</summary>
+        /// <summary>The popup list's columns as (field, caption).</summary>
         protected abstract IList<KeyValuePair<string, string>> PopupColumns();
 
-        protected override Control CreatePopup() => new LookUpPopup(this, PopupColumns(), SearchBox);
+        /// <summary>The popup with the PopupColumns; without any, one column (null field) shows the row's display text.</summary>
+        protected override Control CreatePopup()
+        {
+            var columns = PopupColumns();
+            return new LookUpPopup(this, columns.Count > 0 ? columns : new[] { new KeyValuePair<string, string>(null, null) }, SearchBox);
+        }
 
         internal void SelectRow(object row)
         {
@@ -79,11 +85,8 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemLookUpEdit();
 
-        protected override IList<KeyValuePair<string, string>> PopupColumns()
-        {
-            var columns = Properties.Columns.Where(c => c.Visible).Select(c => new KeyValuePair<string, string>(c.FieldName, c.Caption)).ToList();
-            return columns.Count > 0 ? columns : new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(null, null) };
-        }
+        protected override IList<KeyValuePair<string, string>> PopupColumns() =>
+            Properties.Columns.Where(c => c.Visible).Select(c => new KeyValuePair<string, string>(c.FieldName, c.Caption)).ToList();
     }
 
     /// <summary>The popup of the lookups: the data source rows in a list with the given columns, for SearchLookUpEdit with a search box.</summary>
@@ -177,7 +180,7 @@ namespace DevExpress.XtraEditors
             _list.Rows.Clear();
             foreach (var row in properties.Rows)
             {
-                var texts = _columns.Select(c => c.Key == null ? properties.GetRowText(row) : Convert.ToString(MemberValue.Get(row, c.Key))).ToArray();
+                var texts = _columns.Select(c => c.Key == null ? properties.GetRowText(row) : Convert.ToString(ColumnView.GetFieldValue(row, c.Key))).ToArray();
                 if (filter.Length > 0 && !texts.Any(t => t != null && t.IndexOf(filter, StringComparison.CurrentCultureIgnoreCase) >= 0))
                 {
                     continue;
@@ -197,19 +200,6 @@ namespace DevExpress.XtraEditors
             }
         }
     }
-
-    /// <summary>Reads a property, or a dotted path of properties, of a row.</summary>
-    internal static class MemberValue
-    {
-        public static object Get(object row, string path)
-        {
-            foreach (var name in path.Split('.'))
-            {
-                row = row?.GetType().GetProperty(name)?.GetValue(row, null);
-            }
-            return row;
-        }
-    }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -227,26 +217,15 @@ namespace DevExpress.XtraEditors.Repository
 
         public IList<object> Rows => (DataSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
 
-        public object GetRowValue(object row) => row == null || ValueMember.Length == 0 ? row : MemberValue.Get(row, ValueMember);
+        public object GetRowValue(object row) => row == null || ValueMember.Length == 0 ? row : ColumnView.GetFieldValue(row, ValueMember);
 
-        public string GetRowText(object row) => Convert.ToString(row == null || DisplayMember.Length == 0 ? row : MemberValue.Get(row, DisplayMember));
+        public string GetRowText(object row) => Convert.ToString(row == null || DisplayMember.Length == 0 ? row : ColumnView.GetFieldValue(row, DisplayMember));
 
         public object FindRow(object value) => value == null ? null : Rows.FirstOrDefault(r => Equals(GetRowValue(r), value));
 
         public object FindRowByText(string text) => Rows.FirstOrDefault(r => string.Equals(GetRowText(r), text, StringComparison.CurrentCultureIgnoreCase));
 
         public override string GetDisplayText(object value) => value == null ? string.Empty : GetRowText(FindRow(value));
-
-        public override void Assign(RepositoryItem item)
-        {
-            if (item is RepositoryItemLookUpEditBase lookup)
-            {
-                _dataSource = lookup.DataSource;
-                _displayMember = lookup.DisplayMember;
-                _valueMember = lookup.ValueMember;
-            }
-            base.Assign(item);
-        }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase

@@ -24,12 +24,8 @@ namespace DevExpress.XtraEditors
 
         protected override bool TextReadOnly => true;
 
-        protected override IList<KeyValuePair<string, string>> PopupColumns()
-        {
-            var columns = Properties.PopupView.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex)
-                .Select(c => new KeyValuePair<string, string>(c.FieldName, string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption)).ToList();
-            return columns.Count > 0 ? columns : new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(null, null) };
-        }
+        protected override IList<KeyValuePair<string, string>> PopupColumns() =>
+            Properties.PopupView.VisibleColumns.Select(c => new KeyValuePair<string, string>(c.FieldName, c.GetCaption())).ToList();
     }
 }
 

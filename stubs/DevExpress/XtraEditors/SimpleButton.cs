@@ -17,10 +17,7 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (Appearance.Options.UseFont && Appearance.Font != null)
-            {
-                Font = Appearance.Font;
-            }
+            Appearance.ApplyFont(this);
         }
 
         /// <summary>

@@ -238,10 +238,10 @@ namespace DevExpress.XtraEditors
         protected override object NormalizeValue(object value)
         {
             value = base.NormalizeValue(value);
+            // Color.Empty is no colour, not transparent black: it stays Color.Empty.
             if (Properties.StoreColorAsInteger && value is Color color && !color.IsEmpty)
             {
-                // Color.Empty is no colour, not transparent black.
-                return color.IsEmpty ? null : (object)color.ToArgb();
+                return color.ToArgb();
             }
             return !Properties.StoreColorAsInteger && value is int argb ? Color.FromArgb(argb) : value;
         }

@@ -45,30 +45,9 @@ namespace DevExpress.XtraGrid
             return sum;
         }
 
-        public string GetDisplayText(object value)
-        {
-            if (value == null)
-            {
-                return string.Empty;
-            }
-            if (value is TimeSpan span)
-            {
-                // A duration total shows as hours and minutes: two rows of 7:30 give 15:00.
-                value = Utils.FormatInfo.Hours(span);
-            }
-            if (string.IsNullOrEmpty(DisplayFormat))
-            {
-                return value.ToString();
-            }
-            try
-            {
-                return DisplayFormat.Contains("{0") ? string.Format(DisplayFormat, value) : (value as IFormattable)?.ToString(DisplayFormat, null) ?? value.ToString();
-            }
-            catch (FormatException)
-            {
-                return value.ToString();
-            }
-        }
+        /// <summary>The total as text of the DisplayFormat; a duration total shows as hours and minutes: two rows of 7:30 give 15:00.</summary>
+        public string GetDisplayText(object value) =>
+            new Utils.FormatInfo { FormatString = DisplayFormat }.GetDisplayText(value is TimeSpan span ? Utils.FormatInfo.Hours(span) : value);
     }
 
     public class GridColumnSummaryItem : GridSummaryItem

@@ -117,12 +117,14 @@ namespace DevExpress.XtraLayout
             {
                 return;
             }
-            var designWidth = Math.Max(Root.Size.Width, items.Max(i => i.Bounds.Right) + 1);
-            var designHeight = Math.Max(Root.Size.Height, items.Max(i => i.Bounds.Bottom) + 1);
-            var growX = Math.Max(0, ClientSize.Width - (int)Math.Round(designWidth * _scale.Width));
-            var growY = Math.Max(0, ClientSize.Height - (int)Math.Round(designHeight * _scale.Height));
             var right = items.Max(i => i.Bounds.Right);
             var bottom = items.Max(i => i.Bounds.Bottom);
+            var designWidth = Math.Max(Root.Size.Width, right + 1);
+            var designHeight = Math.Max(Root.Size.Height, bottom + 1);
+            var growX = Math.Max(0, ClientSize.Width - (int)Math.Round(designWidth * _scale.Width));
+            var growY = Math.Max(0, ClientSize.Height - (int)Math.Round(designHeight * _scale.Height));
+            // Widening an auto-size label below leaves the origin as it is.
+            var origin = Origin(items);
             foreach (var item in items.OfType<LayoutControlItem>())
             {
                 var control = item.Control;
@@ -139,7 +141,7 @@ namespace DevExpress.XtraLayout
                 {
                     // An auto-size label fills its item, so a longer text set later shows whole.
                     label.AutoSize = false;
-                    item.DesignBounds = design = new Rectangle(design.Location, new Size(Math.Max(design.Width, Origin(items).X + item.Bounds.Right - 3 - design.X), design.Height));
+                    item.DesignBounds = design = new Rectangle(design.Location, new Size(Math.Max(design.Width, origin.X + item.Bounds.Right - 3 - design.X), design.Height));
                 }
                 control.Bounds = new Rectangle(Scale(design.X, true) + (fixedW ? moveX : 0), Scale(design.Y, false) + (fixedH ? moveY : 0),
                     Scale(design.Width, true) + (fixedW ? 0 : moveX), Scale(design.Height, false) + (fixedH ? 0 : moveY));
@@ -147,10 +149,10 @@ namespace DevExpress.XtraLayout
             }
             foreach (var item in items.OfType<SimpleLabelItem>())
             {
-                var origin = Origin(items);
                 var bounds = item.Bounds;
-                item.Caption(this).Bounds = new Rectangle(Scale(origin.X + bounds.X + 3, true), Scale(origin.Y + bounds.Y, false), Scale(bounds.Width - 6, true), Scale(bounds.Height, false));
-                item.Caption(this).Text = item.Text;
+                var caption = item.Caption(this);
+                caption.Bounds = new Rectangle(Scale(origin.X + bounds.X + 3, true), Scale(origin.Y + bounds.Y, false), Scale(bounds.Width - 6, true), Scale(bounds.Height, false));
+                caption.Text = item.Text;
             }
         }
 

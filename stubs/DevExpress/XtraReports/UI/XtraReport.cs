@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraReports.UI.XtraReport and ReportPrintTool: a plain renderer. A report
 // draws its DataSource on pages of its paper size and margins (an Image scaled to the page, or a
-// list as a table of its rows' simple properties) in a preview window or through a PrintDocument.
+// list as a table of its rows' simple properties) in a DocumentViewer or through a PrintDocument.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,16 +34,6 @@ namespace DevExpress.XtraReports.UI
                     PrintingSystem.OnStartPrint(document);
                     document.Print();
                 }
-            }
-        }
-
-        public void ShowPreview() => new ReportPreviewForm(this).Show();
-
-        public void ShowPreviewDialog()
-        {
-            using (var form = new ReportPreviewForm(this))
-            {
-                form.ShowDialog();
             }
         }
 
@@ -104,7 +94,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    /// <summary>Prints or previews a report; its printing system is the report's.</summary>
+    /// <summary>Gives access to a report's printing system.</summary>
     public class ReportPrintTool
     {
         private readonly XtraReport _report;
@@ -115,23 +105,6 @@ namespace DevExpress.XtraReports.UI
         }
 
         public PrintingSystemBase PrintingSystem => _report.PrintingSystem;
-
-        public void ShowPreview() => _report.ShowPreview();
-
-        public void ShowPreviewDialog() => _report.ShowPreviewDialog();
-
-        public void PrintDialog() => _report.PrintDialog();
-    }
-
-    /// <summary>A window showing the report's pages in a document viewer.</summary>
-    internal class ReportPreviewForm : Form
-    {
-        public ReportPreviewForm(XtraReport report)
-        {
-            Text = "Vorschau";
-            Size = new Size(900, 700);
-            Controls.Add(new XtraPrinting.Preview.DocumentViewer { Dock = DockStyle.Fill, DocumentSource = report });
-        }
     }
 }
 

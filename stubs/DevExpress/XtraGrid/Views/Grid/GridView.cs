@@ -350,7 +350,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             return offset;
         }
 
-        private MouseEventArgs ToGrid(MouseEventArgs e) => new MouseEventArgs(e.Button, e.Clicks, e.X + TableOffset().Width, e.Y + TableOffset().Height, e.Delta);
+        private MouseEventArgs ToGrid(MouseEventArgs e)
+        {
+            var offset = TableOffset();
+            return new MouseEventArgs(e.Button, e.Clicks, e.X + offset.Width, e.Y + offset.Height, e.Delta);
+        }
 
         /// <summary>What lies at a point given in the GridControl's client coordinates.</summary>
         public GridHitInfo CalcHitInfo(Point point)
@@ -503,7 +507,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             controller.ShowFor(Table, new ToolTipControlInfo(new GridToolTipInfo(cell), string.Empty), Table.PointToClient(Cursor.Position));
         }
 
-        /// <summary>Paints a data cell: colours from RowStyle/RowCellStyle, then CustomDrawCell or the display text.</summary>
+        /// <summary>Paints a data cell: colours from RowStyle/RowCellStyle, then CustomDrawCell or the display text (e.Value, from CellValueNeeded).</summary>
         private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.ColumnIndex < 0)
@@ -560,7 +564,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             else
             {
                 var numeric = value is decimal || value is double || value is float || value is int || value is long || value is short;
-                TextRenderer.DrawText(e.Graphics, GetRowCellDisplayText(e.RowIndex, column), appearance.Font, new Rectangle(text.X + 2, text.Y, text.Width - 5, text.Height - 1), appearance.ForeColor,
+                TextRenderer.DrawText(e.Graphics, e.Value as string, appearance.Font, new Rectangle(text.X + 2, text.Y, text.Width - 5, text.Height - 1), appearance.ForeColor,
                     TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | (numeric ? TextFormatFlags.Right : TextFormatFlags.Left));
             }
             e.Graphics.DrawLine(SystemPens.ControlLight, e.CellBounds.Right - 1, e.CellBounds.Y, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
