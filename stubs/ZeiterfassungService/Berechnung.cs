@@ -21,6 +21,11 @@ public class Berechnung(Store store, Benutzer benutzer)
     public const string TypFehlzeit = "Fehlzeit";
 
     /// <summary>
+    /// A day result with the day data and the employee's rated times of the day.
+    /// </summary>
+    private record Tagesrechnung(Tagesergebnis Ergebnis, Tagesdaten? Tagesdaten, List<Personalzeit> Buchungen);
+
+    /// <summary>
     /// Runs rechne for the caller under the store's lock, saves what it stored and answers with
     /// its result.
     /// </summary>
@@ -33,6 +38,8 @@ public class Berechnung(Store store, Benutzer benutzer)
             return Results.Json(result);
         }
     }
+
+    public Benutzer Benutzer => benutzer;
 
     public IEnumerable<T> Alle<T>() where T : BaseEntity => Zeilen.Von<T>(store, benutzer.MandantID);
 
@@ -69,13 +76,18 @@ public class Berechnung(Store store, Benutzer benutzer)
     public Tagesdaten? Tagesdaten(int mitarbeiterId, DateTime datum) => Alle<Tagesdaten>().FirstOrDefault(t => t.MitarbeiterID == mitarbeiterId && t.Datum.Date == datum.Date);
 
     /// <summary>
+    /// The calendar entry of the day (tag at midnight).
+    /// </summary>
+    private Kalender? Kalender(DateTime tag) => Alle<Kalender>().FirstOrDefault(k => k.Tag.Date == tag);
+
+    /// <summary>
     /// The day plan of the employee on the day: that of the day data, else the shift plan's, else
     /// (without shift work) his week plan's for the weekday; none outside his employment.
     /// </summary>
     public Tagesplan? Tagesplan(int mitarbeiterId, DateTime datum)
     {
         var m = Finde<Mitarbeiter>(mitarbeiterId);
-        if (m == null || datum.Date < m.Eintrittsdatum?.Date || datum.Date > m.Austrittsdatum?.Date)
+        if (m == null || !Fehlzeiten.Beschaeftigt(m, datum.Date, datum.Date))
         {
             return null;
         }
@@ -184,27 +196,25 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// <summary>
     /// The stored result of the employee's day, calculated anew unless its month is closed.
     /// </summary>
-    public Tagesergebnis Tag(int mitarbeiterId, DateTime datum)
-    {
-        var t = Alle<Tagesergebnis>().FirstOrDefault(t => t.MitarbeiterID == mitarbeiterId && t.Datum == datum.Date);
-        if (t != null && Geschlossen(datum))
-        {
-            return t;
-        }
-        if (t == null)
-        {
-            t = Anlegen(new Tagesergebnis { MitarbeiterID = mitarbeiterId, Datum = datum.Date });
-        }
-        else
-        {
-            Store.Bearbeitet(t, benutzer);
-        }
-        Berechne(t);
-        return t;
-    }
+    public Tagesergebnis Tag(int mitarbeiterId, DateTime datum) => Abgeschlossen(mitarbeiterId, datum) ?? Berechne(mitarbeiterId, datum).Ergebnis;
 
     /// <summary>
-    /// The day calculation. Target: the day data's, else the plan's (see Planzeit). Worked: the
+    /// Tag with the day data and the rated times: those the calculation used, read for a closed
+    /// month's result.
+    /// </summary>
+    private Tagesrechnung TagMitBuchungen(int mitarbeiterId, DateTime datum) =>
+        Abgeschlossen(mitarbeiterId, datum) is { } t ? new(t, Tagesdaten(mitarbeiterId, datum), Buchungen(mitarbeiterId, datum)) : Berechne(mitarbeiterId, datum);
+
+    /// <summary>
+    /// The stored result of the employee's day when its month is closed (it stays as it is).
+    /// </summary>
+    private Tagesergebnis? Abgeschlossen(int mitarbeiterId, DateTime datum) => Geschlossen(datum) ? Gespeichert(mitarbeiterId, datum) : null;
+
+    private Tagesergebnis? Gespeichert(int mitarbeiterId, DateTime datum) => Alle<Tagesergebnis>().FirstOrDefault(t => t.MitarbeiterID == mitarbeiterId && t.Datum == datum.Date);
+
+    /// <summary>
+    /// The day calculation of the stored result (made when missing). Target: the day data's, else
+    /// the plan's (see Planzeit). Worked: the
     /// rated times less interruptions and the break deduction (per break of the break group the
     /// rated time inside its window, at most its Abzug); above the plan's MaxArbeitszeit only
     /// with overtime release. Absences (active)
@@ -215,12 +225,21 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// worked. Actual = worked + credited absences, Gleitzeit = actual − target. Surcharges from
     /// the parameter group per parameter with wage type.
     /// </summary>
-    private void Berechne(Tagesergebnis t)
+    private Tagesrechnung Berechne(int mitarbeiterId, DateTime datum)
     {
+        var t = Gespeichert(mitarbeiterId, datum);
+        if (t == null)
+        {
+            t = Anlegen(new Tagesergebnis { MitarbeiterID = mitarbeiterId, Datum = datum.Date });
+        }
+        else
+        {
+            Store.Bearbeitet(t, benutzer);
+        }
         var (m, tag) = (t.MitarbeiterID, t.Datum);
         var tagesdaten = Tagesdaten(m, tag);
         var plan = Tagesplan(m, tag);
-        var kalender = Alle<Kalender>().FirstOrDefault(k => k.Tag.Date == tag);
+        var kalender = Kalender(tag);
         var feiertag = kalender?.Feiertag == true;
         var soll = tagesdaten?.Sollzeit ?? Planzeit(plan, kalender);
         t.TagesplanID = plan?.Id;
@@ -301,17 +320,18 @@ public class Berechnung(Store store, Benutzer benutzer)
         t.Urlaubskonto = urlaub;
         Entfernen<TagesergebnisKonto>(k => k.TagesergebnisID == t.Id);
         kontos.ForEach(k => Anlegen(k).TagesergebnisID = t.Id);
+        return new(t, tagesdaten, buchungen);
     }
+
+    /// <summary>
+    /// The employee's target on the day: the day data's, else his day plan's (see Planzeit).
+    /// </summary>
+    public int Sollzeit(int mitarbeiterId, DateTime tag) => Tagesdaten(mitarbeiterId, tag)?.Sollzeit ?? Planzeit(Tagesplan(mitarbeiterId, tag), Kalender(tag.Date));
 
     /// <summary>
     /// The target of the plan, none on a calendar day that is neither a working day nor a
     /// holiday; a holiday keeps it for its absence (the holiday rule's key) to credit.
     /// </summary>
-    /// <summary>
-    /// The employee's target on the day: the day data's, else his day plan's (see Planzeit).
-    /// </summary>
-    public int Sollzeit(int mitarbeiterId, DateTime tag) => Tagesdaten(mitarbeiterId, tag)?.Sollzeit ?? Planzeit(Tagesplan(mitarbeiterId, tag), Alle<Kalender>().FirstOrDefault(k => k.Tag.Date == tag.Date));
-
     private static int Planzeit(Tagesplan? plan, Kalender? kalender) => plan == null || kalender is { Arbeitstag: false, Feiertag: false } ? 0 : plan.Sollzeit;
 
     /// <summary>
@@ -332,7 +352,7 @@ public class Berechnung(Store store, Benutzer benutzer)
                 TagesplanID = plan?.Id,
                 PausenGruppeID = plan?.PausenGruppeID,
                 TagesplanParameterGruppeID = plan?.TagesplanParameterGruppeID,
-                Sollzeit = Planzeit(plan, Alle<Kalender>().FirstOrDefault(k => k.Tag.Date == t.Datum)),
+                Sollzeit = Planzeit(plan, Kalender(t.Datum)),
             });
         }
         if (tagesdaten == null)
@@ -347,12 +367,11 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// <summary>
     /// The day result as the day list shows it, with the day's stamps and bookings.
     /// </summary>
-    public VerwaltungTagesergebnisDTO Dto(Tagesergebnis t)
+    private VerwaltungTagesergebnisDTO Dto(Tagesrechnung rechnung)
     {
+        var (t, tagesdaten, buchungen) = rechnung;
         var dto = Kopie<VerwaltungTagesergebnisDTO>(t);
         var m = Finde<Mitarbeiter>(t.MitarbeiterID);
-        var tagesdaten = Tagesdaten(t.MitarbeiterID, t.Datum);
-        var buchungen = Buchungen(t.MitarbeiterID, t.Datum);
         var ids = buchungen.Select(p => p.Id).ToHashSet();
         dto.TagesergebnisID = t.Id;
         dto.MitarbeiterPersonalnummer = m?.Personalnummer;
@@ -382,7 +401,7 @@ public class Berechnung(Store store, Benutzer benutzer)
     /// <summary>
     /// The employee's day results of the month, one per day.
     /// </summary>
-    public List<VerwaltungTagesergebnisDTO> Monat(int mitarbeiterId, DateTime monat) => [.. Tage(monat).Select(tag => Dto(Tag(mitarbeiterId, tag)))];
+    public List<VerwaltungTagesergebnisDTO> Monat(int mitarbeiterId, DateTime monat) => [.. Tage(monat).Select(tag => Dto(TagMitBuchungen(mitarbeiterId, tag)))];
 
     /// <summary>
     /// The employees of the tenant employed in the month.
@@ -523,10 +542,10 @@ public class Berechnung(Store store, Benutzer benutzer)
         var zeilen = new List<FehlerhafteZeitenDTO>();
         foreach (var m in Alle<Mitarbeiter>().Where(m => !m.IsInvisible).OrderBy(m => m.Personalnummer))
         {
+            var abteilung = Abteilung(m.Id)?.Name;
             foreach (var tag in Alle<Personalzeit>().Where(p => p.MitarbeiterID == m.Id).Select(Tagesdatum).Distinct().Order().ToList())
             {
-                var t = Tag(m.Id, tag);
-                var buchungen = Buchungen(m.Id, tag);
+                var (t, tagesdaten, buchungen) = TagMitBuchungen(m.Id, tag);
                 void Zeile(string klasse, string beschreibung, List<int> minuten)
                 {
                     if (minuten.Count > 0)
@@ -536,7 +555,7 @@ public class Berechnung(Store store, Benutzer benutzer)
                             MitarbeiterID = m.Id,
                             Personalnummer = m.Personalnummer,
                             MitarbeiterMatchCode = m.MitarbeiterMatchCode,
-                            AbteilungName = Abteilung(m.Id)?.Name,
+                            AbteilungName = abteilung,
                             TagesergebnisID = t.Id,
                             Datum = tag,
                             Klasse = klasse,
@@ -552,7 +571,7 @@ public class Berechnung(Store store, Benutzer benutzer)
                 Zeile("> 18 Stunden", "Personalzeit über 18 Stunden", [.. dauer.Where(d => d > 18 * 60)]);
                 Zeile("> 12 Stunden", "Personalzeit über 12 Stunden", [.. dauer.Where(d => d is > 12 * 60 and <= 18 * 60)]);
                 Zeile("Ende <= Start", "Ende liegt vor oder gleich wie Start", [.. buchungen.Where(p => p.Ende <= p.Start).Select(p => Minuten(p.Ende!.Value, p.Start))]);
-                Zeile("Mehrarbeit", "Mehrarbeit über dem Istzeit-Limit des Tagesplans ohne Freigabe", t.Mehrarbeit > 0 && Tagesdaten(m.Id, tag)?.Mehrarbeitfreigabe != true ? [t.Mehrarbeit] : []);
+                Zeile("Mehrarbeit", "Mehrarbeit über dem Istzeit-Limit des Tagesplans ohne Freigabe", t.Mehrarbeit > 0 && tagesdaten?.Mehrarbeitfreigabe != true ? [t.Mehrarbeit] : []);
             }
         }
         return zeilen;

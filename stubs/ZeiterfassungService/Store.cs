@@ -78,11 +78,19 @@ public class Store
             .Where(p => p.CanWrite && typeof(BaseEntity).IsAssignableFrom(p.PropertyType) && type.GetProperty(p.Name + "ID") != null)
             .Select(p => (p, type.GetProperty(p.Name + "ID")!));
 
+    /// <summary>
+    /// Clears the navigation properties and the lists of entities (child rows, stored as rows of
+    /// their own) before an entity is stored.
+    /// </summary>
     public static void ClearNavigations(object entity)
     {
         foreach (var (navigation, _) in Navigations(entity.GetType()))
         {
             navigation.SetValue(entity, null);
+        }
+        foreach (var liste in entity.GetType().GetProperties().Where(p => p.CanWrite && typeof(IEnumerable<BaseEntity>).IsAssignableFrom(p.PropertyType)))
+        {
+            liste.SetValue(entity, null);
         }
     }
 

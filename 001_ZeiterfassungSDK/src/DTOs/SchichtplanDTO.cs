@@ -1,3 +1,5 @@
+using ZeiterfassungSDK.Models;
+
 namespace ZeiterfassungSDK.DTOs
 {
     /// <summary>
@@ -8,6 +10,6 @@ namespace ZeiterfassungSDK.DTOs
         public int MitarbeiterID { get; set; }
         public string MitarbeiterMatchCode { get; set; }
         public string MitarbeiterAbteilung { get; set; }
-        public List<SchichtplanTagDTO> SchichtplanTags { get; set; }
+        public List<SchichtplanTag> SchichtplanTags { get; set; }
     }
 }

@@ -47,7 +47,7 @@ public static class Auswertung
     {
         var zeiten = Zeilen.Von<Personalzeit>(store, mandant)
             .Where(p => p.Ende != null)
-            .Select(p => (p.MitarbeiterID, Tag: (p.GewertetDatum ?? p.Start).Date, Personal: (int)(p.Ende!.Value - p.Start).TotalMinutes, Auftrag: 0))
+            .Select(p => (p.MitarbeiterID, Tag: (p.GewertetDatum ?? p.Start).Date, Personal: Berechnung.Minuten(p.Start, p.Ende!.Value), Auftrag: 0))
             .Concat(Zeilen.Von<Auftragszeit>(store, mandant).Select(a => (a.MitarbeiterID, Tag: a.Start.Date, Personal: 0, Auftrag: a.Dauer)))
             .Where(z => tag == null || z.Tag == tag);
         return (

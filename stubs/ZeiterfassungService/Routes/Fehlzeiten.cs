@@ -21,16 +21,11 @@ public static class Fehlzeiten
             return MitarbeiterFehlzeiten(store, Beschaeftigte(store, mandant, von, bis).Where(m => !m.IsInvisible), von, bis, monat.Year, _ => true);
         }));
 
-        app.MapPost("api/Fehlzeit/CreateMany", (List<Fehlzeit> entities, HttpContext context) =>
+        app.MapPost("api/Fehlzeit/CreateMany", (List<Fehlzeit> entities, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            lock (store.Sync)
-            {
-                var benutzer = Auth.Current(context);
-                entities.ForEach(fehlzeit => Zeilen.Anlegen(store, benutzer, fehlzeit));
-                store.Save();
-                return Results.Json(true);
-            }
-        });
+            entities.ForEach(fehlzeit => b.Anlegen(fehlzeit));
+            return true;
+        }));
 
         app.MapPost("api/Fehlzeit/DeleteMany", (List<Fehlzeit> entities, HttpContext context) =>
             Entfernen<Fehlzeit, Fehlzeit>(store, context, entities, (f, entity) => f.Id == entity.Id));
@@ -39,16 +34,12 @@ public static class Fehlzeiten
     /// <summary>
     /// Deletes the caller's tenant's rows of T that match one of the requests.
     /// </summary>
-    public static IResult Entfernen<T, TRequest>(Store store, HttpContext context, List<TRequest> requests, Func<T, TRequest, bool> trifft) where T : BaseEntity
-    {
-        lock (store.Sync)
+    public static IResult Entfernen<T, TRequest>(Store store, HttpContext context, List<TRequest> requests, Func<T, TRequest, bool> trifft) where T : BaseEntity =>
+        Berechnung.Ausfuehren(store, context, b =>
         {
-            var mandant = Auth.Current(context).MandantID;
-            store.All<T>().RemoveAll(row => row.MandantID == mandant && requests.Any(request => trifft(row, request)));
-            store.Save();
-            return Results.Json(true);
-        }
-    }
+            b.Entfernen<T>(row => requests.Any(request => trifft(row, request)));
+            return true;
+        });
 
     /// <summary>
     /// Absences that count: active or requested, not deactivated or cancelled.
@@ -60,9 +51,15 @@ public static class Fehlzeiten
     /// </summary>
     public static List<Mitarbeiter> Beschaeftigte(Store store, int mandant, DateTime von, DateTime bis) =>
         Zeilen.Von<Mitarbeiter>(store, mandant)
-            .Where(m => (m.Eintrittsdatum == null || m.Eintrittsdatum.Value.Date <= bis) && (m.Austrittsdatum == null || m.Austrittsdatum.Value.Date >= von))
+            .Where(m => Beschaeftigt(m, von, bis))
             .OrderBy(m => m.MitarbeiterMatchCode)
             .ToList();
+
+    /// <summary>
+    /// Whether the employee is employed on any day from von to bis (days at midnight).
+    /// </summary>
+    public static bool Beschaeftigt(Mitarbeiter m, DateTime von, DateTime bis) =>
+        (m.Eintrittsdatum == null || m.Eintrittsdatum.Value.Date <= bis) && (m.Austrittsdatum == null || m.Austrittsdatum.Value.Date >= von);
 
     public static IEnumerable<DateTime> Tage(DateTime von, DateTime bis)
     {

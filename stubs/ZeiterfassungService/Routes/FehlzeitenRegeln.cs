@@ -70,8 +70,7 @@ public static class FehlzeitenRegeln
         var berechnung = new Berechnung(store, benutzer);
         foreach (var mitarbeiter in Zeilen.Von<Mitarbeiter>(store, benutzer.MandantID).Where(m => ids.Contains(m.Id)))
         {
-            foreach (var tag in tage.Where(t => (mitarbeiter.Eintrittsdatum == null || t >= mitarbeiter.Eintrittsdatum.Value.Date)
-                && (mitarbeiter.Austrittsdatum == null || t <= mitarbeiter.Austrittsdatum.Value.Date)))
+            foreach (var tag in tage.Where(t => Fehlzeiten.Beschaeftigt(mitarbeiter, t, t)))
             {
                 var sollzeit = regel.RegelAnwendung is MitSoll or OhneSoll ? berechnung.Sollzeit(mitarbeiter.Id, tag) : 0;
                 if (regel.RegelAnwendung == MitSoll && sollzeit <= 0 || regel.RegelAnwendung == OhneSoll && sollzeit > 0
@@ -102,7 +101,7 @@ public static class FehlzeitenRegeln
         {
             return Zeilen.Von<Kalender>(store, mandant).Where(k => k.Feiertag && k.Tag >= von && k.Tag < bis).Select(k => k.Tag.Date).Distinct();
         }
-        var tage = Enumerable.Range(0, (bis - von).Days).Select(i => von.AddDays(i));
+        var tage = Fehlzeiten.Tage(von, bis.AddDays(-1));
         DateTime ImMonat(DateTime tag, int monat) => new DateTime(tag.Year, monat, Math.Clamp(regel.RegelTag, 1, DateTime.DaysInMonth(tag.Year, monat)));
         return regel.RegelWiederholung switch
         {

@@ -90,16 +90,8 @@ public static class Konfigurationen
             }
         });
 
-        app.MapPost("api/ApiKey/GenerateApiKey", (ApiKeyBody body, HttpContext context) =>
-        {
-            var benutzer = Auth.Current(context);
-            lock (store.Sync)
-            {
-                var key = Zeilen.Anlegen(store, benutzer, new ApiKey { Bezeichnung = body.Type.ToString(), Key = Convert.ToHexString(RandomNumberGenerator.GetBytes(32)).ToLowerInvariant(), Type = body.Type });
-                store.Save();
-                return Results.Json(store.Resolved(key));
-            }
-        });
+        app.MapPost("api/ApiKey/GenerateApiKey", (ApiKeyBody body, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
+            b.Aufgeloest(b.Anlegen(new ApiKey { Bezeichnung = body.Type.ToString(), Key = Convert.ToHexString(RandomNumberGenerator.GetBytes(32)).ToLowerInvariant(), Type = body.Type }))));
 
         app.MapGet("api/Anwesenheitsanzeige/GetConfig", (HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
@@ -118,26 +110,20 @@ public static class Konfigurationen
         }));
 
         // Stores the flags and the three lists; the employees without access are in none.
-        app.MapPost("api/Anwesenheitsanzeige/SetConfig", (AnwesenheitsanzeigeSettings settings, HttpContext context) =>
+        app.MapPost("api/Anwesenheitsanzeige/SetConfig", (AnwesenheitsanzeigeSettings settings, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            var benutzer = Auth.Current(context);
-            lock (store.Sync)
-            {
-                var ohne = (settings.NoAccessMitarbeiters ?? new()).Where(m => m != null).Select(m => m.Id).ToList();
-                List<int> Ids(List<Mitarbeiter>? mitarbeiters) => (mitarbeiters ?? new()).Where(m => m != null && !ohne.Contains(m.Id)).Select(m => m.Id).Distinct().ToList();
-                var konfiguration = Zeilen.Von<AnwesenheitsanzeigeKonfiguration>(store, benutzer.MandantID).FirstOrDefault()
-                    ?? Zeilen.Anlegen(store, benutzer, new AnwesenheitsanzeigeKonfiguration());
-                konfiguration.StatusAll = settings.StatusAll;
-                konfiguration.StatusDivision = settings.StatusDivision;
-                konfiguration.DetailsLeitung = settings.DetailsLeitung;
-                konfiguration.StatusMitarbeiterIDs = Ids(settings.StatusMitarbeiters);
-                konfiguration.DetailsAllMitarbeiterIDs = Ids(settings.DetailsAllMitarbeiters);
-                konfiguration.DetailsDivisionMitarbeiterIDs = Ids(settings.DetailsDivisionMitarbeiters);
-                Store.Bearbeitet(konfiguration, benutzer);
-                store.Save();
-                return Results.Json(true);
-            }
-        });
+            var ohne = (settings.NoAccessMitarbeiters ?? new()).Where(m => m != null).Select(m => m.Id).ToList();
+            List<int> Ids(List<Mitarbeiter>? mitarbeiters) => (mitarbeiters ?? new()).Where(m => m != null && !ohne.Contains(m.Id)).Select(m => m.Id).Distinct().ToList();
+            var konfiguration = b.Alle<AnwesenheitsanzeigeKonfiguration>().FirstOrDefault() ?? b.Anlegen(new AnwesenheitsanzeigeKonfiguration());
+            konfiguration.StatusAll = settings.StatusAll;
+            konfiguration.StatusDivision = settings.StatusDivision;
+            konfiguration.DetailsLeitung = settings.DetailsLeitung;
+            konfiguration.StatusMitarbeiterIDs = Ids(settings.StatusMitarbeiters);
+            konfiguration.DetailsAllMitarbeiterIDs = Ids(settings.DetailsAllMitarbeiters);
+            konfiguration.DetailsDivisionMitarbeiterIDs = Ids(settings.DetailsDivisionMitarbeiters);
+            Store.Bearbeitet(konfiguration, b.Benutzer);
+            return true;
+        }));
 
         app.MapGet("api/InitialSetup/Get", (HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
@@ -154,16 +140,11 @@ public static class Konfigurationen
             };
         }));
 
-        app.MapPost("api/InitialSetup/Set", (InitialSetupDTO data, HttpContext context) =>
+        app.MapPost("api/InitialSetup/Set", (InitialSetupDTO data, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            var benutzer = Auth.Current(context);
-            lock (store.Sync)
-            {
-                Einrichten(store, benutzer, data);
-                store.Save();
-                return Results.Json(true);
-            }
-        });
+            Einrichten(store, b.Benutzer, data);
+            return true;
+        }));
     }
 
     /// <summary>

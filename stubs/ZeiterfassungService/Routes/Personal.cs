@@ -80,9 +80,7 @@ public static class Personal
         app.MapGet("api/Mitarbeiter/GetAllByMonth", (DateTime monat, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
         {
             var erster = new DateTime(monat.Year, monat.Month, 1);
-            return Zeilen.Aufgeloest(store, Zeilen.Von<Mitarbeiter>(store, mandant).Where(m => !m.IsInvisible
-                && (m.Eintrittsdatum == null || m.Eintrittsdatum < erster.AddMonths(1))
-                && (m.Austrittsdatum == null || m.Austrittsdatum >= erster)));
+            return Zeilen.Aufgeloest(store, Zeilen.Von<Mitarbeiter>(store, mandant).Where(m => !m.IsInvisible && Fehlzeiten.Beschaeftigt(m, erster, erster.AddMonths(1).AddDays(-1))));
         }));
 
         // The department's members (rolle 4) or deputies (rolle 3), as its mask shows them.

@@ -55,25 +55,20 @@ public static class Planung
 
         // Assigns each employee to the order on the request's day, or without a day on every day
         // of the order (from its start, else today, up to its end, else a year later).
-        app.MapPost("api/Auftrag/SetZuordnung", (List<AuftragTagRequest> requests, HttpContext context) =>
+        app.MapPost("api/Auftrag/SetZuordnung", (List<AuftragTagRequest> requests, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            lock (store.Sync)
+            foreach (var request in requests)
             {
-                var benutzer = Auth.Current(context);
-                foreach (var request in requests)
+                var auftrag = b.Finde<Auftrag>(request.AuftragID);
+                var start = auftrag?.Start?.Date ?? DateTime.Today;
+                var tage = request.Datum != default ? [request.Datum.Date] : Fehlzeiten.Tage(start, auftrag?.Ende?.Date ?? start.AddYears(1));
+                foreach (var tag in tage.Where(tag => !b.Alle<AuftragZuordnung>().Any(z => z.AuftragID == request.AuftragID && z.MitarbeiterID == request.MitarbeiterID && z.Datum == tag)).ToList())
                 {
-                    var auftrag = Zeilen.Von<Auftrag>(store, benutzer.MandantID).FirstOrDefault(a => a.Id == request.AuftragID);
-                    var start = auftrag?.Start?.Date ?? DateTime.Today;
-                    var tage = request.Datum != default ? [request.Datum.Date] : Fehlzeiten.Tage(start, auftrag?.Ende?.Date ?? start.AddYears(1));
-                    foreach (var tag in tage.Where(tag => !Zeilen.Von<AuftragZuordnung>(store, benutzer.MandantID).Any(z => z.AuftragID == request.AuftragID && z.MitarbeiterID == request.MitarbeiterID && z.Datum == tag)).ToList())
-                    {
-                        Zeilen.Anlegen(store, benutzer, new AuftragZuordnung { AuftragID = request.AuftragID, MitarbeiterID = request.MitarbeiterID, Datum = tag });
-                    }
+                    b.Anlegen(new AuftragZuordnung { AuftragID = request.AuftragID, MitarbeiterID = request.MitarbeiterID, Datum = tag });
                 }
-                store.Save();
-                return Results.Json(true);
             }
-        });
+            return true;
+        }));
 
         // Removes the employee from the order on the request's day, or without a day on all days.
         app.MapPost("api/Auftrag/DeleteZuordnung", (List<AuftragTagRequest> requests, HttpContext context) =>
@@ -96,34 +91,29 @@ public static class Planung
                 SchichtplanTags = Fehlzeiten.Tage(von, bis).Select(tag =>
                 {
                     var tagesplan = zuordnungen[(m.Id, tag)].Select(z => tagesplaene.GetValueOrDefault(z.TagesplanID)).FirstOrDefault();
-                    return new SchichtplanTagDTO { Datum = tag, TagesplanID = tagesplan?.Id, TagesplanName = tagesplan?.Name, TagesplanFarbe = tagesplan?.ARGB, Fehlzeits = fehlzeiten[(m.Id, tag)].ToList() };
+                    return new SchichtplanTag(tag) { TagesplanID = tagesplan?.Id, TagesplanName = tagesplan?.Name, TagesplanFarbe = tagesplan?.ARGB, Fehlzeits = fehlzeiten[(m.Id, tag)].ToList() };
                 }).ToList(),
             }).ToList();
         }));
 
         // Sets the employee's day plan of the day, replacing one assigned before.
-        app.MapPost("api/MitarbeiterTagesplanZuordnung/Assign", (List<SchichtplanRequest> requests, HttpContext context) =>
+        app.MapPost("api/MitarbeiterTagesplanZuordnung/Assign", (List<SchichtplanRequest> requests, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            lock (store.Sync)
+            foreach (var request in requests)
             {
-                var benutzer = Auth.Current(context);
-                foreach (var request in requests)
+                var zuordnung = b.Alle<MitarbeiterTagesplanZuordnung>().FirstOrDefault(z => z.MitarbeiterID == request.MitarbeiterID && z.Datum.Date == request.Datum.Date);
+                if (zuordnung == null)
                 {
-                    var zuordnung = Zeilen.Von<MitarbeiterTagesplanZuordnung>(store, benutzer.MandantID).FirstOrDefault(z => z.MitarbeiterID == request.MitarbeiterID && z.Datum.Date == request.Datum.Date);
-                    if (zuordnung == null)
-                    {
-                        Zeilen.Anlegen(store, benutzer, new MitarbeiterTagesplanZuordnung { MitarbeiterID = request.MitarbeiterID, Datum = request.Datum.Date, TagesplanID = request.TagesplanID!.Value });
-                    }
-                    else
-                    {
-                        zuordnung.TagesplanID = request.TagesplanID!.Value;
-                        Store.Bearbeitet(zuordnung, benutzer);
-                    }
+                    b.Anlegen(new MitarbeiterTagesplanZuordnung { MitarbeiterID = request.MitarbeiterID, Datum = request.Datum.Date, TagesplanID = request.TagesplanID!.Value });
                 }
-                store.Save();
-                return Results.Json(true);
+                else
+                {
+                    zuordnung.TagesplanID = request.TagesplanID!.Value;
+                    Store.Bearbeitet(zuordnung, b.Benutzer);
+                }
             }
-        });
+            return true;
+        }));
 
         app.MapPost("api/MitarbeiterTagesplanZuordnung/Remove", (List<SchichtplanRequest> requests, HttpContext context) =>
             Fehlzeiten.Entfernen<MitarbeiterTagesplanZuordnung, SchichtplanRequest>(store, context, requests, (z, request) =>

@@ -72,15 +72,8 @@ public static class Stammdaten
                 return profil;
             }).ToList()));
 
-        Zeilen.MapSpeichern<DatevProfilRequest>(app, "api/DatevProfil", (id, request, context) =>
-        {
-            if (request.DatevProfil != null)
-            {
-                request.DatevProfil.DatevProfilLohnartens = null!;
-            }
-            return Zeilen.Speichern(store, context, id, request.DatevProfil, (profil, benutzer) =>
-                Zeilen.Abgleichen(store, benutzer, store.All<DatevProfilLohnarten>().Where(l => l.DatevProfilID == profil.Id).ToList(), request.datevProfilLohnartens, l => l.DatevProfilID = profil.Id));
-        });
+        Zeilen.MapSpeichern<DatevProfilRequest>(app, "api/DatevProfil", (id, request, context) => Zeilen.Speichern(store, context, id, request.DatevProfil, (profil, benutzer) =>
+            Zeilen.Abgleichen(store, benutzer, store.All<DatevProfilLohnarten>().Where(l => l.DatevProfilID == profil.Id).ToList(), request.datevProfilLohnartens, l => l.DatevProfilID = profil.Id)));
 
         app.MapGet("api/Lohnart/GetAllBySystem", (ExportSystem system, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
             Zeilen.Aufgeloest(store, LohnartenDesSystems(store, mandant, system))));
@@ -89,21 +82,16 @@ public static class Stammdaten
             Zeilen.Aufgeloest(store, Zeilen.Von<LohnartExportKonfiguration>(store, mandant).Where(k => k.ExportSystem == (int)system))));
 
         // The exported wage types of each system named in the list become those of the list.
-        app.MapPost("api/LohnartExportKonfiguration/Set", (List<LohnartExportKonfigurationDTO> dtos, HttpContext context) =>
+        app.MapPost("api/LohnartExportKonfiguration/Set", (List<LohnartExportKonfigurationDTO> dtos, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            var benutzer = Auth.Current(context);
-            lock (store.Sync)
+            var systeme = dtos.Select(d => d.ExportSystem).Distinct().ToList();
+            b.Entfernen<LohnartExportKonfiguration>(k => systeme.Contains(k.ExportSystem));
+            foreach (var dto in dtos.DistinctBy(d => (d.AbteilungID, d.LohnartID, d.ExportSystem)))
             {
-                var systeme = dtos.Select(d => d.ExportSystem).Distinct().ToList();
-                store.All<LohnartExportKonfiguration>().RemoveAll(k => k.MandantID == benutzer.MandantID && systeme.Contains(k.ExportSystem));
-                foreach (var dto in dtos.DistinctBy(d => (d.AbteilungID, d.LohnartID, d.ExportSystem)))
-                {
-                    Zeilen.Anlegen(store, benutzer, new LohnartExportKonfiguration { AbteilungID = dto.AbteilungID, LohnartID = dto.LohnartID, ExportSystem = dto.ExportSystem, Export = true });
-                }
-                store.Save();
-                return Results.Json(true);
+                b.Anlegen(new LohnartExportKonfiguration { AbteilungID = dto.AbteilungID, LohnartID = dto.LohnartID, ExportSystem = dto.ExportSystem, Export = true });
             }
-        });
+            return true;
+        }));
 
         app.MapGet("api/Terminal/GetLogViewVerwaltung", (DateTime datum, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
             TerminalLog(store, mandant, datum.Date, datum.Date.AddDays(1))));

@@ -18,20 +18,15 @@ public static class Urlaubsantraege
     {
         // The request as sent (status Beantragt unless given) and an absence in status Anfrage
         // with the request's key for each of its working days.
-        app.MapPost("api/Urlaubsantrag", (Urlaubsantrag antrag, HttpContext context) =>
+        app.MapPost("api/Urlaubsantrag", (Urlaubsantrag antrag, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            lock (store.Sync)
+            b.Anlegen(antrag);
+            foreach (var tag in Fehlzeiten.Arbeitstage(store, b.Benutzer.MandantID, antrag.Von, antrag.Bis))
             {
-                var benutzer = Auth.Current(context);
-                Zeilen.Anlegen(store, benutzer, antrag);
-                foreach (var tag in Fehlzeiten.Arbeitstage(store, benutzer.MandantID, antrag.Von, antrag.Bis))
-                {
-                    Zeilen.Anlegen(store, benutzer, new Fehlzeit { MitarbeiterID = antrag.MitarbeiterID, Datum = tag, FehlzeitenSchluesselID = antrag.FehlzeitenSchluesselID, Fehlzeitstatus = FehlzeitStatus.Anfrage, UrlaubsantragID = antrag.Id });
-                }
-                store.Save();
-                return Results.Json(antrag);
+                b.Anlegen(new Fehlzeit { MitarbeiterID = antrag.MitarbeiterID, Datum = tag, FehlzeitenSchluesselID = antrag.FehlzeitenSchluesselID, Fehlzeitstatus = FehlzeitStatus.Anfrage, UrlaubsantragID = antrag.Id });
             }
-        });
+            return antrag;
+        }));
 
         // The requests in the status that touch the year of jahr, by start.
         app.MapGet("api/Urlaubsantrag/GetAllByYearAndStatus", (DateTime jahr, int status, HttpContext context) => Zeilen.Lesen(store, context, mandant =>
@@ -67,22 +62,20 @@ public static class Urlaubsantraege
                 .ToList();
         }));
 
-        app.MapPost("api/Urlaubsantrag/Accept", (Antrag request, HttpContext context) => Entscheiden(store, context, [request.UrlaubsantragID], _ => true, ablehnen: false));
+        app.MapPost("api/Urlaubsantrag/Accept", (Antrag request, HttpContext context) =>
+            Berechnung.Ausfuehren(store, context, b => Entscheiden(b, [request.UrlaubsantragID], _ => true, ablehnen: false)));
 
-        app.MapPost("api/Urlaubsantrag/Decline", (Antrag request, HttpContext context) => Entscheiden(store, context, [request.UrlaubsantragID], _ => true, ablehnen: true));
+        app.MapPost("api/Urlaubsantrag/Decline", (Antrag request, HttpContext context) =>
+            Berechnung.Ausfuehren(store, context, b => Entscheiden(b, [request.UrlaubsantragID], _ => true, ablehnen: true)));
 
         // The requests of the given absences: only those absences with LimitToSelection, else
         // the whole requests.
-        app.MapPost("api/Urlaubsantrag/SelectionConfirmOrDecline", (UrlaubsantragConfirmRequest request, HttpContext context) =>
+        app.MapPost("api/Urlaubsantrag/SelectionConfirmOrDecline", (UrlaubsantragConfirmRequest request, HttpContext context) => Berechnung.Ausfuehren(store, context, b =>
         {
-            lock (store.Sync)
-            {
-                var mandant = Auth.Current(context).MandantID;
-                var ids = request.Fehlzeits.Select(f => f.Id).ToHashSet();
-                var antraege = Zeilen.Von<Fehlzeit>(store, mandant).Where(f => ids.Contains(f.Id) && f.UrlaubsantragID != null).Select(f => f.UrlaubsantragID!.Value).ToHashSet();
-                return Entscheiden(store, context, antraege, f => !request.LimitToSelection || ids.Contains(f.Id), request.Decline);
-            }
-        });
+            var ids = request.Fehlzeits.Select(f => f.Id).ToHashSet();
+            var antraege = b.Alle<Fehlzeit>().Where(f => ids.Contains(f.Id) && f.UrlaubsantragID != null).Select(f => f.UrlaubsantragID!.Value).ToHashSet();
+            return Entscheiden(b, antraege, f => !request.LimitToSelection || ids.Contains(f.Id), request.Decline);
+        }));
     }
 
     /// <summary>
@@ -90,38 +83,34 @@ public static class Urlaubsantraege
     /// declining, and each request's status from all its absences: Beantragt while one is still
     /// requested, else Teilweise akzeptiert when some are active and some cancelled, Akzeptiert
     /// when some are active, else Abgelehnt. The caller becomes the request's approver, or its
-    /// second approver when another one decided before.
+    /// second approver when another one decided before. Answers true.
     /// </summary>
-    private static IResult Entscheiden(Store store, HttpContext context, HashSet<int> antragIds, Func<Fehlzeit, bool> betroffen, bool ablehnen)
+    private static bool Entscheiden(Berechnung b, HashSet<int> antragIds, Func<Fehlzeit, bool> betroffen, bool ablehnen)
     {
-        lock (store.Sync)
+        var benutzer = b.Benutzer;
+        foreach (var antrag in b.Alle<Urlaubsantrag>().Where(a => antragIds.Contains(a.Id)))
         {
-            var benutzer = Auth.Current(context);
-            foreach (var antrag in Zeilen.Von<Urlaubsantrag>(store, benutzer.MandantID).Where(a => antragIds.Contains(a.Id)))
+            var fehlzeiten = b.Alle<Fehlzeit>().Where(f => f.UrlaubsantragID == antrag.Id).ToList();
+            foreach (var fehlzeit in fehlzeiten.Where(betroffen))
             {
-                var fehlzeiten = Zeilen.Von<Fehlzeit>(store, benutzer.MandantID).Where(f => f.UrlaubsantragID == antrag.Id).ToList();
-                foreach (var fehlzeit in fehlzeiten.Where(betroffen))
-                {
-                    fehlzeit.Fehlzeitstatus = ablehnen ? FehlzeitStatus.Storniert : FehlzeitStatus.Aktiv;
-                    Store.Bearbeitet(fehlzeit, benutzer);
-                }
-                var status = fehlzeiten.Select(f => f.Fehlzeitstatus).ToHashSet();
-                var aktiv = status.Contains(FehlzeitStatus.Aktiv) || status.Count == 0 && !ablehnen;
-                antrag.Status = status.Contains(FehlzeitStatus.Anfrage) ? Beantragt
-                    : aktiv && status.Contains(FehlzeitStatus.Storniert) ? TeilweiseAkzeptiert
-                    : aktiv ? Akzeptiert : Abgelehnt;
-                if (antrag.GenehmigerID == null)
-                {
-                    antrag.GenehmigerID = benutzer.MitarbeiterID;
-                }
-                else if (antrag.GenehmigerID != benutzer.MitarbeiterID)
-                {
-                    antrag.Genehmiger2ID = benutzer.MitarbeiterID;
-                }
-                Store.Bearbeitet(antrag, benutzer);
+                fehlzeit.Fehlzeitstatus = ablehnen ? FehlzeitStatus.Storniert : FehlzeitStatus.Aktiv;
+                Store.Bearbeitet(fehlzeit, benutzer);
             }
-            store.Save();
-            return Results.Json(true);
+            var status = fehlzeiten.Select(f => f.Fehlzeitstatus).ToHashSet();
+            var aktiv = status.Contains(FehlzeitStatus.Aktiv) || status.Count == 0 && !ablehnen;
+            antrag.Status = status.Contains(FehlzeitStatus.Anfrage) ? Beantragt
+                : aktiv && status.Contains(FehlzeitStatus.Storniert) ? TeilweiseAkzeptiert
+                : aktiv ? Akzeptiert : Abgelehnt;
+            if (antrag.GenehmigerID == null)
+            {
+                antrag.GenehmigerID = benutzer.MitarbeiterID;
+            }
+            else if (antrag.GenehmigerID != benutzer.MitarbeiterID)
+            {
+                antrag.Genehmiger2ID = benutzer.MitarbeiterID;
+            }
+            Store.Bearbeitet(antrag, benutzer);
         }
+        return true;
     }
 }
