@@ -204,13 +204,14 @@ public class KonfigurationTests
     }
 
     [Fact]
-    public async Task The_presence_display_shows_the_stored_lists_a_removed_employee_loses_access_and_the_status_options_exclude_each_other()
+    public async Task The_presence_display_shows_the_stored_lists_a_removed_employee_loses_access_unless_added_back_and_the_status_options_exclude_each_other()
     {
         var removed = Ui.NeuerMitarbeiter(m => m.Nachname = "Entfernt");
+        var readded = Ui.NeuerMitarbeiter(m => m.Nachname = "Wieder");
         await AnwesenheitsanzeigeRepository.Instance.SetConfig(new AnwesenheitsanzeigeSettings
         {
             StatusAll = true,
-            StatusMitarbeiters = new List<Mitarbeiter> { removed },
+            StatusMitarbeiters = new List<Mitarbeiter> { removed, readded },
             DetailsAllMitarbeiters = new List<Mitarbeiter>(),
             DetailsDivisionMitarbeiters = new List<Mitarbeiter>(),
             NoAccessMitarbeiters = new List<Mitarbeiter>(),
@@ -226,8 +227,13 @@ public class KonfigurationTests
             loaded = Shown(form, "gc_status").Any(m => m.Id == removed.Id);
 
             var view = Ui.Field<GridView>(form, "gv_status");
-            view.FocusedRowHandle = Shown(form, "gc_status").FindIndex(m => m.Id == removed.Id);
-            Ui.Find<SimpleButton>(form, "sb_status_remove").PerformClick();
+            foreach (var person in new[] { removed, readded })
+            {
+                view.FocusedRowHandle = Shown(form, "gc_status").FindIndex(m => m.Id == person.Id);
+                Ui.Find<SimpleButton>(form, "sb_status_remove").PerformClick();
+            }
+            Ui.Waehlen<AWM_Mitarbeiters, Mitarbeiter>(m => m.Id == readded.Id);
+            Ui.Find<SimpleButton>(form, "sb_details_all_add").PerformClick();
             Ui.Find<CheckEdit>(form, "ch_status_division").EditValue = true;
             allAfterDivision = Ui.Find<CheckEdit>(form, "ch_status_all").Checked;
             Ui.Find<SimpleButton>(form, "sb_save").PerformClick();
@@ -238,6 +244,7 @@ public class KonfigurationTests
         Assert.False(allAfterDivision);
         var stored = await AnwesenheitsanzeigeRepository.Instance.GetConfig();
         Assert.DoesNotContain(stored.StatusMitarbeiters, m => m.Id == removed.Id);
+        Assert.Contains(stored.DetailsAllMitarbeiters, m => m.Id == readded.Id);
         Assert.True(stored.StatusDivision);
         Assert.False(stored.StatusAll);
     }

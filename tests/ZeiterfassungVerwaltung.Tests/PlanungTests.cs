@@ -1,6 +1,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
@@ -162,7 +163,7 @@ public class PlanungTests
     }
 
     [Fact]
-    public void Order_evaluation_shows_bookings_in_total_or_per_month_edits_them_in_the_mask_and_reports_durations_in_the_time_format()
+    public void Order_evaluation_shows_bookings_in_total_or_per_month_edits_them_in_the_mask_and_reports_and_sums_durations_in_the_time_format()
     {
         var m = Ui.NeuerMitarbeiter();
         var auftrag = NeuerAuftrag();
@@ -172,6 +173,7 @@ public class PlanungTests
         List<int> gesamt = null!, monat = null!;
         List<string> bemerkungen = null!;
         List<string> reportDauer = null!;
+        var fuss = new List<string>();
         Frm_Main main = null!;
         var zeitformat = Settings.Default.Zeitformat;
         Settings.Default.Zeitformat = 1;
@@ -207,6 +209,13 @@ public class PlanungTests
 
                 Ui.Field<DateEdit>(form, "de_month").EditValue = null;
                 await Ui.Until(() => view.RowCount == 2);
+                foreach (var format in new[] { 0, 2, 1 })
+                {
+                    Settings.Default.Zeitformat = format;
+                    Ui.Field<SimpleButton>(form, "sb_refresh").PerformClick();
+                    await Ui.Until(() => view.RowCount == 2);
+                    fuss.Add(Ui.Field<GridColumn>(form, "colDauer").SummaryText);
+                }
                 Ui.WhenShown<Frm_ReportView>(report =>
                 {
                     var rows = (System.Collections.IEnumerable)((XtraReport)Ui.Nachfahren(report).OfType<DocumentViewer>().Single().DocumentSource).DataSource;
@@ -226,6 +235,7 @@ public class PlanungTests
         Assert.Equal(new[] { 240 }, monat);
         Assert.Equal(new[] { "Montage", "Montage Halle 2" }, bemerkungen);
         Assert.Equal(new[] { "90", "240" }, reportDauer);
+        Assert.Equal(new[] { "05:30", "5.50", "330" }, fuss);
         Ui.Run(() => { main.Close(); return Task.CompletedTask; });
     }
 

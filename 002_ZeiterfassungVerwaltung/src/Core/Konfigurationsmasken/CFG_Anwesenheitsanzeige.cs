@@ -97,10 +97,7 @@ namespace ZeiterfassungVerwaltung.Core.Konfigurationsmasken
                 {
                     // A person added back to any list is taken off the no-access list, so saving
                     // does not mark them as having no access.
-                    if (NoAccessMitarbeiters.Contains(m))
-                    {
-                        NoAccessMitarbeiters.Remove(m);
-                    }
+                    NoAccessMitarbeiters.RemoveAll(x => x.Id == m.Id);
                 }
 
                 gc.DataSource = gridMitarbeiters;

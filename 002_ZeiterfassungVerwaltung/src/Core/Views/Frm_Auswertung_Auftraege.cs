@@ -44,6 +44,13 @@ namespace ZeiterfassungVerwaltung.Core.Views
             // The designer adds exactly one group summary to gv_main. First() throws if that
             // collection is empty, so it must stay populated.
             ZeitformatHelper.SetZeitformat((DevExpress.XtraGrid.GridGroupSummaryItem)gv_main.GroupSummary.First(), "Dauer", false, "     Σ ", null, false);
+            // The footer sum adds up the field the column now shows.
+            switch (Properties.Settings.Default.Zeitformat)
+            {
+                case 1: ApplyConfigurationMinute(); break;
+                case 2: ApplyConfigurationIndustrieminute(); break;
+                default: ApplyConfigurationStandard(); break;
+            }
             gv_main.LayoutChanged();
         }
 

@@ -93,6 +93,10 @@ namespace DevExpress.XtraGrid.Columns
             set => View?.SortInfo.SetOrder(this, value);
         }
 
+        /// <summary>The text of the column's footer: its summaries over the view's rows.</summary>
+        public string SummaryText => View == null ? string.Empty
+            : string.Join("  ", Summary.Select(s => s.GetDisplayText(s.Calculate(View.GetFieldValues(string.IsNullOrEmpty(s.FieldName) ? FieldName : s.FieldName)))));
+
         /// <summary>Widens or narrows the column to its caption and the display texts of its cells.</summary>
         public void BestFit() => View?.BestFitColumn(this);
 

@@ -644,8 +644,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     continue;
                 }
-                var text = string.Join("  ", column.Summary.Select(s => s.GetDisplayText(s.Calculate(GetFieldValues(string.IsNullOrEmpty(s.FieldName) ? column.FieldName : s.FieldName)))));
-                TextRenderer.DrawText(graphics, text, Table.Font, new Rectangle(bounds.X + 2, 0, bounds.Width - 4, _footer.Height),
+                TextRenderer.DrawText(graphics, column.SummaryText, Table.Font, new Rectangle(bounds.X + 2, 0, bounds.Width - 4, _footer.Height),
                     SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.EndEllipsis);
             }
         }
