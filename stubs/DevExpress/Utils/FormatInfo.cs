@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Utils.FormatInfo: formats a value with a plain (".NET") format string or a
-// composite one ("{0:…}").
+// composite one ("{0:…}"); with FormatType.None the format string is not applied.
 using System;
 
 namespace DevExpress.Utils
@@ -15,17 +15,18 @@ namespace DevExpress.Utils
             {
                 return string.Empty;
             }
-            if (value is TimeSpan span && (string.IsNullOrEmpty(FormatString) || FormatString == "{0}"))
+            var format = FormatType == FormatType.None ? string.Empty : FormatString;
+            if (value is TimeSpan span && (string.IsNullOrEmpty(format) || format == "{0}"))
             {
                 return Hours(span);
             }
-            if (string.IsNullOrEmpty(FormatString))
+            if (string.IsNullOrEmpty(format))
             {
                 return value.ToString();
             }
             try
             {
-                return FormatString.Contains("{0") ? string.Format(FormatString, value) : value is IFormattable f ? f.ToString(FormatString, null) : value.ToString();
+                return format.Contains("{0") ? string.Format(format, value) : value is IFormattable f ? f.ToString(format, null) : value.ToString();
             }
             catch (FormatException)
             {

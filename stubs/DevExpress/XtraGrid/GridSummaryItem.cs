@@ -47,7 +47,7 @@ namespace DevExpress.XtraGrid
 
         /// <summary>The total as text of the DisplayFormat; a duration total shows as hours and minutes: two rows of 7:30 give 15:00.</summary>
         public string GetDisplayText(object value) =>
-            new Utils.FormatInfo { FormatString = DisplayFormat }.GetDisplayText(value is TimeSpan span ? Utils.FormatInfo.Hours(span) : value);
+            new Utils.FormatInfo { FormatType = Utils.FormatType.Custom, FormatString = DisplayFormat }.GetDisplayText(value is TimeSpan span ? Utils.FormatInfo.Hours(span) : value);
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
