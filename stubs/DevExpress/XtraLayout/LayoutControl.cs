@@ -1,8 +1,10 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControl and its items. Each LayoutControlItem keeps its
 // control where the designer put it and shows its caption (Text) left of or above it. When the
 // layout control is larger than designed, items at the right or bottom edge (or joined to it by
-// fixed-size items) grow, fixed-size ones move. ContentVisible hides control and caption.
+// fixed-size items) grow, fixed-size ones move; when it is smaller, the free empty space items give
+// up their room, and what they cannot give is scrolled. ContentVisible hides control and caption.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -14,7 +16,7 @@ namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
 
-    public class LayoutControl : Control, ISupportInitialize
+    public class LayoutControl : ScrollableControl, ISupportInitialize
     {
         private LayoutControlGroup _root;
         private SizeF _scale = new SizeF(1f, 1f);
@@ -33,6 +35,11 @@ namespace DevExpress.XtraLayout
                 }
                 PerformLayout();
             }
+        }
+
+        public LayoutControl()
+        {
+            AutoScroll = true;
         }
 
         public bool AllowCustomization { get; set; }
@@ -93,9 +100,9 @@ namespace DevExpress.XtraLayout
             base.ScaleControl(factor, specified);
         }
 
+        /// <summary>Places the items, then lets the scroll bars follow what they need.</summary>
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnLayout(levent);
             if (_updating == 0 && !_placing && Root != null)
             {
                 _placing = true;
@@ -108,6 +115,7 @@ namespace DevExpress.XtraLayout
                     _placing = false;
                 }
             }
+            base.OnLayout(levent);
         }
 
         private void PlaceItems()
@@ -121,8 +129,28 @@ namespace DevExpress.XtraLayout
             var bottom = items.Max(i => i.Bounds.Bottom);
             var designWidth = Math.Max(Root.Size.Width, right + 1);
             var designHeight = Math.Max(Root.Size.Height, bottom + 1);
-            var growX = Math.Max(0, ClientSize.Width - (int)Math.Round(designWidth * _scale.Width));
-            var growY = Math.Max(0, ClientSize.Height - (int)Math.Round(designHeight * _scale.Height));
+            var (freeX, freeY) = (Free(items, true), Free(items, false));
+            var (minWidth, minHeight) = (Scale(designWidth, true) - Room(freeX, true), Scale(designHeight, false) - Room(freeY, false));
+            // The scroll bars lie over the client area, so a layout that scrolls one way leaves room for that bar.
+            var scrollsX = minWidth > ClientSize.Width;
+            var scrollsY = minHeight > ClientSize.Height - (scrollsX ? SystemInformation.HorizontalScrollBarHeight : 0);
+            scrollsX = minWidth > ClientSize.Width - (scrollsY ? SystemInformation.VerticalScrollBarWidth : 0);
+            AutoScrollMinSize = new Size(scrollsX ? minWidth : 0, scrollsY ? minHeight : 0);
+            var overX = Scale(designWidth, true) - ClientSize.Width + (scrollsY ? SystemInformation.VerticalScrollBarWidth : 0);
+            var overY = Scale(designHeight, false) - ClientSize.Height + (scrollsX ? SystemInformation.HorizontalScrollBarHeight : 0);
+            var (takenX, takenY) = (Taken(freeX, true, overX), Taken(freeY, false, overY));
+            var scroll = AutoScrollPosition;
+            // How far an item moves and grows (shrinks when negative) along one axis.
+            (int Move, int Grow) Fit(BaseLayoutItem item, bool horizontal)
+            {
+                var (over, taken, start, end) = horizontal ? (overX, takenX, item.Bounds.Left, item.Bounds.Right) : (overY, takenY, item.Bounds.Top, item.Bounds.Bottom);
+                if (over > 0)
+                {
+                    return (-taken(start), taken(start) - taken(end));
+                }
+                var grow = AttachedToEdge(item, items, horizontal ? right : bottom, horizontal) ? -over : 0;
+                return item.IsFixed(horizontal) ? (grow, 0) : (0, grow);
+            }
             // Widening an auto-size label below leaves the origin as it is.
             var origin = Origin(items);
             foreach (var item in items.OfType<LayoutControlItem>())
@@ -133,25 +161,25 @@ namespace DevExpress.XtraLayout
                     continue;
                 }
                 var design = item.DesignBounds;
-                var moveX = AttachedToEdge(item, items, right, true) ? growX : 0;
-                var moveY = AttachedToEdge(item, items, bottom, false) ? growY : 0;
-                var fixedW = item.IsFixed(true);
-                var fixedH = item.IsFixed(false);
+                var (x, y) = (Fit(item, true), Fit(item, false));
                 if (control is Label label && label.AutoSize)
                 {
                     // An auto-size label fills its item, so a longer text set later shows whole.
                     label.AutoSize = false;
                     item.DesignBounds = design = new Rectangle(design.Location, new Size(Math.Max(design.Width, origin.X + item.Bounds.Right - 3 - design.X), design.Height));
                 }
-                control.Bounds = new Rectangle(Scale(design.X, true) + (fixedW ? moveX : 0), Scale(design.Y, false) + (fixedH ? moveY : 0),
-                    Scale(design.Width, true) + (fixedW ? 0 : moveX), Scale(design.Height, false) + (fixedH ? 0 : moveY));
-                PlaceCaption(item, design, fixedW ? moveX : 0, fixedH ? moveY : 0);
+                var (left, top) = (Scale(design.X, true), Scale(design.Y, false));
+                control.Bounds = new Rectangle(left + x.Move + scroll.X, top + y.Move + scroll.Y,
+                    Scale(design.Right, true) - left + x.Grow, Scale(design.Bottom, false) - top + y.Grow);
+                PlaceCaption(item, design, x.Move + scroll.X, y.Move + scroll.Y);
             }
             foreach (var item in items.OfType<SimpleLabelItem>())
             {
                 var bounds = item.Bounds;
                 var caption = item.Caption(this);
-                caption.Bounds = new Rectangle(Scale(origin.X + bounds.X + 3, true), Scale(origin.Y + bounds.Y, false), Scale(bounds.Width - 6, true), Scale(bounds.Height, false));
+                var (x, y) = (Fit(item, true), Fit(item, false));
+                caption.Bounds = new Rectangle(Scale(origin.X + bounds.X + 3, true) + x.Move + scroll.X, Scale(origin.Y + bounds.Y, false) + y.Move + scroll.Y,
+                    Scale(bounds.Width - 6, true) + x.Grow, Scale(bounds.Height, false) + y.Grow);
                 caption.Text = item.Text;
             }
         }
@@ -189,6 +217,37 @@ namespace DevExpress.XtraLayout
                 bounds = new Rectangle(left, design.Y, width, design.Height <= 40 ? design.Height : textHeight);
             }
             caption.Bounds = new Rectangle(Scale(bounds.X, true) + moveX, Scale(bounds.Y, false) + moveY, Scale(bounds.Width, true), Scale(bounds.Height, false));
+        }
+
+        /// <summary>
+        /// The stretches between item edges along one axis that an empty space item covers and no
+        /// fixed-size item does: the room a layout smaller than its design gives up.
+        /// </summary>
+        private static List<(int Start, int End)> Free(BaseLayoutItem[] items, bool horizontal)
+        {
+            var edges = items.SelectMany(i => horizontal ? new[] { i.Bounds.Left, i.Bounds.Right } : new[] { i.Bounds.Top, i.Bounds.Bottom }).Distinct().OrderBy(e => e).ToArray();
+            var free = new List<(int Start, int End)>();
+            for (var n = 1; n < edges.Length; n++)
+            {
+                var covering = items.Where(i => horizontal ? i.Bounds.Left < edges[n] && edges[n - 1] < i.Bounds.Right : i.Bounds.Top < edges[n] && edges[n - 1] < i.Bounds.Bottom).ToList();
+                if (covering.Any(i => i is EmptySpaceItem) && !covering.Any(i => i.IsFixed(horizontal)))
+                {
+                    free.Add((edges[n - 1], edges[n]));
+                }
+            }
+            return free;
+        }
+
+        /// <summary>The scaled room of the free stretches up to a design coordinate.</summary>
+        private int Room(List<(int Start, int End)> free, bool horizontal, int upTo = int.MaxValue) =>
+            free.Sum(f => Scale(Math.Max(0, Math.Min(upTo, f.End) - f.Start), horizontal));
+
+        /// <summary>For a design coordinate, how much of over (scaled) the free stretches before it give up, each its share.</summary>
+        private Func<int, int> Taken(List<(int Start, int End)> free, bool horizontal, int over)
+        {
+            var room = Room(free, horizontal);
+            var share = over <= 0 || room == 0 ? 0 : Math.Min(1.0, (double)over / room);
+            return coordinate => (int)Math.Round(share * Room(free, horizontal, coordinate));
         }
 
         /// <summary>True when the item reaches the right (bottom) edge, directly or through fixed-size neighbours that do.</summary>
