@@ -103,6 +103,21 @@ namespace DevExpress.XtraGrid
             (_mainView as ColumnView)?.SetDataSource(_dataSource);
         }
 
+        /// <summary>
+        /// Draws the grid as it shows into the bitmap. Mono's Control.DrawToBitmap draws a control
+        /// without its children, so the main view's table paints itself there.
+        /// </summary>
+        public new void DrawToBitmap(Bitmap bitmap, Rectangle targetBounds)
+        {
+            using (var graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.IntersectClip(targetBounds);
+                graphics.FillRectangle(SystemBrushes.Window, targetBounds);
+                graphics.TranslateTransform(targetBounds.X, targetBounds.Y);
+                (_mainView as Views.Grid.GridView)?.Table.PaintTo(graphics);
+            }
+        }
+
         /// <summary>Shows the detail lists of the main view's focused row.</summary>
         internal void MasterRowFocused()
         {

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraReports.UI.XtraReport and ReportPrintTool: a plain renderer. A report
 // draws its DataSource on pages of its paper size and margins (an Image scaled to the page, or a
-// list as a table of its rows' simple properties) in a DocumentViewer or through a PrintDocument.
+// list as a table of its rows' simple properties, each row followed by the rows of its lists) in a
+// DocumentViewer or through a PrintDocument.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,6 +13,7 @@ using System.Windows.Forms;
 using DevExpress.Drawing;
 using DevExpress.Drawing.Printing;
 using DevExpress.XtraPrinting;
+using DevExpress.XtraPrinting.Preview;
 
 namespace DevExpress.XtraReports.UI
 {
@@ -23,9 +25,18 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public PrintingSystemBase PrintingSystem { get; } = new PrintingSystemBase();
 
-        /// <summary>Asks for a printer and prints the report there.</summary>
+        /// <summary>Asks for a printer and prints the report there; without a printer, shows the pages it would print.</summary>
         public void PrintDialog()
         {
+            if (!DocumentViewer.PrinterInstalled)
+            {
+                using (var window = new Form { Text = "Kein Drucker installiert", ClientSize = new Size(900, 700), StartPosition = FormStartPosition.CenterParent })
+                {
+                    window.Controls.Add(new DocumentViewer { Dock = DockStyle.Fill, DocumentSource = this });
+                    window.ShowDialog();
+                }
+                return;
+            }
             using (var document = CreateDocument())
             using (var dialog = new PrintDialog { Document = document, AllowSomePages = true, UseEXDialog = true })
             {
@@ -54,7 +65,7 @@ namespace DevExpress.XtraReports.UI
             return document;
         }
 
-        /// <summary>Draws one page from row <paramref name="first"/> on; tells whether rows are left for another page.</summary>
+        /// <summary>Draws one page from line <paramref name="first"/> on; tells whether lines are left for another page.</summary>
         internal bool RenderPage(Graphics graphics, Rectangle bounds, ref int first)
         {
             if (DataSource is Image image)
@@ -63,28 +74,81 @@ namespace DevExpress.XtraReports.UI
                 graphics.DrawImage(image, bounds.X, bounds.Y, image.Width * scale, image.Height * scale);
                 return false;
             }
-            var rows = DataSource == null ? new List<object>() : DataSource is IEnumerable list && !(DataSource is string) ? list.Cast<object>().ToList() : new List<object> { DataSource };
-            var properties = rows.Count == 0 ? new PropertyDescriptor[0] : TypeDescriptor.GetProperties(rows[0]).Cast<PropertyDescriptor>().Where(p => IsSimple(p.PropertyType)).ToArray();
+            var lines = Lines(Rows(DataSource), 0, true);
             using (var font = new Font(FontFamily.GenericSansSerif, 8f))
             using (var bold = new Font(font, FontStyle.Bold))
             {
                 var lineHeight = (int)font.GetHeight(graphics) + 4;
-                var width = properties.Length == 0 ? bounds.Width : bounds.Width / properties.Length;
                 var y = bounds.Y;
-                for (var i = 0; i < properties.Length; i++)
+                // Fields beyond the room of a line go on under it, so that each keeps a readable width.
+                int PerLine(Line line) => Math.Max(1, Math.Min(line.Cells.Length, (bounds.Width - line.Indent * Indent) / ColumnWidth));
+                int Height(Line line) => lineHeight * Math.Max(1, (line.Cells.Length + PerLine(line) - 1) / PerLine(line));
+                void Draw(Line line)
                 {
-                    graphics.DrawString(properties[i].DisplayName, bold, Brushes.Black, new RectangleF(bounds.X + i * width, y, width - 4, lineHeight));
-                }
-                y += lineHeight;
-                for (; first < rows.Count && y + lineHeight <= bounds.Bottom; first++, y += lineHeight)
-                {
-                    for (var i = 0; i < properties.Length; i++)
+                    var left = bounds.X + line.Indent * Indent;
+                    var width = (bounds.Right - left) / PerLine(line);
+                    for (var i = 0; i < line.Cells.Length; i++)
                     {
-                        graphics.DrawString(Convert.ToString(properties[i].GetValue(rows[first])), font, Brushes.Black, new RectangleF(bounds.X + i * width, y, width - 4, lineHeight));
+                        graphics.DrawString(line.Cells[i], line.Header == null ? bold : font, Brushes.Black,
+                            new RectangleF(left + i % PerLine(line) * width, y + i / PerLine(line) * lineHeight, width - 4, lineHeight));
                     }
+                    y += Height(line);
+                }
+                // A page that starts within a list repeats the list's header.
+                if (first < lines.Count && lines[first].Header != null)
+                {
+                    Draw(lines[first].Header);
+                }
+                for (; first < lines.Count && y + Height(lines[first]) <= bounds.Bottom; first++)
+                {
+                    Draw(lines[first]);
                 }
             }
-            return first < rows.Count;
+            return first < lines.Count;
+        }
+
+        /// <summary>Room to the left of the rows of a nested list and the least width of a field, in hundredths of an inch.</summary>
+        private const int Indent = 30, ColumnWidth = 110;
+
+        /// <summary>A printed line: a header (the field names) or a row's simple fields under its header.</summary>
+        private class Line
+        {
+            public int Indent;
+            public string[] Cells;
+            public Line Header;
+        }
+
+        private static List<object> Rows(object data) =>
+            data == null ? new List<object>() : data is IEnumerable list && !(data is string) ? list.Cast<object>().ToList() : new List<object> { data };
+
+        /// <summary>
+        /// The rows' simple fields under a header; with lists, each row is followed by the rows of its
+        /// list-valued properties, indented, one level deep.
+        /// </summary>
+        private static List<Line> Lines(List<object> rows, int indent, bool withLists)
+        {
+            var lines = new List<Line>();
+            if (rows.Count == 0)
+            {
+                return lines;
+            }
+            var properties = TypeDescriptor.GetProperties(rows[0]).Cast<PropertyDescriptor>().ToArray();
+            var simple = properties.Where(p => IsSimple(p.PropertyType)).ToArray();
+            var lists = withLists ? properties.Where(p => p.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(p.PropertyType)).ToArray() : new PropertyDescriptor[0];
+            var header = new Line { Indent = indent, Cells = simple.Select(p => p.DisplayName).ToArray() };
+            foreach (var row in rows)
+            {
+                if (lines.Count == 0 || lists.Length > 0)
+                {
+                    lines.Add(header);
+                }
+                lines.Add(new Line { Indent = indent, Header = header, Cells = simple.Select(p => Convert.ToString(p.GetValue(row))).ToArray() });
+                foreach (var list in lists)
+                {
+                    lines.AddRange(Lines(Rows(list.GetValue(row)), indent + 1, false));
+                }
+            }
+            return lines;
         }
 
         private static bool IsSimple(Type type)
@@ -110,7 +174,10 @@ namespace DevExpress.XtraReports.UI
 
 namespace DevExpress.XtraPrinting.Preview
 {
-    /// <summary>Stand-in for DocumentViewer: the report's pages one below the other, with a print button.</summary>
+    /// <summary>
+    /// Stand-in for DocumentViewer: the report's pages one below the other, with a print button. On a
+    /// machine without a printer it stands in for the printer: it says so and offers no printing.
+    /// </summary>
     public class DocumentViewer : UserControl
     {
         private readonly FlowLayoutPanel _pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
@@ -119,10 +186,16 @@ namespace DevExpress.XtraPrinting.Preview
 
         public DocumentViewer()
         {
-            _tools.Items.Add("Drucken …", null, (s, e) => _report?.PrintDialog());
+            _tools.Items.Add("Drucken …", null, (s, e) => _report?.PrintDialog()).Enabled = PrinterInstalled;
+            if (!PrinterInstalled)
+            {
+                _tools.Items.Add(new ToolStripLabel("Kein Drucker installiert: die Seiten, die gedruckt würden."));
+            }
             Controls.Add(_pages);
             Controls.Add(_tools);
         }
+
+        internal static bool PrinterInstalled => PrinterSettings.InstalledPrinters.Count > 0;
 
         /// <summary>The report shown; setting it renders its pages.</summary>
         public object DocumentSource

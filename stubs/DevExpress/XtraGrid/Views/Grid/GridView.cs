@@ -676,6 +676,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             public bool VerticalScrollBarVisible => VerticalScrollBar.Visible;
 
+            /// <summary>Paints the table as it shows.</summary>
+            public void PaintTo(Graphics graphics) => OnPaint(new PaintEventArgs(graphics, ClientRectangle));
+
             /// <summary>
             /// Scrolls horizontally as the user would: moves the scroll bar and raises its Scroll
             /// event (ScrollBar.OnScroll), which the DataGridView follows; setting
