@@ -254,7 +254,7 @@ namespace DevExpress.XtraEditors
     public abstract class PopupBaseEdit : TextEdit
     {
         private readonly Button _button = new ArrowButton(false);
-        private ToolStripDropDown _dropDown;
+        private PopupDropDown _dropDown;
 
         protected PopupBaseEdit()
         {
@@ -290,13 +290,13 @@ namespace DevExpress.XtraEditors
                 return;
             }
             _dropDown?.Dispose();
-            _dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true, Font = Font };
+            _dropDown = new PopupDropDown { Padding = Padding.Empty, AutoClose = true, Font = Font };
             _dropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popup.Size });
             _dropDown.Show(this, new Point(0, Height));
             popup.Focus();
         }
 
-        protected void ClosePopup() => _dropDown?.Close();
+        protected void ClosePopup() => _dropDown?.Dismiss();
 
         protected override void Dispose(bool disposing)
         {
@@ -305,6 +305,19 @@ namespace DevExpress.XtraEditors
                 _dropDown?.Dispose();
             }
             base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// The editors' drop-down. It closes the way the Escape key closes it, which also ends its hold on
+    /// the keyboard; after a plain Close, Mono keeps sending typed keys to the closed drop-down.
+    /// </summary>
+    internal class PopupDropDown : ToolStripDropDown
+    {
+        public void Dismiss()
+        {
+            ProcessDialogKey(Keys.Escape);
+            Close();
         }
     }
 
