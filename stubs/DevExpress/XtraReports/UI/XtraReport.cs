@@ -74,7 +74,8 @@ namespace DevExpress.XtraReports.UI
                 graphics.DrawImage(image, bounds.X, bounds.Y, image.Width * scale, image.Height * scale);
                 return false;
             }
-            var lines = Lines(Rows(DataSource), 0, true);
+            // The lines are made once per rendering, at its first page.
+            var lines = first == 0 || _lines == null ? _lines = Lines(Rows(DataSource), 0, true) : _lines;
             using (var font = new Font(FontFamily.GenericSansSerif, 8f))
             using (var bold = new Font(font, FontStyle.Bold))
             {
@@ -86,11 +87,12 @@ namespace DevExpress.XtraReports.UI
                 void Draw(Line line)
                 {
                     var left = bounds.X + line.Indent * Indent;
-                    var width = (bounds.Right - left) / PerLine(line);
+                    var perLine = PerLine(line);
+                    var width = (bounds.Right - left) / perLine;
                     for (var i = 0; i < line.Cells.Length; i++)
                     {
                         graphics.DrawString(line.Cells[i], line.Header == null ? bold : font, Brushes.Black,
-                            new RectangleF(left + i % PerLine(line) * width, y + i / PerLine(line) * lineHeight, width - 4, lineHeight));
+                            new RectangleF(left + i % perLine * width, y + i / perLine * lineHeight, width - 4, lineHeight));
                     }
                     y += Height(line);
                 }
@@ -106,6 +108,8 @@ namespace DevExpress.XtraReports.UI
             }
             return first < lines.Count;
         }
+
+        private List<Line> _lines;
 
         /// <summary>Room to the left of the rows of a nested list and the least width of a field, in hundredths of an inch.</summary>
         private const int Indent = 30, ColumnWidth = 110;
@@ -186,8 +190,9 @@ namespace DevExpress.XtraPrinting.Preview
 
         public DocumentViewer()
         {
-            _tools.Items.Add("Drucken …", null, (s, e) => _report?.PrintDialog()).Enabled = PrinterInstalled;
-            if (!PrinterInstalled)
+            var printer = PrinterInstalled;
+            _tools.Items.Add("Drucken …", null, (s, e) => _report?.PrintDialog()).Enabled = printer;
+            if (!printer)
             {
                 _tools.Items.Add(new ToolStripLabel("Kein Drucker installiert: die Seiten, die gedruckt würden."));
             }
