@@ -219,7 +219,7 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
         private void RemoveMitarbeiter(DevExpress.XtraGrid.GridControl gc, DevExpress.XtraGrid.Views.Grid.GridView gv)
         {
             List<MitarbeiterAbteilungCheck> mitarbeiters = (List<MitarbeiterAbteilungCheck>)gc.DataSource;
-            int[] selectedIndices = gv.GetSelectedRows();
+            int[] selectedIndices = gv.GetSelectedRows().Select(h => gv.GetDataSourceRowIndex(h)).Where(i => i >= 0).ToArray();
 
             if (selectedIndices.Length == 0)
             {
@@ -230,6 +230,7 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
                 // Remove from the highest index down: removing a lower index first would shift the
                 // later rows and delete the wrong entries. Example: selection {1, 3} becomes {3,
                 // 1}, so row 3 goes before row 1 moves up.
+                Array.Sort(selectedIndices);
                 Array.Reverse(selectedIndices);
                 foreach (var index in selectedIndices)
                 {
