@@ -402,13 +402,14 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
         #endregion Idle Control Methods
 
         /// <summary>
-        /// When the end is empty, it is set to the start day at the current clock time, so moving
+        /// When the end is enabled and empty, it is set to the start day at the current clock time, so moving
         /// the start also supplies an end and a duration.
         /// </summary>
         private void te_start_EditValueChanged(object sender, EventArgs e)
         {
-            DateTime startTime = (DateTime)te_start.EditValue;
-            if (te_ende.EditValue == null)
+            if (!te_ende.Enabled)
+                return;
+            if (te_start.EditValue is DateTime startTime && te_ende.EditValue == null)
             {
                 DateTime JetztUhr = DateTime.Now;
                 te_ende.EditValue = new DateTime(startTime.Year, startTime.Month, startTime.Day, JetztUhr.Hour, JetztUhr.Minute, JetztUhr.Second);
