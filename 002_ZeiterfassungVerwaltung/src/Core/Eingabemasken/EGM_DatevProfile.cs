@@ -228,7 +228,7 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
             if (mem_beschreibung.EditValue != null && mem_beschreibung.EditValue.ToString() != selObject.DatevProfil.Beschreibung)
                 return false;
 
-            if (gv_lohnarten.RowCount > selObject.datevProfilLohnartens.Count())
+            if (gv_lohnarten.RowCount > (selObject.datevProfilLohnartens?.Count() ?? 0))
                 return false;
 
             return true;
@@ -244,8 +244,10 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
                 f.ShowDialog();
                 if (f.DialogResult == DialogResult.OK)
                 {
+                    if (selObject.datevProfilLohnartens == null)
+                        selObject.datevProfilLohnartens = new List<DatevProfilLohnarten>();
                     selObject.datevProfilLohnartens.Add(selLohnart);
-                    gv_lohnarten.RefreshData();
+                    RefreshData();
                 }
             } 
             else
@@ -265,9 +267,9 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
             if (gv_lohnarten.FocusedRowHandle >= 0)
             {
                 var selRow = gv_lohnarten.GetFocusedRow() as DatevProfilLohnarten;
-                // The row handle is also used as an index into the request's list. This relies on
-                // the grid showing rows in list order, with no sorting or filtering.
-                var foc = gv_lohnarten.FocusedRowHandle;
+                // The row handle is converted to the index in the request's list, so the grid's
+                // sorting or filtering does not affect which entry is replaced.
+                var foc = gv_lohnarten.GetDataSourceRowIndex(gv_lohnarten.FocusedRowHandle);
                 var f = new EGM_Lohnart_Datev(true, selRow);
                 f.ShowDialog();
 
@@ -358,10 +360,14 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
             if (!CheckForUnsavedChanges())
             {
                 // The form closes only when the user confirms with Yes; on No it stays open with
-                // its edits.
+                // its edits, so the Cancel that the button hands the form is taken back.
                 if (XtraMessageBox.Show("Es gibt ungespeicherte Änderungen. Wollen Sie wirklich abbrechen?", "Abbrechen", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     this.Close();
+                }
+                else
+                {
+                    this.DialogResult = DialogResult.None;
                 }
             }
             else
