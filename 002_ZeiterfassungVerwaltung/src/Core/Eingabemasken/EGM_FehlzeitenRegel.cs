@@ -313,6 +313,18 @@ public partial class EGM_FehlzeitenRegel : XtraForm, IEingabeMaskeTaskProperties
             }
         }
 
+        if (lci_lue_wochentag.ContentVisible)
+        {
+            if (lue_wochentag.EditValue == null)
+            {
+                XtraMessageBox.Show(
+                    "Das Feld 'Wochentag' darf nicht leer sein. Pflichtfelder sind mit einem '*' gekennzeichnet.",
+                    "Eingabefehler"
+                );
+                return false;
+            }
+        }
+
         return true;
     }
 
