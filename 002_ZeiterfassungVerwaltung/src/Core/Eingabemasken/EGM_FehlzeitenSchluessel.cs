@@ -293,9 +293,9 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
         /// </summary>
         private void lue_ausgleichen_EditValueChanged(object sender, EventArgs e)
         {
-            // This reads EditValue without a null check, and the clear button and KeyDownEvent can
-            // both set it to null.
-            if (lue_ausgleichen.EditValue.ToString() == "F")
+            // The clear button and KeyDownEvent can both set EditValue to null, which counts as
+            // not "F".
+            if (lue_ausgleichen.EditValue?.ToString() == "F")
             {
                 sp_ausgleichenminuten.Enabled = true;
             }
