@@ -377,7 +377,7 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
                     Personalnummer = te_personalnummer.EditValue == null ? string.Empty : (string)te_personalnummer.EditValue,
 
                     MinimumVerteilen = sp_verteilen.EditValue == null ? 0 : Convert.ToInt32(sp_verteilen.EditValue),
-                    Urlaubstage = sp_urlaubstage.EditValue == null ? 0 : Convert.ToInt32(sp_urlaubstage.EditValue),
+                    Urlaubstage = sp_urlaubstage.EditValue == null ? 0 : Convert.ToDecimal(sp_urlaubstage.EditValue),
                     WochenplanID = (int?)lue_wochenplan.EditValue,
                     SonderProgrammierungID = (int?)lue_sonderprogrammierung.EditValue,
                     Schichtarbeit = ch_schichtarbeit.Checked,
