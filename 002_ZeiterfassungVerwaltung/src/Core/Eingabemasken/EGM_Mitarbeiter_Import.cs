@@ -146,6 +146,18 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
                     e.Handled = true;
                     return;
                 }
+                catch (Microsoft.VisualBasic.FileIO.MalformedLineException)
+                {
+                    XtraMessageBox.Show("Die Datei konnte nicht gelesen werden. Hat die Datei das korrekte Format?", "Fehler");
+                    e.Handled = true;
+                    return;
+                }
+                catch (IOException)
+                {
+                    XtraMessageBox.Show("Die Datei konnte nicht geöffnet werden. Ist der Pfad richtig und die Datei nicht in einem anderen Programm geöffnet?", "Fehler");
+                    e.Handled = true;
+                    return;
+                }
 
                 // The list is only replaced after the whole file parsed, so a failed read leaves
                 // the previous rows in the grid.
