@@ -118,7 +118,7 @@ public class MonatsergebnisTests
                 var k1 = Ui.Find<TextEdit>(mask, "te_k1");
                 await Ui.Until(() => k1.EditValue is string);
                 k1.EditValue = "10:00";
-                Klicken(Ui.Find<SimpleButton>(mask, "sp_save"));
+                Ui.Find<SimpleButton>(mask, "sp_save").PerformClick();
             });
             Ui.Field<BarButtonItem>(form, "bbi_monatsabschluss_nachkorrektur").PerformClick();
             await Ui.Until(() => Text(form, m, "colKonto1zeit") == "10:00");
@@ -388,9 +388,4 @@ public class MonatsergebnisTests
         seite.Controls[0].Controls.OfType<DataGridView>().Single().Focus();
         return Ui.Field<GridView>(form, "gv_umbuchungen");
     }
-
-    /// <summary>A mouse click on the button, for a button that acts on MouseClick.</summary>
-    private static void Klicken(Control button) =>
-        typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!
-            .Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
 }

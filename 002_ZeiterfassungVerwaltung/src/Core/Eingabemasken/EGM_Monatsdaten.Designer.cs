@@ -119,7 +119,7 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
             sp_save.StyleController = lc_daten;
             sp_save.TabIndex = 16;
             sp_save.Text = "Speichern";
-            sp_save.MouseClick += sp_save_MouseClick;
+            sp_save.Click += sp_save_Click;
             // 
             // te_k2
             // 

@@ -119,7 +119,7 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
 		/// DialogResult is set to OK only after a successful save; a failed validation keeps the
 		/// dialog open.
 		/// </summary>
-		private async void sp_save_MouseClick(object sender, MouseEventArgs e)
+		private async void sp_save_Click(object sender, EventArgs e)
 		{
 			if (await SaveEntrysAsync())
 			{
