@@ -69,7 +69,10 @@ public partial class EGM_PausenGruppe : DevExpress.XtraEditors.XtraForm, IEingab
 			te_name.EditValue = selObject.Name;
 			mem_beschreibung.EditValue = selObject.Beschreibung;
 
-			Pauses = await PauseRepository.Instance.GetAllByPausenGruppe(selObject.Id);
+			var loaded = await PauseRepository.Instance.GetAllByPausenGruppe(selObject.Id);
+			if (Pauses != null)
+				loaded.AddRange(Pauses);
+			Pauses = loaded;
 
 			RefreshData();
 			CheckButtons();
@@ -119,7 +122,7 @@ public partial class EGM_PausenGruppe : DevExpress.XtraEditors.XtraForm, IEingab
 
 	public void SetProperties()
 	{
-		Pauses = new List<Pause>();
+		Pauses ??= new List<Pause>();
 
 		RefreshData();
 	}
