@@ -243,13 +243,13 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
         }
 
         /// <summary>
-        /// Adds typed text as a new option whose ID is the last option's ID plus 1, or 1 for an
+        /// Adds typed text as a new option whose ID is the highest option ID plus 1, or 1 for an
         /// empty list. Example: for lue_quelle the last fixed option is 10000003, so the text gets
         /// 10000004. Name and description both hold the text.
         /// </summary>
         private void AddValue(ProcessNewValueEventArgs e, List<Option> list, LookUpEdit editor)
         {
-            Option lastOption = list.LastOrDefault();
+            Option lastOption = list.OrderBy(x => x.OptionID).LastOrDefault();
             int lastID = 1;
             if (lastOption != null)
             {
