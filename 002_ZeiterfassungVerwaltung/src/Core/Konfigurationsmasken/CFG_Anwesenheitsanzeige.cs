@@ -117,14 +117,13 @@ namespace ZeiterfassungVerwaltung.Core.Konfigurationsmasken
                 return;
             }
 
-            // Remove from back to front to avoid problems with changing indices
-            Array.Reverse(selIndizes);
+            // Remove from back to front to avoid problems with changing indices. Row handles are
+            // mapped to list indices, so the right entry is found even when the grid is sorted or
+            // filtered.
+            selIndizes = selIndizes.Select(h => gv.GetDataSourceRowIndex(h)).OrderByDescending(x => x).ToArray();
 
-            foreach (int i in selIndizes)
+            foreach (int dataIndex in selIndizes)
             {
-                // Maps the view's row handle to the list index, so the right entry is found even
-                // when the grid is sorted or filtered.
-                int dataIndex = gv.GetDataSourceRowIndex(i);
                 Mitarbeiter selMitabeiter = currentData[dataIndex];
                 // Compared by Id, so a person removed from several lists is recorded only once as
                 // having no access.
