@@ -194,11 +194,13 @@ namespace ZeiterfassungVerwaltung.Core.Views
 
         private void bbi_pup_history_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (gv_daten.FocusedRowHandle >= 0)
-            {
-                VerwaltungPersonalzeitVM currentSelection = (VerwaltungPersonalzeitVM)gv_daten.GetFocusedRow();
+            ColumnView cv = gc_daten.FocusedView as ColumnView;
 
-                Frm_PersonalzeitVerlauf f = new Frm_PersonalzeitVerlauf(currentSelection.PersonalzeitID);
+            if (new List<string> { "gv_personalzeit", "gv_personalzeit_nichtgewertet" }.Contains(cv.Name) && cv.FocusedRowHandle >= 0)
+            {
+                Personalzeit currentSelection = (Personalzeit)cv.GetRow(cv.FocusedRowHandle);
+
+                Frm_PersonalzeitVerlauf f = new Frm_PersonalzeitVerlauf(currentSelection.Id);
                 f.ShowDialog();
             }
         }
