@@ -14,6 +14,7 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using System.Threading;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungSDK.RequestObjects;
@@ -44,6 +45,10 @@ namespace ZeiterfassungVerwaltung.Core.Views
         /// painter matches them against the day parsed from the caption.
         /// </summary>
         private int[] MonatFeiertags { get; set; }
+        /// <summary>
+        /// Lets only one RefreshData run at a time, so later requests load after earlier ones.
+        /// </summary>
+        private readonly SemaphoreSlim refreshLock = new SemaphoreSlim(1, 1);
 
         public Frm_Auswertung_Fehlzeiten()
         {
@@ -83,58 +88,67 @@ namespace ZeiterfassungVerwaltung.Core.Views
         /// </summary>
         private async void RefreshData()
         {
-            int prevFocusedRowHandle = gv_main.FocusedRowHandle;
-            int prevTopRowIndex = gv_main.TopRowIndex;
-            int prevLeftCoord = gv_main.LeftCoord;
-
-            // Sort state is captured before GenerateColumns clears the columns. It is restored
-            // below by FieldName, because the old GridColumn objects are gone by then.
-            List<GridColumnSortInfo> sortInfo = new List<GridColumnSortInfo>();
-            foreach (GridColumn column in gv_main.Columns)
-                if (column.SortOrder != ColumnSortOrder.None)
-                    sortInfo.Add(new GridColumnSortInfo(column, column.SortOrder));
-
-            if (!BlockHighlightMitarbeiterID)
-                HighlightMitarbeiterID = null;
-
-            // Returns before BeginDataUpdate, so no EndDataUpdate is owed on this path.
-            if (de_date.EditValue == null)
+            await refreshLock.WaitAsync();
+            try
             {
-                gc_main.DataSource = null;
-                gv_main.HideLoadingPanel();
-                return;
+                int prevFocusedRowHandle = gv_main.FocusedRowHandle;
+                int prevTopRowIndex = gv_main.TopRowIndex;
+                int prevLeftCoord = gv_main.LeftCoord;
+
+                // Sort state is captured before GenerateColumns clears the columns. It is restored
+                // below by FieldName, because the old GridColumn objects are gone by then.
+                List<GridColumnSortInfo> sortInfo = new List<GridColumnSortInfo>();
+                foreach (GridColumn column in gv_main.Columns)
+                    if (column.SortOrder != ColumnSortOrder.None)
+                        sortInfo.Add(new GridColumnSortInfo(column, column.SortOrder));
+
+                if (!BlockHighlightMitarbeiterID)
+                    HighlightMitarbeiterID = null;
+
+                // Returns before BeginDataUpdate, so no EndDataUpdate is owed on this path.
+                if (de_date.EditValue == null)
+                {
+                    gc_main.DataSource = null;
+                    gv_main.HideLoadingPanel();
+                    return;
+                }
+
+                // The filter string is saved for the same reason and reassigned after the columns are
+                // rebuilt.
+                string filter = gv_main.ActiveFilterString;
+                gv_main.BeginDataUpdate();
+
+                // GetSelected Date.
+                DateTime selDate = (DateTime)de_date.EditValue;
+
+                // Get Feiertage for selected Month.
+                await LoadFeiertags(selDate);
+
+                // Generate Columns.
+                GenerateColumns(selDate);
+
+                // Get Filtered Data.
+                await LoadFilteredData(selDate);
+
+                gv_main.ActiveFilterString = filter;
+                gv_main.EndDataUpdate();
+                gv_main.ClearSorting();
+                foreach (GridColumnSortInfo info in sortInfo)
+                    if (gv_main.Columns[info.Column.FieldName] is GridColumn sortColumn)
+                        sortColumn.SortOrder = info.SortOrder;
+
+                BlockHighlightMitarbeiterID = false;
+                Frm_Main.InvokeRefreshNotifications();
+
+                // Set focused row after sort and filter
+                gv_main.FocusedRowHandle = prevFocusedRowHandle;
+                gv_main.TopRowIndex = prevTopRowIndex;
+                gv_main.LeftCoord = prevLeftCoord;
             }
-
-            // The filter string is saved for the same reason and reassigned after the columns are
-            // rebuilt.
-            string filter = gv_main.ActiveFilterString;
-            gv_main.BeginDataUpdate();
-
-            // GetSelected Date.
-            DateTime selDate = (DateTime)de_date.EditValue;
-
-            // Get Feiertage for selected Month.
-            await LoadFeiertags(selDate);
-
-            // Generate Columns.
-            GenerateColumns(selDate);
-
-            // Get Filtered Data.
-            await LoadFilteredData(selDate);
-
-            gv_main.ActiveFilterString = filter;
-            gv_main.EndDataUpdate();
-            gv_main.ClearSorting();
-            foreach (GridColumnSortInfo info in sortInfo)
-                gv_main.Columns[info.Column.FieldName].SortOrder = info.SortOrder;
-
-            BlockHighlightMitarbeiterID = false;
-            Frm_Main.InvokeRefreshNotifications();
-
-            // Set focused row after sort and filter
-            gv_main.FocusedRowHandle = prevFocusedRowHandle;
-            gv_main.TopRowIndex = prevTopRowIndex;
-            gv_main.LeftCoord = prevLeftCoord;
+            finally
+            {
+                refreshLock.Release();
+            }
         }
 
         /// <summary>
