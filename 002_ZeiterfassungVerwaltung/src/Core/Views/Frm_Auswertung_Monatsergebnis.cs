@@ -568,7 +568,8 @@ namespace ZeiterfassungVerwaltung.Core.Views
                 await new Frm_Urlaubsumbuchung(tmpDTO.MitarbeiterID, selDate, tmpDTO.Urlaubskonto, "U").ShowDialogAsync();
             }
             // Recalculation and refresh run even when no employee row was focused.
-            await MonatsergebnisRepository.Instance.PostBerechneMonatsergebnis((DateTime)de_month.EditValue);
+            if (de_month.EditValue != null)
+                await MonatsergebnisRepository.Instance.PostBerechneMonatsergebnis((DateTime)de_month.EditValue);
 
             await RefreshData();
         }
