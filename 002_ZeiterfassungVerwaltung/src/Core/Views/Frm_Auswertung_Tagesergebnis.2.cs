@@ -212,9 +212,8 @@ namespace ZeiterfassungVerwaltung.Core.Views
                 return;
             }
 
-            if (slue_filter.EditValue != null)
+            if (slue_filter.EditValue is Mitarbeiter selMitarbeiter)
             {
-                Mitarbeiter selMitarbeiter = (Mitarbeiter)slue_filter.EditValue;
                 int index = mitarbeiterCollecton.IndexOf(selMitarbeiter);
 
                 if (back == true)
@@ -420,7 +419,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             gv_tagesergebnis.ShowLoadingPanel();
             ApplyConfiguration();
 
-            Mitarbeiter selectedMitarbeiter = (Mitarbeiter)slue_filter.EditValue;
+            Mitarbeiter? selectedMitarbeiter = slue_filter.EditValue as Mitarbeiter;
             DateTime selDate = (DateTime)de_filter.EditValue;
 
             if (selectedMitarbeiter == null)
@@ -441,7 +440,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
         private async void bbi_report_selected_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (de_filter.EditValue == null || slue_filter.EditValue == null)
+            if (de_filter.EditValue == null || !(slue_filter.EditValue is Mitarbeiter))
             {
                 XtraMessageBox.Show("Bitte erst Datum und Mitarbeiter*in wählen.", "Fehler");
                 return;
