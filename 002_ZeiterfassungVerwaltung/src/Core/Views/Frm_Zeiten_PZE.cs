@@ -381,7 +381,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
                         }
 
                         filter = "mitarbeiter";
-                        value = mit.Id.ToString();
+                        value = mit?.Id.ToString() ?? string.Empty;
                         break;
                     case "Fehlerhafte Zeiten":
                         PzeFehler pf = null;
@@ -688,7 +688,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
                     // Assigning a different value raises slue_filter_EditValueChanged, which
                     // reloads the grid. Assigning the value already selected raises no change
                     // event, so the else branch has to reload directly.
-                    if (slue_filter.EditValue == null || ((Mitarbeiter)slue_filter.EditValue).Id != selection.Id)
+                    if (slue_filter.EditValue == null || ((Mitarbeiter)slue_filter.EditValue).Id != selection?.Id)
                     {
                         slue_filter.EditValue = selection;
                     }
