@@ -52,9 +52,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             where T : class
         {
             var selectedRows = gv.GetSelectedRows();
-            var data = (List<T>)gv.DataSource;
             var objects = new List<T>();
-            objects.AddRange(selectedRows.Select(i => data[i]));
+            objects.AddRange(selectedRows.Where(h => h >= 0).Select(i => (T)gv.GetRow(i)));
             return objects;
 
 
