@@ -553,7 +553,7 @@ public partial class Frm_Zeiten_AZE : Form
 
 					// Setting the value that is already selected raises no change event, so that
 					// case reloads directly.
-					if(slue_filter.EditValue is null || ((Mitarbeiter)slue_filter.EditValue).Id != mitarbeiter.Id)
+					if(slue_filter.EditValue is null || ((Mitarbeiter)slue_filter.EditValue).Id != mitarbeiter?.Id)
 					{
 						slue_filter.EditValue = mitarbeiter;
 					}
