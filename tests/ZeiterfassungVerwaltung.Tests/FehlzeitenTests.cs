@@ -1,4 +1,5 @@
 using System.Reflection;
+using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -44,6 +45,9 @@ public class FehlzeitenTests
             Ui.Waehlen<AWM_FehlzeitenSchluessel, FehlzeitenSchluessel>(x => x.Id == k.Id);
             await Neu(form, "bbi_pup_add");
             zellen = new[] { Zelle(form, m, 2), Zelle(form, m, 3), Zelle(form, m, 4) };
+            // Sorted by the 31st, the calendar still moves on to April, which has no 31st.
+            Ui.Field<GridView>(form, "gv_main").Columns["Tag31"].SortOrder = ColumnSortOrder.Descending;
+            await Laden(() => Ui.Find<SimpleButton>(form, "sb_date_forward").PerformClick());
             main.Close();
         });
 

@@ -159,6 +159,7 @@ public class LohnTests
                 new DatevProfilLohnarten { LohnartID = b.Id, DatevLohnart = "200" },
             },
         }).GetAwaiter().GetResult();
+        var nachAbbrechen = DialogResult.Cancel;
 
         ImHauptfenster(async main =>
         {
@@ -181,6 +182,13 @@ public class LohnTests
                 zeilen.FocusedRowHandle = Zeile<DatevProfilLohnarten>(zeilen, z => z.LohnartID == b.Id);
                 Ui.WhenShown<XtraMessageBoxForm>(frage => frage.DialogResult = DialogResult.Yes);
                 Ui.Find<SimpleButton>(profil, "sb_lohnart_remove").PerformClick();
+                // Abbrechen answered with No keeps the changed mask open.
+                var bezeichnung = Ui.Find<TextEdit>(profil, "te_name");
+                bezeichnung.EditValue = name + " neu";
+                Ui.WhenShown<XtraMessageBoxForm>(frage => frage.DialogResult = DialogResult.No);
+                Ui.Find<SimpleButton>(profil, "sb_cancel").PerformClick();
+                nachAbbrechen = profil.DialogResult;
+                bezeichnung.EditValue = name;
                 Ui.Find<SimpleButton>(profil, "sb_save").PerformClick();
             });
             Ui.Field<BarButtonItem>(liste, "bbi_edit").PerformClick();
@@ -189,6 +197,7 @@ public class LohnTests
         var gespeichert = Assert.Single(DatevProfilRepository.Instance.GetAll().GetAwaiter().GetResult().Single(p => p.Bezeichnung == name).DatevProfilLohnartens);
         Assert.Equal(a.Id, gespeichert.LohnartID);
         Assert.Equal("101", gespeichert.DatevLohnart);
+        Assert.Equal(DialogResult.None, nachAbbrechen);
     }
 
     [Fact]
@@ -252,6 +261,30 @@ public class LohnTests
         Assert.Equal($"{lohnart.Nummer} {lohnart.Bezeichnung}", ziel);
         var gespeichert = UmbuchungSchluesselRepository.Instance.GetAll().GetAwaiter().GetResult().Single(u => u.Bezeichnung == name);
         Assert.Equal(("K2", lohnart.Id, (string?)null, 1.5m), (gespeichert.Quelle, gespeichert.LohnartID, gespeichert.Ziel, gespeichert.Faktor));
+
+        // A target typed into the list, after the wage types, is stored as the target's name.
+        var getippt = Eindeutig("Sonderkonto");
+        Ui.Run(() =>
+        {
+            Ui.WhenShown<EGM_UmbuchungSchluessel>(async maske =>
+            {
+                var lueZiel = Ui.Find<LookUpEdit>(maske, "lue_ziel");
+                await Ui.Until(() => lueZiel.Properties.DataSource != null);
+                Ui.Find<TextEdit>(maske, "te_bezeichnung").EditValue = getippt;
+                Ui.Find<LookUpEdit>(maske, "lue_quelle").EditValue = "K1";
+                var text = Ui.Nachfahren(lueZiel).OfType<TextBox>().First();
+                text.Focus();
+                text.Text = getippt;
+                var faktor = Ui.Find<SpinEdit>(maske, "sp_faktor");
+                faktor.Focus();
+                faktor.EditValue = 1m;
+                Ui.Find<SimpleButton>(maske, "sb_save").PerformClick();
+            });
+            new EGM_UmbuchungSchluessel().ShowDialog();
+            return Task.CompletedTask;
+        });
+        var neu = UmbuchungSchluesselRepository.Instance.GetAll().GetAwaiter().GetResult().Single(u => u.Bezeichnung == getippt);
+        Assert.Equal((getippt, (int?)null), (neu.Ziel, neu.LohnartID));
     }
 
     [Fact]

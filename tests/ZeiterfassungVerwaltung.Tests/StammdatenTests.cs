@@ -1,3 +1,4 @@
+using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -65,7 +66,10 @@ public class StammdatenTests
             {
                 var members = Ui.Field<GridControl>(mask, "gc_mitarbeiters");
                 await Ui.Until(() => members.DataSource is List<MitarbeiterAbteilungCheck> { Count: 2 });
-                Ui.Markieren(members, new[] { ((List<MitarbeiterAbteilungCheck>)members.DataSource).FindIndex(m => m.Mitarbeiter.Id == a.Id) });
+                // Sorted by first name downwards, the grid shows B above A, unlike the list.
+                var memberView = Ui.Field<GridView>(mask, "gv_mitarbeiters");
+                Ui.Field<GridColumn>(mask, "colVorname").SortOrder = ColumnSortOrder.Descending;
+                Ui.Markieren(members, new[] { Enumerable.Range(0, memberView.RowCount).Single(h => ((MitarbeiterAbteilungCheck)memberView.GetRow(h)).Mitarbeiter.Id == a.Id) });
                 Ui.Find<SimpleButton>(mask, "sb_mitarbeiter_remove").PerformClick();
                 Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
             });

@@ -257,9 +257,11 @@ public class ZeitenTests
             {
                 Ui.Find<SearchLookUpEdit>(mask, "slue_mitarbeiter").EditValue = m.Id;
                 Ui.Find<SearchLookUpEdit>(mask, "slue_auftrag").EditValue = auftrag.Id;
-                Ui.Find<TimeEdit>(mask, "te_start").EditValue = Tag;
+                Ui.Find<TimeEdit>(mask, "te_start").EditValue = Tag.AddDays(-1);
                 Ui.Find<SimpleButton>(mask, "sb_disable_ende").PerformClick();
                 Ui.Find<TextEdit>(mask, "te_dauer").EditValue = "02:30";
+                // Moving the start keeps the typed duration and leaves the end empty.
+                Ui.Find<TimeEdit>(mask, "te_start").EditValue = Tag;
                 Ui.Find<SimpleButton>(mask, "sp_save").PerformClick();
             });
             await Neu(view, () => Ui.Field<BarButtonItem>(aze, "bbi_pup_add").PerformClick());
@@ -280,6 +282,7 @@ public class ZeitenTests
         var p = NeuePersonalzeit(m.Id, Tag.AddHours(6), Tag.AddHours(19));
         Frm_Main main = null!;
         List<FehlerhafteZeitenDTO> vorher = null!, nachher = null!;
+        var verlaufVon = 0;
 
         Ui.Run(async () =>
         {
@@ -293,6 +296,12 @@ public class ZeitenTests
             var detail = Ui.Field<GridControl>(liste, "gc_daten").Controls.OfType<TabControl>().Single();
             detail.SelectedIndex = 1;
             detail.TabPages[1].Controls[0].Controls.OfType<DataGridView>().Single().Focus();
+            Ui.WhenShown<Frm_PersonalzeitVerlauf>(verlaufForm =>
+            {
+                verlaufVon = Ui.Field<int>(verlaufForm, "PersonalzeitID");
+                verlaufForm.Close();
+            });
+            Ui.Field<BarButtonItem>(liste, "bbi_pup_history").PerformClick();
             Ui.WhenShown<EGM_Personalzeit>(mask =>
             {
                 Ui.Find<TimeEdit>(mask, "te_ende").EditValue = Tag.AddHours(15);
@@ -304,6 +313,7 @@ public class ZeitenTests
 
         var zeile = Assert.Single(vorher);
         Assert.Equal(("> 12 Stunden", Tag, 780, p.Id), (zeile.Klasse, zeile.Datum, zeile.Minuten, Assert.Single(zeile.Personalzeits).Id));
+        Assert.Equal(p.Id, verlaufVon);
         Assert.Empty(nachher);
         Assert.DoesNotContain(FehlerhafteZeitenRepository.Instance.Get().GetAwaiter().GetResult(), z => z.MitarbeiterID == m.Id);
         Ui.Run(() => { main.Close(); return Task.CompletedTask; });
