@@ -20,12 +20,12 @@ using ZeiterfassungVerwaltung.Helper;
 namespace ZeiterfassungVerwaltung.Core.Views
 {
     /// <summary>
-    /// Formular fÃ¼r die Auswertung der Tagesergebnisse
+    /// Formular für die Auswertung der Tagesergebnisse
     /// </summary>
     public partial class Frm_Auswertung_Tagesergebnis : Form
     {
         /// <summary>
-        /// Event behandelt den MausklickEvent im gc_main und Ã¶ffnet den passenden Rechtsklickmenu
+        /// Event behandelt den MausklickEvent im gc_main und öffnet den passenden Rechtsklickmenu
         /// </summary>
         /// <param name="e">Mausklickdaten (Maustaste, wer hat wo geklickt)</param>
         private void OpenContextMenu(MouseEventArgs e)
@@ -125,7 +125,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das HinzufÃ¼gen einer Personalzeit aus dem Tagesergebnis
+        /// Event-Handler für das Hinzufügen einer Personalzeit aus dem Tagesergebnis
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -153,7 +153,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das HinzufÃ¼gen einer Fehlzeit aus dem Tagesergebnis
+        /// Event-Handler für das Hinzufügen einer Fehlzeit aus dem Tagesergebnis
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -180,7 +180,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das HinzufÃ¼gen einer PersonalzeitUnterbrechung aus dem Tagesergebnis
+        /// Event-Handler für das Hinzufügen einer PersonalzeitUnterbrechung aus dem Tagesergebnis
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -208,7 +208,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das HinzufÃ¼gen einer Personalzeit aus der Liste aller Personalzeiten
+        /// Event-Handler für das Hinzufügen einer Personalzeit aus der Liste aller Personalzeiten
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -230,7 +230,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das Bearbeiten einer Personalzeit aus der Liste aller Personalzeiten
+        /// Event-Handler für das Bearbeiten einer Personalzeit aus der Liste aller Personalzeiten
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -250,7 +250,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das LÃ¶schen einer Personalzeit aus der Liste aller Personalzeiten
+        /// Event-Handler für das Löschen einer Personalzeit aus der Liste aller Personalzeiten
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -277,7 +277,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        ///  Event-Handler fÃ¼r das Anzeigen der BuchungsÃ¤nderungen einer Personalzeit
+        ///  Event-Handler für das Anzeigen der Buchungsänderungen einer Personalzeit
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -299,7 +299,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das HinzufÃ¼gen einer Fehlzeit aus der Liste aller Fehlzeiten
+        /// Event-Handler für das Hinzufügen einer Fehlzeit aus der Liste aller Fehlzeiten
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -319,7 +319,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das Bearbeiten einer Fehlzeit aus der Liste aller Fehlzeiten
+        /// Event-Handler für das Bearbeiten einer Fehlzeit aus der Liste aller Fehlzeiten
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -337,7 +337,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Event-Handler fÃ¼r das LÃ¶schen einer Fehlzeit aus der Liste aller Fehlzeiten
+        /// Event-Handler für das Löschen einer Fehlzeit aus der Liste aller Fehlzeiten
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -373,7 +373,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
         }
 
         /// <summary>
-        /// Markiert ungÃ¼ltige Datenfelder
+        /// Markiert ungültige Datenfelder
         /// </summary>
         /// <param name="sender">Sender Objekt</param>
         /// <param name="e">EventArgs</param>
@@ -476,7 +476,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
 
 
         /// <summary>
-        /// Event-Handler fÃ¼r Export als XLSX Excel-Datei
+        /// Event-Handler für Export als XLSX Excel-Datei
         /// </summary>
         /// <param name="sender">Sende-Objekt</param>
         /// <param name="e">Event-Daten</param>
@@ -498,7 +498,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             {
                 if (e.Column.FieldName == "Kalenderwoche")
                 {
-                    // Da Kalenderwoche eine berechnete Eigenschaft ist, benutzen wir die zugrunde liegende Tag-Eigenschaft fÃ¼r die Sortierung
+                    // Da Kalenderwoche eine berechnete Eigenschaft ist, benutzen wir die zugrunde liegende Tag-Eigenschaft für die Sortierung
                     object val1 = view.GetListSourceRowCellValue(e.ListSourceRowIndex1, "Tag");
                     // The Kalenderwoche column is ordered by the underlying Tag value instead of
                     // the week number, so rows follow the calendar across a year change. A
