@@ -4,7 +4,7 @@ using ZeiterfassungVerwaltung.Core.Eingabemasken;
 
 namespace ZeiterfassungVerwaltung.Tests;
 
-/// <summary>Job "booking reasons", the mask: EGM_Buchungsgrund as SDM_Buchungsgrund opens it.</summary>
+/// <summary>Booking reasons, the mask: EGM_Buchungsgrund as SDM_Buchungsgrund opens it.</summary>
 [Collection("Server")]
 public class BuchungsgrundTests
 {

@@ -17,7 +17,7 @@ using ZeiterfassungVerwaltung.Core.Views;
 namespace ZeiterfassungVerwaltung.Tests;
 
 /// <summary>
-/// Jobs 26 and 27: the absence calendar (Auswertung › Fehlzeiten) and the vacation requests
+/// The absence calendar (Auswertung › Fehlzeiten) and the vacation requests
 /// (Anträge › Urlaubsanträge), opened from Frm_Main; requests are filed as the employees' client
 /// files them, through POST api/Urlaubsantrag.
 /// </summary>

@@ -17,7 +17,7 @@ using ZeiterfassungVerwaltung.Helper;
 namespace ZeiterfassungVerwaltung.Tests;
 
 /// <summary>
-/// Jobs "client settings and modules", "API keys", "presence display" and "initial setup": the
+/// Client settings and modules, API keys, the presence display and the initial setup: the
 /// configuration dialogs as Frm_Main opens them, modally.
 /// </summary>
 [Collection("Server")]

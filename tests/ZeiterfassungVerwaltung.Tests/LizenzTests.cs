@@ -6,7 +6,7 @@ using ZeiterfassungVerwaltung.Models;
 
 namespace ZeiterfassungVerwaltung.Tests;
 
-/// <summary>Job 33, licence management: CFG_Licences from Konfiguration › Lizenzverwaltung.</summary>
+/// <summary>Licence management: CFG_Licences from Konfiguration › Lizenzverwaltung.</summary>
 [Collection("Server")]
 public class LizenzTests
 {

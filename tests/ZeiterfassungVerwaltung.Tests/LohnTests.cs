@@ -89,7 +89,7 @@ public class LohnTests
     }
 
     [Fact]
-    public void Job13_a_DATEV_LuG_row_added_in_its_list_is_stored_and_listed()
+    public void A_DATEV_LuG_row_added_in_its_list_is_stored_and_listed()
     {
         var lohnart = NeueLohnart("Reisezeit");
         ImHauptfenster(async main =>
@@ -113,7 +113,7 @@ public class LohnTests
     }
 
     [Fact]
-    public void Job14_a_DATEV_profile_with_a_wage_type_row_is_created_from_its_list()
+    public void A_DATEV_profile_with_a_wage_type_row_is_created_from_its_list()
     {
         var lohnart = NeueLohnart("Fahrgeld");
         var name = Eindeutig("Profil");
@@ -234,7 +234,7 @@ public class LohnTests
     }
 
     [Fact]
-    public void Job15_a_rebooking_key_onto_a_wage_type_is_stored_and_listed_with_its_target()
+    public void A_rebooking_key_onto_a_wage_type_is_stored_and_listed_with_its_target()
     {
         var lohnart = NeueLohnart("Auszahlung");
         var name = Eindeutig("K2 auszahlen");
@@ -323,7 +323,7 @@ public class LohnTests
     }
 
     [Fact]
-    public void Job16_a_terminal_added_in_its_list_is_stored_and_deleted_after_Yes()
+    public void A_terminal_added_in_its_list_is_stored_and_deleted_after_Yes()
     {
         var seriennummer = Eindeutig("T");
         var gespeichert = false;
@@ -352,7 +352,7 @@ public class LohnTests
     }
 
     [Fact]
-    public void Job32_the_terminal_log_shows_the_bookings_of_the_chosen_day()
+    public void The_terminal_log_shows_the_bookings_of_the_chosen_day()
     {
         var terminal = TerminalRepository.Instance.Create(new Terminal { Seriennummer = Eindeutig("T"), Bezeichnung = "Tor" }).GetAwaiter().GetResult();
         void Buchen(DateTime zeitpunkt, string ausweis, bool erfolgreich) =>
@@ -380,7 +380,7 @@ public class LohnTests
     }
 
     [Fact]
-    public void Job7_a_weekly_rule_from_its_list_generates_absences_on_that_weekday_for_its_employees_only()
+    public void A_weekly_rule_from_its_list_generates_absences_on_that_weekday_for_its_employees_only()
     {
         var (teilnehmer, andere) = (NeuerMitarbeiter(), NeuerMitarbeiter());
         var schluessel = NeuerSchluessel();
@@ -513,7 +513,7 @@ public class LohnTests
     }
 
     [Fact]
-    public void Job37_the_export_configuration_ticks_the_stored_wage_types_of_a_department_and_saves_the_ticks()
+    public void The_export_configuration_ticks_the_stored_wage_types_of_a_department_and_saves_the_ticks()
     {
         var (gespeichert, neu) = (NeueLohnart("Schicht"), NeueLohnart("Bereitschaft"));
         var abteilung = AbteilungRepository.Instance.Create(new AbteilungRequest

@@ -14,7 +14,7 @@ using ZeiterfassungVerwaltung.Core.Views;
 namespace ZeiterfassungVerwaltung.Tests;
 
 /// <summary>
-/// Jobs 2 (employees), 3 (employee import) and 39 (change password), through the forms as
+/// Employees, the employee import and the password change, through the forms as
 /// Frm_Main opens them.
 /// </summary>
 [Collection("Server")]

@@ -17,7 +17,7 @@ using ZeiterfassungVerwaltung.Core.Views;
 namespace ZeiterfassungVerwaltung.Tests;
 
 /// <summary>
-/// Jobs 22–25: Frm_Auswertung_Monatsergebnis as Auswertung › Monatsdaten opens it. Each test has
+/// Frm_Auswertung_Monatsergebnis as Auswertung › Monatsdaten opens it. Each test has
 /// its own employees and month; only the close test uses a month of 2020 (the close holds for the
 /// tenant up to that month).
 /// </summary>

@@ -10,7 +10,7 @@ using ZeiterfassungVerwaltung.Properties;
 
 namespace ZeiterfassungVerwaltung.Tests;
 
-/// <summary>Jobs 9–12: day plans, parameter groups, break groups and week plans.</summary>
+/// <summary>Day plans, parameter groups, break groups and week plans.</summary>
 [Collection("Server")]
 public class PlanTests
 {
@@ -49,7 +49,7 @@ public class PlanTests
     }
 
     [Fact]
-    public void Job9_a_day_plan_added_in_the_list_is_stored_with_its_durations_in_minutes()
+    public void A_day_plan_added_in_the_list_is_stored_with_its_durations_in_minutes()
     {
         var name = Unique("Frühdienst");
         Ui.Run(async () =>
@@ -72,7 +72,7 @@ public class PlanTests
     }
 
     [Fact]
-    public void Job10_a_parameter_group_keeps_the_parameters_added_and_edited_in_its_mask()
+    public void A_parameter_group_keeps_the_parameters_added_and_edited_in_its_mask()
     {
         var name = Unique("Zuschläge");
         var lohnart = LohnartRepository.Instance.GetAll().GetAwaiter().GetResult().First();
@@ -112,7 +112,7 @@ public class PlanTests
     }
 
     [Fact]
-    public void Job11_a_break_group_is_stored_with_its_breaks()
+    public void A_break_group_is_stored_with_its_breaks()
     {
         var name = Unique("Pausen");
         Ui.Run(async () =>
@@ -145,7 +145,7 @@ public class PlanTests
     }
 
     [Fact]
-    public void Job12_a_week_plan_stores_the_day_plan_chosen_for_each_weekday()
+    public void A_week_plan_stores_the_day_plan_chosen_for_each_weekday()
     {
         var name = Unique("Woche");
         var frueh = TagesplanRepository.Instance.Create(new Tagesplan { Name = Unique("Früh"), Sollzeit = 480 }).GetAwaiter().GetResult();

@@ -21,7 +21,7 @@ using ZeiterfassungVerwaltung.Properties;
 namespace ZeiterfassungVerwaltung.Tests;
 
 /// <summary>
-/// Jobs 28–31: utilisation with the jump to the attendance and order times, the order evaluation,
+/// Utilisation with the jump to the attendance and order times, the order evaluation,
 /// order planning and shift planning, opened from the Auswertung and Planung menus of Frm_Main.
 /// </summary>
 [Collection("Server")]

@@ -14,7 +14,7 @@ using ZeiterfassungVerwaltung.Core.Stammdatenmasken;
 
 namespace ZeiterfassungVerwaltung.Tests;
 
-/// <summary>Jobs "departments", "orders", "absence keys" and "holiday calendar" (Stammdaten › Allgemein).</summary>
+/// <summary>Departments, orders, absence keys and the holiday calendar (Stammdaten › Allgemein).</summary>
 [Collection("Server")]
 public class StammdatenTests
 {

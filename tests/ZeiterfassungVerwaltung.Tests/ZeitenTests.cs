@@ -14,7 +14,7 @@ using ZeiterfassungVerwaltung.Models;
 namespace ZeiterfassungVerwaltung.Tests;
 
 /// <summary>
-/// Jobs 17–19: attendance times with their history, order times and faulty times, opened from
+/// Attendance times with their history, order times and faulty times, opened from
 /// the Zeiten menu of Frm_Main.
 /// </summary>
 [Collection("Server")]
