@@ -69,7 +69,7 @@ public class StammdatenTests
                 // Sorted by first name downwards, the grid shows B above A, unlike the list.
                 var memberView = Ui.Field<GridView>(mask, "gv_mitarbeiters");
                 Ui.Field<GridColumn>(mask, "colVorname").SortOrder = ColumnSortOrder.Descending;
-                Ui.Markieren(members, new[] { Enumerable.Range(0, memberView.RowCount).Single(h => ((MitarbeiterAbteilungCheck)memberView.GetRow(h)).Mitarbeiter.Id == a.Id) });
+                Ui.Markieren(members, new[] { Ui.Zeilen<MitarbeiterAbteilungCheck>(memberView).FindIndex(m => m.Mitarbeiter.Id == a.Id) });
                 Ui.Find<SimpleButton>(mask, "sb_mitarbeiter_remove").PerformClick();
                 Ui.Find<SimpleButton>(mask, "sb_save").PerformClick();
             });
