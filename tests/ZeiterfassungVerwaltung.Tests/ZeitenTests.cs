@@ -301,7 +301,7 @@ public class ZeitenTests
                 verlaufVon = Ui.Field<int>(verlaufForm, "PersonalzeitID");
                 verlaufForm.Close();
             });
-            Ui.Field<BarButtonItem>(liste, "bbi_pup_history").PerformClick();
+            Ui.Field<PopupMenu>(liste, "pup_main").ItemLinks.Single(l => l.Item.Name == "bbi_pup_history").Item.PerformClick();
             Ui.WhenShown<EGM_Personalzeit>(mask =>
             {
                 Ui.Find<TimeEdit>(mask, "te_ende").EditValue = Tag.AddHours(15);

@@ -636,6 +636,7 @@ namespace ZeiterfassungVerwaltung.Core.Views
             new DevExpress.XtraBars.LinkPersistInfo(this.bbi_pup_add),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbi_pup_edit),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbi_pup_delete),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbi_pup_history),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbi_mehrarbeit),
             new DevExpress.XtraBars.LinkPersistInfo(this.barHeaderItem2),
             new DevExpress.XtraBars.LinkPersistInfo(this.bbi_fz_add),
