@@ -529,7 +529,13 @@ public class LohnTests
             .Select(k => new LohnartExportKonfigurationDTO { AbteilungID = k.AbteilungID, LohnartID = k.LohnartID, ExportSystem = system }).ToList();
         vorher.Add(new LohnartExportKonfigurationDTO { AbteilungID = abteilung.Id, LohnartID = gespeichert.Id, ExportSystem = system });
         LohnartExportKonfigurationRepository.Instance.Set(vorher).GetAwaiter().GetResult();
+        // No DATEV profile holds a wage type, so the system Profil has none to show.
+        foreach (var profil in DatevProfilRepository.Instance.GetAll().GetAwaiter().GetResult())
+        {
+            DatevProfilRepository.Instance.UpdateDatevProfilRequestAsync(profil.Id, new DatevProfilRequest { DatevProfil = profil, datevProfilLohnartens = new List<DatevProfilLohnarten>() }).GetAwaiter().GetResult();
+        }
         var angezeigt = (Gespeichert: (object?)null, Neu: (object?)null);
+        var ohneLohnarten = (Meldung: "", Zeilen: -1);
 
         ImHauptfenster(main =>
         {
@@ -537,7 +543,10 @@ public class LohnTests
             {
                 var view = Ui.Field<GridView>(konfiguration, "gv_main");
                 await Ui.Until(() => view.Columns[gespeichert.Bezeichnung] != null);
-                Ui.Find<LookUpEdit>(konfiguration, "lue_system").EditValue = system;
+                var lueSystem = Ui.Find<LookUpEdit>(konfiguration, "lue_system");
+                ohneLohnarten.Meldung = await Ui.Meldung(() => lueSystem.EditValue = (int)ExportSystem.Profil);
+                ohneLohnarten.Zeilen = view.RowCount;
+                lueSystem.EditValue = system;
                 int Abteilung() => Zeile<IDictionary<string, object>>(view, z => Equals(z["AbteilungID"], abteilung.Id));
                 await Ui.Until(() => Abteilung() >= 0 && view.Columns[neu.Bezeichnung] != null);
                 angezeigt = (view.GetRowCellValue(Abteilung(), gespeichert.Bezeichnung), view.GetRowCellValue(Abteilung(), neu.Bezeichnung));
@@ -548,6 +557,8 @@ public class LohnTests
             return Task.CompletedTask;
         });
 
+        // A system without wage types keeps none of the previous system's rows to tick and save.
+        Assert.Equal(("Keine Lohnarten vorhanden", 0), ohneLohnarten);
         Assert.Equal((true, false), ((bool?)angezeigt.Gespeichert, (bool?)angezeigt.Neu));
         var exportiert = LohnartExportKonfigurationRepository.Instance.GetAllBySystem(ExportSystem.Lexware).GetAwaiter().GetResult()
             .Where(k => k.AbteilungID == abteilung.Id && k.Export).Select(k => k.LohnartID).OrderBy(id => id);

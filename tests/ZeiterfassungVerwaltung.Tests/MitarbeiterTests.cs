@@ -214,7 +214,8 @@ public class MitarbeiterTests
     public async Task The_import_reads_the_file_and_stops_at_the_missing_licences()
     {
         var datei = Path.GetTempFileName();
-        File.WriteAllText(datei, "Personalnummer;Vorname;Nachname;UserName;Email;Urlaubstage\r\n9001;Ida;Import;;;28\r\n9002;Jan;Import;jimport;;30\r\n");
+        // Saved by a spreadsheet program in the Windows code page.
+        File.WriteAllText(datei, "Personalnummer;Vorname;Nachname;UserName;Email;Urlaubstage\r\n9001;Ida;Import;;;28\r\n9002;Jan;Jäger;jimport;;30\r\n", System.Text.Encoding.GetEncoding(1252));
         var vorher = (await MitarbeiterRepository.Instance.GetAllStammdatenDto()).Count;
         List<string> gelesen = null!;
         string meldung = null!;
@@ -230,7 +231,7 @@ public class MitarbeiterTests
                 Ui.Find<TextEdit>(wizard, "te_pfad").EditValue = datei;
                 weiter.PerformClick();
                 var view = Ui.Field<GridView>(wizard, "gv_mitarbeiters");
-                gelesen = Ui.Zeilen<Mitarbeiter>(view).Select(m => m.UserName).ToList();
+                gelesen = Ui.Zeilen<Mitarbeiter>(view).Select(m => $"{m.UserName} {m.Nachname}").ToList();
                 Ui.Find<TextEdit>(wizard, "te_password").EditValue = "Import-1";
                 meldung = await Ui.Meldung(() => weiter.PerformClick());
                 seite = Ui.Field<WizardControl>(wizard, "wc_main").SelectedPage.Text;
@@ -242,7 +243,7 @@ public class MitarbeiterTests
         File.Delete(datei);
 
         // A blank user name is made from last and first name.
-        Assert.Equal(new[] { "import.ida", "jimport" }, gelesen);
+        Assert.Equal(new[] { "import.ida Import", "jimport Jäger" }, gelesen);
         Assert.Equal($"Es Fehlen {vorher + 2} Lizenzen.", meldung);
         Assert.Equal("Mitarbeiter*innen bearbeiten", seite);
         Assert.Equal(vorher, (await MitarbeiterRepository.Instance.GetAllStammdatenDto()).Count);

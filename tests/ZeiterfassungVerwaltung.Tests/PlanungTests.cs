@@ -169,6 +169,9 @@ public class PlanungTests
         var auftrag = NeuerAuftrag();
         Buchen(m, auftrag, Monat.AddMonths(-1).AddDays(4).AddHours(8), 90);
         Buchen(m, auftrag, Monat.AddHours(8), 240);
+        var beendet = NeuerAuftrag(Monat.AddYears(-2), Monat.AddYears(-2).AddDays(9));
+        Buchen(m, beendet, Monat.AddYears(-2).AddHours(8), 60);
+        (object? Auswahl, int Erster) nurAktuelle = (null, 0);
         var meldungen = new List<string>();
         List<int> gesamt = null!, monat = null!;
         List<string> bemerkungen = null!;
@@ -223,6 +226,20 @@ public class PlanungTests
                     report.Close();
                 });
                 Ui.Field<SimpleButton>(form, "sb_report").PerformClick();
+
+                // An ended order stays chosen when "current only" is ticked, but is no longer in the
+                // list: a month then shows nothing for it, and forward goes to the first listed order.
+                var filter = Ui.Field<CheckEdit>(form, "ch_filter");
+                filter.Checked = false;
+                await Ui.Until(() => ((List<Auftrag>)auswahl.Properties.DataSource).Any(a => a.Id == beendet.Id));
+                auswahl.EditValue = beendet.Id;
+                await Ui.Until(() => view.RowCount == 1);
+                filter.Checked = true;
+                await Ui.Until(() => ((List<Auftrag>)auswahl.Properties.DataSource).All(a => a.Id != beendet.Id));
+                Ui.Field<DateEdit>(form, "de_month").EditValue = Monat;
+                await Ui.Until(() => view.RowCount == 0);
+                Ui.Field<SimpleButton>(form, "sb_auftrag_forward").PerformClick();
+                nurAktuelle = (auswahl.EditValue, ((List<Auftrag>)auswahl.Properties.DataSource)[0].Id);
             });
         }
         finally
@@ -236,6 +253,7 @@ public class PlanungTests
         Assert.Equal(new[] { "Montage", "Montage Halle 2" }, bemerkungen);
         Assert.Equal(new[] { "90", "240" }, reportDauer);
         Assert.Equal(new[] { "05:30", "5.50", "330" }, fuss);
+        Assert.Equal(nurAktuelle.Erster, nurAktuelle.Auswahl);
         Ui.Run(() => { main.Close(); return Task.CompletedTask; });
     }
 

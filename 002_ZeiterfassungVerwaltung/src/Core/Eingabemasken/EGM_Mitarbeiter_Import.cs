@@ -80,9 +80,9 @@ namespace ZeiterfassungVerwaltung.Core.Eingabemasken
                 List<Mitarbeiter> mal = new();
                 try
                 {
-                    // On .NET, Encoding.Default is UTF-8, so files in other encodings may show
-                    // altered characters.
-                    using (Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser((string)te_pfad.EditValue, System.Text.Encoding.Default))
+                    // Read in the Windows code page 1252 that spreadsheet programs save CSV files in;
+                    // a file with a byte order mark is read in the encoding that mark names.
+                    using (Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser((string)te_pfad.EditValue, System.Text.Encoding.GetEncoding(1252)))
                     {
                         parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
                         parser.SetDelimiters(";");

@@ -65,6 +65,9 @@ public partial class CFG_Export_Datev : XtraForm
         if ((Lohnarts?.Count ?? 0) == 0)
         {
             XtraMessageBox.Show("Keine Lohnarten vorhanden", "Fehler");
+            // The previous system's columns and ticks must not stay under this system.
+            gv_main.Columns.Clear();
+            gc_main.DataSource = new List<ExpandoObject>();
         }
         else
         {

@@ -92,9 +92,9 @@ namespace ZeiterfassungVerwaltung.Core.Views
 
         private async Task LoadData()
         {
-            if (slue_auftrag.EditValue != null)
+            // A selected Id that is no longer in the lookup's list has no row and empties the grid.
+            if (slue_auftrag.GetSelectedDataRow() is Auftrag selAuftrag)
             {
-                var selAuftrag = slue_auftrag.GetSelectedDataRow() as Auftrag;
                 gv_main.ShowLoadingPanel();
                 // With no month set, every booking of the order is loaded.
                 if (de_month.EditValue != null)
@@ -152,9 +152,9 @@ namespace ZeiterfassungVerwaltung.Core.Views
             if (slue_auftrag.EditValue != null)
             {
                 int selAuftragID = Convert.ToInt32(slue_auftrag.EditValue);
-                // The selected Id must be in the current list, because First throws when it is
-                // not.
-                var selAuftrag = list.First(x => x.Id == selAuftragID);
+                // An Id no longer in the list (e.g. after "current only" was switched on) gives
+                // index -1, so "forward" picks the first order and "back" keeps the selection.
+                var selAuftrag = list.FirstOrDefault(x => x.Id == selAuftragID);
                 int iter = list.IndexOf(selAuftrag);
 
                 if (back)
